@@ -1,0 +1,47 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+using UnhollowerBaseLib.Attributes;
+using AmongUs.Data;
+using Assets.CoreScripts;
+using InnerNet;
+using UnhollowerRuntimeLib;
+using UnhollowerRuntimeLib.XrefScans;
+using UnityEngine;
+
+/// <summary>
+/// Abstract holder for native static helpers. Only the method pointers for the two SidGreaterThan
+/// overloads are resolved here.
+/// </summary>
+public abstract class NetHelpers : Il2CppSystem.Object
+{
+	/// <summary>
+	/// The class pointer must be set and the class initialised before the tokens are resolved
+	/// against it.
+	/// </summary>
+	static NetHelpers()
+	{
+		Il2CppClassPointerStore<NetHelpers>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NetHelpers");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NetHelpers>.NativeClassPtr);
+		// The token selects the UInt16 overload; the next line selects the Byte one.
+		NetHelpers.NativeMethodInfoPtr_SidGreaterThan_Public_Static_Boolean_UInt16_UInt16_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetHelpers>.NativeClassPtr, 100664892);
+		NetHelpers.NativeMethodInfoPtr_SidGreaterThan_Public_Static_Boolean_Byte_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetHelpers>.NativeClassPtr, 100664893);
+	}
+
+	public NetHelpers(IntPtr a) : base(a)
+	{
+	}
+
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public unsafe static Il2CppSystem.Type Il2CppType
+	{
+		get
+		{
+			return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<NetHelpers>.NativeClassPtr));
+		}
+	}
+
+	private unsafe static readonly IntPtr NativeMethodInfoPtr_SidGreaterThan_Public_Static_Boolean_UInt16_UInt16_0;
+
+	private unsafe static readonly IntPtr NativeMethodInfoPtr_SidGreaterThan_Public_Static_Boolean_Byte_Byte_0;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class UIScrollbarHelper : MonoBehaviour
+{
+	public int index;
+}

@@ -1,0 +1,28 @@
+using System;
+using UnhollowerRuntimeLib;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+
+public abstract partial class Effects : Il2CppSystem.Object
+{
+	public sealed partial class _Action_d__1 : Il2CppSystem.Object
+	{
+		public unsafe Il2CppSystem.Action todo
+		{
+			get
+			{
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_todo);
+				IntPtr intPtr = *(IntPtr*)(void*)num;
+				// A zero field pointer comes back as null instead of a wrapper around nothing.
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr);
+			}
+			set
+			{
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_todo);
+				*(IntPtr*)(void*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+			}
+		}
+	}
+}
