@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 /// <summary>
 /// Managed handle over a native ChatLanguageSet object. The wrapper holds only a pointer, so all

@@ -2,13 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.Scripting;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 using TMPro;
 using Object = System.Object;
 

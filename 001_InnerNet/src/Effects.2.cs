@@ -2,11 +2,23 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using UnhollowerBaseLib.Runtime;
 
 public abstract partial class Effects : Il2CppSystem.Object {
 	[ObfuscatedName("Effects/<ColorFade>d__13")]
 	public sealed partial class _ColorFade_d__13 : Il2CppSystem.Object {
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr_self;
+		private static readonly IntPtr NativeFieldInfoPtr_source;
+		private static readonly IntPtr NativeFieldInfoPtr_target;
+		private static readonly IntPtr NativeFieldInfoPtr_duration;
+		private static readonly IntPtr NativeFieldInfoPtr__t_5__2;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 		/// <summary>
 		/// Resolves the native nested class by its runtime name and runs its class initializer
 		/// before any field or method handle is looked up, so every handle below is read against an

@@ -10,8 +10,19 @@ using UnityEngine;
 /// native class as a nested type of this one, so its class pointer must already be registered when
 /// their static constructors run.
 /// </summary>
-public abstract class Effects : Il2CppSystem.Object
+public abstract partial class Effects : Il2CppSystem.Object
 {
+    static Effects()
+    {
+        Il2CppClassPointerStore<Effects>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Effects");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Effects>.NativeClassPtr);
+    }
+
+    public Effects(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Wraps the native compiler-generated iterator behind PulseColor that drives a TextMeshPro;
     /// the attribute keeps the native nested name so lookups by that name still match.

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnhollowerBaseLib;
-using BepInEx.IL2CPP.Utils.Collections;
-using BepInEx.IL2CPP.Utils;
 
 public class HostGameButton : MonoBehaviour
 {

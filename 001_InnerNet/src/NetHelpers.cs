@@ -1,12 +1,8 @@
 using System;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerBaseLib.Attributes;
-using AmongUs.Data;
-using Assets.CoreScripts;
 using InnerNet;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 
 /// <summary>

@@ -4,7 +4,6 @@ using TMPro;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using UnityEngine.UI;
 using Object = UnityEngine.Object;
 using Console = System.Console;
 using Boolean = System.Boolean;

@@ -7,6 +7,20 @@ public abstract partial class Effects : Il2CppSystem.Object
 {
 	public sealed partial class _Action_d__1 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_todo;
+
+		static _Action_d__1()
+		{
+			Il2CppClassPointerStore<_Action_d__1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Effects>.NativeClassPtr, "<Action>d__1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Action_d__1>.NativeClassPtr);
+			NativeFieldInfoPtr_todo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Action_d__1>.NativeClassPtr, "todo");
+		}
+
+		public _Action_d__1(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public unsafe Il2CppSystem.Action todo
 		{
 			get

@@ -62,7 +62,7 @@ public abstract partial class Effects : Il2CppSystem.Object
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
-		public Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
+		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
 		{
 			[CallerCount(55)]
 			get
@@ -90,7 +90,7 @@ public abstract partial class Effects : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		public Il2CppSystem.Object System_Collections_IEnumerator_Current
+		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
 			[CallerCount(55)]
 			get

@@ -13,6 +13,36 @@ namespace InnerNet
 		[ObfuscatedName("InnerNet.InnerNetClient/<CoHandleSpawn>d__43")]
 		public sealed partial class _CoHandleSpawn_d__43 : Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+			private static readonly IntPtr NativeFieldInfoPtr_reader;
+
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+			private static readonly IntPtr NativeFieldInfoPtr___8__1;
+
+			private static readonly IntPtr NativeFieldInfoPtr__ownerId_5__2;
+
+			private static readonly IntPtr NativeFieldInfoPtr__ownerClient_5__3;
+
+			private static readonly IntPtr NativeFieldInfoPtr__frames_5__4;
+
+			private static readonly IntPtr NativeFieldInfoPtr__spawnPrefab_5__5;
+
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 			/// <summary>
 			/// Each accessor below finds its native field by adding the offset resolved in the
 			/// static constructor to the object's base pointer, so the offsets must be resolved

@@ -7,6 +7,22 @@ namespace InnerNet
 {
 	public partial class InnerNetClient : MonoBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_TempQueue;
+
+		private static readonly IntPtr NativeFieldInfoPtr_appPaused;
+
+		static InnerNetClient()
+		{
+			Il2CppClassPointerStore<InnerNetClient>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "InnerNet", "InnerNetClient");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InnerNetClient>.NativeClassPtr);
+			InnerNetClient.NativeFieldInfoPtr_TempQueue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InnerNetClient>.NativeClassPtr, "TempQueue");
+			InnerNetClient.NativeFieldInfoPtr_appPaused = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InnerNetClient>.NativeClassPtr, "appPaused");
+		}
+
+		public InnerNetClient(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public unsafe Il2CppSystem.Collections.Generic.List<Il2CppSystem.Action> TempQueue
 		{
 			get
@@ -304,6 +320,30 @@ namespace InnerNet
 		[ObfuscatedName("InnerNet.InnerNetClient/<HandleGameDataInner>d__42")]
 		public sealed partial class _HandleGameDataInner_d__42 : Il2CppSystem.Object
 		{
+			static _HandleGameDataInner_d__42()
+			{
+				Il2CppClassPointerStore<InnerNetClient._HandleGameDataInner_d__42>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InnerNetClient>.NativeClassPtr, "<HandleGameDataInner>d__42");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InnerNetClient._HandleGameDataInner_d__42>.NativeClassPtr);
+				InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InnerNetClient._HandleGameDataInner_d__42>.NativeClassPtr, "<>1__state");
+				InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InnerNetClient._HandleGameDataInner_d__42>.NativeClassPtr, "<>2__current");
+				InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr_reader = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InnerNetClient._HandleGameDataInner_d__42>.NativeClassPtr, "reader");
+				InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InnerNetClient._HandleGameDataInner_d__42>.NativeClassPtr, "<>4__this");
+				InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr_msgNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InnerNetClient._HandleGameDataInner_d__42>.NativeClassPtr, "msgNum");
+				InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr__cnt_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InnerNetClient._HandleGameDataInner_d__42>.NativeClassPtr, "<cnt>5__2");
+				InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InnerNetClient._HandleGameDataInner_d__42>.NativeClassPtr, 100670602);
+				InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InnerNetClient._HandleGameDataInner_d__42>.NativeClassPtr, 100670603);
+				InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InnerNetClient._HandleGameDataInner_d__42>.NativeClassPtr, 100670604);
+				InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InnerNetClient._HandleGameDataInner_d__42>.NativeClassPtr, 100670605);
+				InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr___m__Finally2_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InnerNetClient._HandleGameDataInner_d__42>.NativeClassPtr, 100670606);
+				InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InnerNetClient._HandleGameDataInner_d__42>.NativeClassPtr, 100670607);
+				InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InnerNetClient._HandleGameDataInner_d__42>.NativeClassPtr, 100670608);
+				InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InnerNetClient._HandleGameDataInner_d__42>.NativeClassPtr, 100670609);
+			}
+
+			public _HandleGameDataInner_d__42(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 114957, XrefRangeEnd = 114959, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			[CallerCount(0)]
 			public unsafe void System_IDisposable_Dispose()

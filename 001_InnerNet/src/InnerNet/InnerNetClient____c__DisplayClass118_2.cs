@@ -1,10 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
-using UnityEngine.Events;
 using UnityEngine;
 using Hazel;
 
@@ -15,6 +12,14 @@ namespace InnerNet
 
         public sealed partial class __c__DisplayClass118_2 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_myClient;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__HandleMessage_b__5_Internal_Void_0;
+
             [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
             public static Il2CppSystem.Type Il2CppType
             {

@@ -8,9 +8,38 @@ namespace Il2CppSystem.IO
     [System.Serializable]
     public partial class Stream : MarshalByRefObject
     {
+        static Stream()
+        {
+            Il2CppClassPointerStore<Stream>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "Stream");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Stream>.NativeClassPtr);
+        }
+
+        public Stream(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         [ObfuscatedName("System.IO.Stream/<CopyToAsyncInternal>d__27")]
         public sealed partial class _CopyToAsyncInternal_d__27 : ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
+
+            static _CopyToAsyncInternal_d__27()
+            {
+                Il2CppClassPointerStore<_CopyToAsyncInternal_d__27>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Stream>.NativeClassPtr, "<CopyToAsyncInternal>d__27");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_CopyToAsyncInternal_d__27>.NativeClassPtr);
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CopyToAsyncInternal_d__27>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CopyToAsyncInternal_d__27>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CopyToAsyncInternal_d__27>.NativeClassPtr, "<>u__2");
+            }
+
+            public _CopyToAsyncInternal_d__27(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
             public unsafe Stream __4__this
             {
                 get

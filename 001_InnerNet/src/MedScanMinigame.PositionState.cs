@@ -1,0 +1,6 @@
+public partial class MedScanMinigame
+{
+	public enum PositionState
+	{
+	}
+}

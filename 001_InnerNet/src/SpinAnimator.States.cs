@@ -1,0 +1,6 @@
+public partial class SpinAnimator
+{
+	public enum States
+	{
+	}
+}

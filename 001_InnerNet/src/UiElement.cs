@@ -1,0 +1,17 @@
+using System;
+using UnhollowerBaseLib;
+using UnityEngine;
+
+public class UiElement : MonoBehaviour
+{
+	static UiElement()
+	{
+		Il2CppClassPointerStore<UiElement>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UiElement");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UiElement>.NativeClassPtr);
+	}
+
+	public UiElement(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace Il2CppSystem.Security.AccessControl
+{
+	public class QualifiedAce : Il2CppSystem.Object
+	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_BinaryLength_Public_Abstract_Virtual_New_get_Int32_0;
+
+		static QualifiedAce()
+		{
+			Il2CppClassPointerStore<QualifiedAce>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Security.AccessControl", "QualifiedAce");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<QualifiedAce>.NativeClassPtr);
+			NativeMethodInfoPtr_get_BinaryLength_Public_Abstract_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QualifiedAce>.NativeClassPtr, false, "get_BinaryLength", "System.Int32");
+		}
+
+		public QualifiedAce(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		public unsafe virtual int BinaryLength
+		{
+			get
+			{
+				IntPtr exc = default(IntPtr);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BinaryLength_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(int*)IL2CPP.il2cpp_object_unbox(num);
+			}
+		}
+	}
+}

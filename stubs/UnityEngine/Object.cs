@@ -1,0 +1,66 @@
+// Stands in for UnityEngine.Object and the component classes: the engine's objects, here plain wrappers.
+using System;
+using UnhollowerBaseLib;
+
+namespace UnityEngine
+{
+	public class Object : Il2CppObjectBase
+	{
+		public Object(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		public Object()
+			: base(IntPtr.Zero)
+		{
+		}
+
+		public bool destroyed { get; private set; }
+
+		public static void DestroyImmediate(Object obj)
+		{
+			obj.destroyed = true;
+		}
+	}
+
+	public class Component : Object
+	{
+		public Component(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		public Component()
+		{
+		}
+
+		private GameObject attached;
+
+		public GameObject gameObject => attached ??= new GameObject();
+	}
+
+	public class Behaviour : Component
+	{
+		public Behaviour(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		public Behaviour()
+		{
+		}
+	}
+
+	public class MonoBehaviour : Behaviour
+	{
+		public MonoBehaviour(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		public MonoBehaviour()
+		{
+		}
+	}
+}
