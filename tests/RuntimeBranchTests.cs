@@ -53,5 +53,4 @@ public class RuntimeBranchTests
 		Assert.Throws<InvalidOperationException>(() => IL2CPP.GetIl2CppField(unresolved, "FillScreen"));
 		Assert.Throws<InvalidOperationException>(() => IL2CPP.GetIl2CppNestedType(unresolved, "<CoStartGame>d__0"));
 	}
-
 }
