@@ -4,14 +4,29 @@ namespace UnityEngine
 {
 	public struct Vector2
 	{
+		public float x;
+
+		public float y;
 	}
 
 	public struct Vector3
 	{
+		public float x;
+
+		public float y;
+
+		public float z;
 	}
 
 	public struct Vector4
 	{
+		public float x;
+
+		public float y;
+
+		public float z;
+
+		public float w;
 	}
 
 	public struct Color
