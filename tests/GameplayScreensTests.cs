@@ -1,0 +1,332 @@
+using System;
+using System.Reflection;
+using Hazel;
+using UnhollowerBaseLib;
+using UnityEngine;
+using Xunit;
+
+public class GameplayScreensTests
+{
+	private sealed class DrivenToggle : ToggleOption
+	{
+		public bool On;
+
+		public override bool GetBool()
+		{
+			return On;
+		}
+	}
+
+	private static IntPtr Field<T>(Il2CppObjectBase obj, string name)
+	{
+		return obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, name));
+	}
+
+	[Fact]
+	public unsafe void StringOptionStepsItsValueNativelyAndGetIntReadsItBack()
+	{
+		StringOption option = Native.New<StringOption>();
+		option.Value = 2;
+		option.oldValue = 5;
+		IL2CPP.SetInvokeHandler(Native.Method<StringOption>(100666184), (IntPtr obj, void** args, ref IntPtr exc) => { new StringOption(obj).Value++; return IntPtr.Zero; }, option.Pointer);
+		IL2CPP.SetInvokeHandler(Native.Method<StringOption>(100666185), (IntPtr obj, void** args, ref IntPtr exc) => { new StringOption(obj).Value--; return IntPtr.Zero; }, option.Pointer);
+		IL2CPP.SetInvokeHandler(Native.Method<StringOption>(100666186), (IntPtr obj, void** args, ref IntPtr exc) => Native.Box(new StringOption(obj).Value * 10), option.Pointer);
+		int mark = IL2CPP.Calls.Count;
+		option.Increase();
+		option.Increase();
+		option.Decrease();
+		int chosen = option.GetInt();
+		IL2CPP.SetInvokeHandler(Native.Method<StringOption>(100666184), null, option.Pointer);
+		IL2CPP.SetInvokeHandler(Native.Method<StringOption>(100666185), null, option.Pointer);
+		IL2CPP.SetInvokeHandler(Native.Method<StringOption>(100666186), null, option.Pointer);
+		var calls = Native.Since(mark);
+		Assert.Equal(new[] { 100666184, 100666184, 100666185, 100666186 }, calls.ConvertAll(c => c.Token));
+		Assert.All(calls, c => Assert.Equal(option.Pointer, c.Receiver));
+		Assert.Equal(3, option.Value);
+		Assert.Equal(5, option.oldValue);
+		Assert.Equal(30, chosen);
+	}
+
+	[Fact]
+	public void ToggleCheckMarkFollowsGetBoolOnEnableAndOnlyOnChangeInFixedUpdate()
+	{
+		MethodInfo fixedUpdate = typeof(ToggleOption).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.NonPublic);
+		DrivenToggle toggle = new DrivenToggle { CheckMark = new SpriteRenderer(), On = false };
+		toggle.OnEnable();
+		Assert.False(toggle.CheckMark.enabled);
+		toggle.CheckMark.enabled = true;
+		fixedUpdate.Invoke(toggle, null);
+		Assert.True(toggle.CheckMark.enabled);
+		toggle.On = true;
+		toggle.CheckMark.enabled = false;
+		fixedUpdate.Invoke(toggle, null);
+		Assert.True(toggle.CheckMark.enabled);
+		toggle.On = false;
+		toggle.Toggle();
+		Assert.False(toggle.CheckMark.enabled);
+	}
+
+	[Fact]
+	public unsafe void ReportScreensSubmitWithTheirStateAndHideOnTheirOwnObjects()
+	{
+		ReportReasonScreen reason = Native.New<ReportReasonScreen>();
+		ReportConfirmScreen confirm = Native.New<ReportConfirmScreen>();
+		reason.playerName = "Blue";
+		reason.colorId = 4;
+		reason.ConfirmScreen = confirm;
+		string seenName = null;
+		int seenColor = -1;
+		IL2CPP.SetInvokeHandler(Native.Method<ReportReasonScreen>(100664437), (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			seenName = new ReportReasonScreen(obj).playerName;
+			seenColor = new ReportReasonScreen(obj).colorId;
+			return IntPtr.Zero;
+		});
+		int mark = IL2CPP.Calls.Count;
+		reason.Submit();
+		reason.Hide();
+		reason.ConfirmScreen.Hide();
+		IL2CPP.SetInvokeHandler(Native.Method<ReportReasonScreen>(100664437), null);
+		var calls = Native.Since(mark);
+		Native.Called(calls, "ReportReasonScreen", 100664437, reason.Pointer);
+		Native.Called(calls, "ReportReasonScreen", 100664438, reason.Pointer);
+		Native.Called(calls, "ReportConfirmScreen", 100664433, confirm.Pointer);
+		Assert.Equal("Blue", seenName);
+		Assert.Equal(4, seenColor);
+		Assert.Equal("Blue", reason.playerName);
+	}
+
+	[Fact]
+	public unsafe void CurrentReasonIsABoxedCopyOfTheField()
+	{
+		ReportReasonScreen reason = Native.New<ReportReasonScreen>();
+		IntPtr field = Field<ReportReasonScreen>(reason, "currentReason");
+		*(bool*)field = true;
+		*(int*)(field + 4) = 3;
+		Il2CppSystem.Nullable<ReportReasons> boxed = reason.currentReason;
+		IntPtr value = IL2CPP.il2cpp_object_unbox(boxed.Pointer);
+		Assert.True(*(bool*)value);
+		Assert.Equal(3, *(int*)(value + 4));
+		*(int*)(value + 4) = 6;
+		*(bool*)field = false;
+		Assert.Equal(3, *(int*)(field + 4));
+		Assert.True(*(bool*)value);
+		Assert.NotEqual(boxed.Pointer, reason.currentReason.Pointer);
+	}
+
+	[Fact]
+	public unsafe void DoorSerializesWithTheWriterAndDeserializesItsStateFromTheReader()
+	{
+		PlainDoor door = Native.New<PlainDoor>();
+		MessageWriter writer = new MessageWriter(IL2CPP.il2cpp_object_new(IntPtr.Zero));
+		MessageReader reader = new MessageReader(IL2CPP.il2cpp_object_new(IntPtr.Zero));
+		door.Open = true;
+		door.Id = 7;
+		door.Room = (SystemTypes)12;
+		IntPtr written = IntPtr.Zero;
+		IntPtr read = IntPtr.Zero;
+		bool sentOpen = false;
+		int sentId = 0;
+		IL2CPP.SetInvokeHandler(Native.Method<PlainDoor>(100666293), (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			written = (IntPtr)args[0];
+			sentOpen = new PlainDoor(obj).Open;
+			sentId = new PlainDoor(obj).Id;
+			return IntPtr.Zero;
+		}, door.Pointer);
+		IL2CPP.SetInvokeHandler(Native.Method<PlainDoor>(100666294), (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			read = (IntPtr)args[0];
+			new PlainDoor(obj).Open = false;
+			return IntPtr.Zero;
+		}, door.Pointer);
+		int mark = IL2CPP.Calls.Count;
+		door.Serialize(writer);
+		door.Deserialize(reader);
+		IL2CPP.SetInvokeHandler(Native.Method<PlainDoor>(100666293), null, door.Pointer);
+		IL2CPP.SetInvokeHandler(Native.Method<PlainDoor>(100666294), null, door.Pointer);
+		var calls = Native.Since(mark);
+		Native.Called(calls, "PlainDoor", 100666293, door.Pointer);
+		Native.Called(calls, "PlainDoor", 100666294, door.Pointer);
+		Assert.Equal(writer.Pointer, written);
+		Assert.Equal(reader.Pointer, read);
+		Assert.True(sentOpen);
+		Assert.Equal(7, sentId);
+		Assert.False(door.Open);
+		Assert.Equal(7, door.Id);
+		Assert.Equal((SystemTypes)12, door.Room);
+	}
+
+	[Fact]
+	public unsafe void PlatformUsesWithAndWithoutAPlayerAndStepsItsUsePlatformCoroutine()
+	{
+		MovingPlatformBehaviour platform = Native.New<MovingPlatformBehaviour>();
+		PlayerControl player = Native.New<PlayerControl>();
+		IntPtr usedBy = new IntPtr(-1);
+		IntPtr target = IntPtr.Zero;
+		int steps = 0;
+		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour>(100663551), (IntPtr obj, void** args, ref IntPtr exc) => { usedBy = (IntPtr)args[0]; return IntPtr.Zero; });
+		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour>(100663547), (IntPtr obj, void** args, ref IntPtr exc) => Native.Box(true));
+		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour>(100663555), (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			target = (IntPtr)args[0];
+			MovingPlatformBehaviour._UsePlatform_d__19 coroutine = Native.New<MovingPlatformBehaviour._UsePlatform_d__19>();
+			coroutine.__4__this = new MovingPlatformBehaviour(obj);
+			coroutine.target = new PlayerControl(target);
+			return coroutine.Pointer;
+		});
+		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour._UsePlatform_d__19>(100668540), (IntPtr obj, void** args, ref IntPtr exc) => Native.Box(++steps < 3));
+		int mark = IL2CPP.Calls.Count;
+		platform.Use();
+		platform.Use(player);
+		bool inUse = platform.InUse;
+		MovingPlatformBehaviour._UsePlatform_d__19 walk = new MovingPlatformBehaviour._UsePlatform_d__19(platform.UsePlatform(player).Pointer);
+		while (walk.MoveNext())
+		{
+		}
+		platform.MeetingCalled();
+		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour>(100663551), null);
+		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour>(100663547), null);
+		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour>(100663555), null);
+		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour._UsePlatform_d__19>(100668540), null);
+		var calls = Native.Since(mark);
+		Assert.Equal(new[] { 100663550, 100663551, 100663547, 100663555, 100668540, 100668540, 100668540, 100663557 }, calls.ConvertAll(c => c.Token));
+		Assert.All(new[] { 0, 1, 2, 3, 7 }, i => Assert.Equal(platform.Pointer, calls[i].Receiver));
+		Assert.Equal(player.Pointer, usedBy);
+		Assert.Equal(player.Pointer, target);
+		Assert.True(inUse);
+		Assert.Equal(platform.Pointer, walk.__4__this.Pointer);
+		Assert.Equal(player.Pointer, walk.target.Pointer);
+		Assert.Equal(3, steps);
+	}
+
+	[Fact]
+	public void MedScannerPositionIsAskedOfTheScanner()
+	{
+		MedScannerBehaviour scanner = Native.New<MedScannerBehaviour>();
+		int mark = IL2CPP.Calls.Count;
+		_ = scanner.Position;
+		Native.Called(Native.Since(mark), "MedScannerBehaviour", 100665232, scanner.Pointer);
+	}
+
+	[Fact]
+	public unsafe void MedScanBeginsWithTheTaskAndItsScanTimersRoundTrip()
+	{
+		MedScanMinigame scan = Native.New<MedScanMinigame>();
+		PlayerTask task = Native.New<PlayerTask>();
+		scan.ScanDuration = 10f;
+		scan.ScanTimer = 2.5f;
+		IntPtr begun = IntPtr.Zero;
+		float durationSeen = 0f;
+		IL2CPP.SetInvokeHandler(Native.Method<MedScanMinigame>(100665225), (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			begun = (IntPtr)args[0];
+			durationSeen = new MedScanMinigame(obj).ScanDuration;
+			new MedScanMinigame(obj).ScanTimer = 0f;
+			return IntPtr.Zero;
+		}, scan.Pointer);
+		IL2CPP.SetInvokeHandler(Native.Method<MedScanMinigame>(100665228), (IntPtr obj, void** args, ref IntPtr exc) => { new MedScanMinigame(obj).ScanTimer += 0.5f; return IntPtr.Zero; }, scan.Pointer);
+		int mark = IL2CPP.Calls.Count;
+		scan.Begin(task);
+		scan.FixedUpdate();
+		scan.Close();
+		IL2CPP.SetInvokeHandler(Native.Method<MedScanMinigame>(100665225), null, scan.Pointer);
+		IL2CPP.SetInvokeHandler(Native.Method<MedScanMinigame>(100665228), null, scan.Pointer);
+		var calls = Native.Since(mark);
+		Assert.Equal(new[] { 100665225, 100665228, 100665229 }, calls.ConvertAll(c => c.Token));
+		Assert.All(calls, c => Assert.Equal(scan.Pointer, c.Receiver));
+		Assert.Equal(task.Pointer, begun);
+		Assert.Equal(10f, durationSeen);
+		Assert.Equal(10f, scan.ScanDuration);
+		Assert.Equal(0.5f, scan.ScanTimer);
+	}
+
+	[Fact]
+	public unsafe void MedScanWalkCoroutinesStepOnTheirOwnClasses()
+	{
+		MedScanMinigame scan = Native.New<MedScanMinigame>();
+		IL2CPP.SetInvokeHandler(Native.Method<MedScanMinigame>(100665226), (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			MedScanMinigame._WalkToOffset_d__15 walk = Native.New<MedScanMinigame._WalkToOffset_d__15>();
+			walk.__4__this = new MedScanMinigame(obj);
+			return walk.Pointer;
+		});
+		IL2CPP.SetInvokeHandler(Native.Method<MedScanMinigame>(100665227), (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			MedScanMinigame._WalkToPad_d__16 walk = Native.New<MedScanMinigame._WalkToPad_d__16>();
+			walk.__4__this = new MedScanMinigame(obj);
+			return walk.Pointer;
+		});
+		int mark = IL2CPP.Calls.Count;
+		MedScanMinigame._WalkToOffset_d__15 toOffset = new MedScanMinigame._WalkToOffset_d__15(scan.WalkToOffset().Pointer);
+		MedScanMinigame._WalkToPad_d__16 toPad = new MedScanMinigame._WalkToPad_d__16(scan.WalkToPad().Pointer);
+		bool offsetMore = toOffset.MoveNext();
+		bool padMore = toPad.MoveNext();
+		IL2CPP.SetInvokeHandler(Native.Method<MedScanMinigame>(100665226), null);
+		IL2CPP.SetInvokeHandler(Native.Method<MedScanMinigame>(100665227), null);
+		var calls = Native.Since(mark);
+		Assert.Equal(new[] { 100665226, 100665227, 100669670, 100669676 }, calls.ConvertAll(c => c.Token));
+		Assert.Equal("MedScanMinigame/<WalkToOffset>d__15", calls[2].Class);
+		Assert.Equal("MedScanMinigame/<WalkToPad>d__16", calls[3].Class);
+		Assert.Equal(scan.Pointer, toOffset.__4__this.Pointer);
+		Assert.Equal(scan.Pointer, toPad.__4__this.Pointer);
+		Assert.False(offsetMore);
+		Assert.False(padMore);
+	}
+
+	[Fact]
+	public void MedScanColorNamesAndBloodTypesAreSeparateStatics()
+	{
+		IntPtr colors = IL2CPP.il2cpp_object_new(IntPtr.Zero);
+		IntPtr blood = IL2CPP.il2cpp_object_new(IntPtr.Zero);
+		MedScanMinigame.ColorNames = new Il2CppStructArray<StringNames>(colors);
+		MedScanMinigame.BloodTypes = new Il2CppStringArray(blood);
+		Assert.Equal(colors, MedScanMinigame.ColorNames.Pointer);
+		Assert.Equal(blood, MedScanMinigame.BloodTypes.Pointer);
+		MedScanMinigame.ColorNames = null;
+		Assert.Null(MedScanMinigame.ColorNames);
+		Assert.Equal(blood, MedScanMinigame.BloodTypes.Pointer);
+		MedScanMinigame.BloodTypes = null;
+	}
+
+	[Fact]
+	public unsafe void KillOverlayBeginsWithKillerThenVictimAndWaitsOnItsIterator()
+	{
+		OverlayKillAnimation overlay = Native.New<OverlayKillAnimation>();
+		GameData.PlayerInfo killer = Native.New<GameData.PlayerInfo>();
+		GameData.PlayerInfo victim = Native.New<GameData.PlayerInfo>();
+		IntPtr first = IntPtr.Zero;
+		IntPtr second = IntPtr.Zero;
+		int steps = 0;
+		IL2CPP.SetInvokeHandler(Native.Method<OverlayKillAnimation>(100665769), (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			first = (IntPtr)args[0];
+			second = (IntPtr)args[1];
+			return IntPtr.Zero;
+		});
+		IL2CPP.SetInvokeHandler(Native.Method<OverlayKillAnimation>(100665772), (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			OverlayKillAnimation.WaitForFinishIterator wait = Native.New<OverlayKillAnimation.WaitForFinishIterator>();
+			wait.Owner = new OverlayKillAnimation(obj);
+			return wait.Pointer;
+		});
+		IL2CPP.SetInvokeHandler(Native.Method<OverlayKillAnimation.WaitForFinishIterator>(100669938), (IntPtr obj, void** args, ref IntPtr exc) => Native.Box(++steps < 2));
+		int mark = IL2CPP.Calls.Count;
+		overlay.Begin(killer, victim);
+		overlay.SetHatFloor();
+		overlay.PlayKillSound();
+		OverlayKillAnimation.WaitForFinishIterator finish = new OverlayKillAnimation.WaitForFinishIterator(overlay.WaitForFinish().Pointer);
+		while (finish.MoveNext())
+		{
+		}
+		IL2CPP.SetInvokeHandler(Native.Method<OverlayKillAnimation>(100665769), null);
+		IL2CPP.SetInvokeHandler(Native.Method<OverlayKillAnimation>(100665772), null);
+		IL2CPP.SetInvokeHandler(Native.Method<OverlayKillAnimation.WaitForFinishIterator>(100669938), null);
+		var calls = Native.Since(mark);
+		Assert.Equal(new[] { 100665769, 100665770, 100665771, 100665772, 100669938, 100669938 }, calls.ConvertAll(c => c.Token));
+		Assert.All(calls.GetRange(0, 4), c => Assert.Equal(overlay.Pointer, c.Receiver));
+		Assert.Equal(killer.Pointer, first);
+		Assert.Equal(victim.Pointer, second);
+		Assert.Equal(overlay.Pointer, finish.Owner.Pointer);
+	}
+}
