@@ -4,5 +4,6 @@ namespace Steamworks
 {
 	public struct AppId_t
 	{
+		public uint m_AppId;
 	}
 }
