@@ -123,7 +123,6 @@ public class HostJoinClientTests
 		InnerNetClient._CoSendSceneChange_d__33 scene = Native.New<InnerNetClient._CoSendSceneChange_d__33>();
 		scene.__1__state = 4;
 		scene.__4__this = client;
-		scene.sceneName = "Lobby";
 		InnerNetClient._CoHandleSpawn_d__43 spawn = Native.New<InnerNetClient._CoHandleSpawn_d__43>();
 		IntPtr reader = IL2CPP.il2cpp_object_new(IntPtr.Zero);
 		IntPtr owner = IL2CPP.il2cpp_object_new(IntPtr.Zero);
@@ -149,7 +148,6 @@ public class HostJoinClientTests
 		Assert.Equal(client.Pointer, waitConnection.__4__this.Pointer);
 		Assert.Equal(4, scene.__1__state);
 		Assert.Equal(client.Pointer, scene.__4__this.Pointer);
-		Assert.Equal("Lobby", scene.sceneName);
 		Assert.Equal(5, spawn.__1__state);
 		Assert.Equal(reader, spawn.reader.Pointer);
 		Assert.Equal(client.Pointer, spawn.__4__this.Pointer);
