@@ -201,12 +201,16 @@ public class GameplayScreensTests
 	}
 
 	[Fact]
-	public void MedScannerPositionIsAskedOfTheScanner()
+	public unsafe void MedScannerPositionIsAskedOfTheScannerAndCopiedOutOfTheBox()
 	{
 		MedScannerBehaviour scanner = Native.New<MedScannerBehaviour>();
+		IntPtr boxed = Native.Box(new Vector3 { x = 1.5f, y = -2f, z = 3f });
+		IL2CPP.SetInvokeHandler(Native.Method<MedScannerBehaviour>(100665232), (IntPtr obj, void** args, ref IntPtr exc) => boxed, scanner.Pointer);
 		int mark = IL2CPP.Calls.Count;
-		_ = scanner.Position;
+		Vector3 position = scanner.Position;
+		IL2CPP.SetInvokeHandler(Native.Method<MedScannerBehaviour>(100665232), null, scanner.Pointer);
 		Native.Called(Native.Since(mark), "MedScannerBehaviour", 100665232, scanner.Pointer);
+		Assert.Equal((1.5f, -2f, 3f), (position.x, position.y, position.z));
 	}
 
 	[Fact]
