@@ -9,9 +9,5 @@ namespace TMPro
 			: base(pointer)
 		{
 		}
-
-		public TextMeshPro()
-		{
-		}
 	}
 }

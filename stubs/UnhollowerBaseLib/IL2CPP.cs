@@ -11,8 +11,6 @@ namespace UnhollowerBaseLib
 
 		public sealed class NativeCall
 		{
-			public IntPtr Method;
-
 			public string Class;
 
 			public int Token;
@@ -295,7 +293,7 @@ namespace UnhollowerBaseLib
 			lock (Sync)
 			{
 				MethodEntry entry = MethodEntries[method];
-				Calls.Add(new NativeCall { Method = method, Class = ClassNames[entry.Class], Token = entry.Token, Name = entry.Name, Receiver = obj });
+				Calls.Add(new NativeCall { Class = ClassNames[entry.Class], Token = entry.Token, Name = entry.Name, Receiver = obj });
 				if (!Handlers.TryGetValue((method, obj), out handler))
 				{
 					Handlers.TryGetValue((method, IntPtr.Zero), out handler);

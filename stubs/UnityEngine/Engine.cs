@@ -59,20 +59,12 @@ namespace UnityEngine
 			: base(pointer)
 		{
 		}
-
-		public MeshRenderer()
-		{
-		}
 	}
 
 	public class ParticleSystemRenderer : Renderer
 	{
 		public ParticleSystemRenderer(IntPtr pointer)
 			: base(pointer)
-		{
-		}
-
-		public ParticleSystemRenderer()
 		{
 		}
 	}
@@ -102,20 +94,12 @@ namespace UnityEngine
 			: base(pointer)
 		{
 		}
-
-		public Sprite()
-		{
-		}
 	}
 
 	public class AudioClip : Object
 	{
 		public AudioClip(IntPtr pointer)
 			: base(pointer)
-		{
-		}
-
-		public AudioClip()
 		{
 		}
 	}
@@ -126,10 +110,6 @@ namespace UnityEngine
 			: base(pointer)
 		{
 		}
-
-		public AudioSource()
-		{
-		}
 	}
 
 	public class AnimationClip : Object
@@ -138,20 +118,12 @@ namespace UnityEngine
 			: base(pointer)
 		{
 		}
-
-		public AnimationClip()
-		{
-		}
 	}
 
 	public class BoxCollider2D : Component
 	{
 		public BoxCollider2D(IntPtr pointer)
 			: base(pointer)
-		{
-		}
-
-		public BoxCollider2D()
 		{
 		}
 	}
