@@ -1,6 +1,5 @@
 // Stands in for the engine's objects and components (UnityEngine): plain wrappers with only what the project calls.
 using System;
-using System.Collections.Generic;
 using UnhollowerBaseLib;
 
 namespace UnityEngine
@@ -80,11 +79,8 @@ namespace UnityEngine
 		{
 		}
 
-		private readonly Dictionary<string, int> ints = new Dictionary<string, int>();
-
 		public void SetInt(string name, int value)
 		{
-			ints[name] = value;
 		}
 	}
 
