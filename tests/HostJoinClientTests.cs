@@ -7,28 +7,27 @@ using Xunit;
 
 public class HostJoinClientTests
 {
-	private sealed class CountingHostButton : HostGameButton
-	{
-		public int IconStartedAt = -1;
-
-		public override void StartIcon()
-		{
-			IconStartedAt = IL2CPP.Calls.Count;
-		}
-	}
-
 	[Fact]
-	public void HostButtonSetsUpOptionsBeforeTheIconAndStartsAfterHalfASecond()
+	public unsafe void HostButtonSetsUpOptionsBeforeTheIconAndStartsAfterHalfASecond()
 	{
-		CountingHostButton host = new CountingHostButton();
+		HostGameButton host = new HostGameButton { connectIcon = new PowerTools.SpriteAnim() };
+		host.connectIcon.AtEnd();
+		IntPtr textOptions = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ModdedOptionText>.NativeClassPtr, false, "StartSetupTextOptions", "System.Void");
+		float timeAtOptions = -1f;
+		IL2CPP.SetInvokeHandler(textOptions, (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			timeAtOptions = host.connectIcon.NormalizedTime;
+			return IntPtr.Zero;
+		});
 		int mark = IL2CPP.Calls.Count;
 		host.OnClick();
+		IL2CPP.SetInvokeHandler(textOptions, null);
 		var calls = Native.Since(mark);
 		Assert.Equal(new[] { "ModdedOptionRole::StartSetupRoleOptions", "ModdedOptionText::StartSetupTextOptions" }, calls.ConvertAll(c => c.Class + "::" + c.Name));
-		Assert.Equal(mark + 2, host.IconStartedAt);
+		Assert.Equal(1f, timeAtOptions);
+		Assert.Equal(0f, host.connectIcon.NormalizedTime);
 
 		host.FillScreen = new SpriteRenderer { color = new Color { r = 0.25f, g = 0.5f, b = 0.75f, a = 1f } };
-		host.connectIcon = new PowerTools.SpriteAnim();
 		host.StopIcon();
 		Assert.Equal(new Color { r = 0.25f, g = 0.5f, b = 0.75f, a = 0f }, host.FillScreen.color);
 		Assert.Equal(1f, host.connectIcon.NormalizedTime);
@@ -166,6 +165,8 @@ public class HostJoinClientTests
 		InnerNetClient._CoSendSceneChange_d__33 scene = Native.New<InnerNetClient._CoSendSceneChange_d__33>();
 		InnerNetClient._CoConnect_d__91 connect = Native.New<InnerNetClient._CoConnect_d__91>();
 		InnerNetClient._WaitWithTimeout_d__97 wait = Native.New<InnerNetClient._WaitWithTimeout_d__97>();
+		InnerNetClient._WaitForConnectionOrFail_d__96 waitConnection = Native.New<InnerNetClient._WaitForConnectionOrFail_d__96>();
+		InnerNetClient._CoHandleSpawn_d__43 spawn = Native.New<InnerNetClient._CoHandleSpawn_d__43>();
 		InnerNetClient.__c__DisplayClass118_3 closure = Native.New<InnerNetClient.__c__DisplayClass118_3>();
 		IntPtr owner = IL2CPP.il2cpp_object_new(IntPtr.Zero);
 		closure.client = new ClientData(owner);
@@ -175,6 +176,7 @@ public class HostJoinClientTests
 		IntPtr games = IL2CPP.il2cpp_object_new(IntPtr.Zero);
 		IntPtr first = IntPtr.Zero, second = IntPtr.Zero;
 		IntPtr seen = IntPtr.Zero;
+		ushort newSid = 0, prevSid = 0;
 		IL2CPP.SetInvokeHandler(Native.Method<InnerNetClient._HandleGameDataInner_d__42>(100670604), (IntPtr obj, void** args, ref IntPtr exc) => Native.Box(true));
 		IL2CPP.SetInvokeHandler(Native.Method<InnerNetClient.__c__DisplayClass118_3>(100670655), (IntPtr obj, void** args, ref IntPtr exc) =>
 		{
@@ -187,6 +189,12 @@ public class HostJoinClientTests
 			second = (IntPtr)args[1];
 			return IntPtr.Zero;
 		});
+		IL2CPP.SetInvokeHandler(Native.Method<NetHelpers>(100664892), (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			newSid = *(ushort*)args[0];
+			prevSid = *(ushort*)args[1];
+			return Native.Box(0x100);
+		});
 		int mark = IL2CPP.Calls.Count;
 		Assert.True(data.MoveNext());
 		data.__m__Finally1();
@@ -195,11 +203,16 @@ public class HostJoinClientTests
 		Assert.False(scene.MoveNext());
 		Assert.False(connect.MoveNext());
 		Assert.False(wait.MoveNext());
+		Assert.False(waitConnection.MoveNext());
+		Assert.False(spawn.MoveNext());
+		new InnerNetClient.__c__DisplayClass118_2(closure.Pointer)._HandleMessage_b__5();
 		closure._HandleMessage_b__6();
 		new InnerNetClient.__c__DisplayClass118_4(closure.Pointer)._HandleMessage_b__8();
 		new InnerNetClient.__c__DisplayClass118_5(closure.Pointer)._HandleMessage_b__9();
 		new InnerNetClient.__c__DisplayClass118_6(closure.Pointer)._HandleMessage_b__10();
 		new IGameListHandler(handler).HandleList(totals, new Il2CppSystem.Collections.Generic.List<GameListing>(games));
+		Assert.False(NetHelpers.SidGreaterThan((ushort)0x1234, (ushort)0xABCD));
+		IL2CPP.SetInvokeHandler(Native.Method<NetHelpers>(100664892), null);
 		IL2CPP.SetInvokeHandler(Native.Method<InnerNetClient._HandleGameDataInner_d__42>(100670604), null);
 		IL2CPP.SetInvokeHandler(Native.Method<InnerNetClient.__c__DisplayClass118_3>(100670655), null);
 		IL2CPP.SetInvokeHandler(Native.Method<IGameListHandler>(100665085), null);
@@ -209,6 +222,9 @@ public class HostJoinClientTests
 		Native.Called(calls, "InnerNet.InnerNetClient/<CoSendSceneChange>d__33", 100670598, scene.Pointer);
 		Native.Called(calls, "InnerNet.InnerNetClient/<CoConnect>d__91", 100670620, connect.Pointer);
 		Native.Called(calls, "InnerNet.InnerNetClient/<WaitWithTimeout>d__97", 100670642, wait.Pointer);
+		Native.Called(calls, "InnerNet.InnerNetClient/<WaitForConnectionOrFail>d__96", 100670636, waitConnection.Pointer);
+		Native.Called(calls, "InnerNet.InnerNetClient/<CoHandleSpawn>d__43", 100670614, spawn.Pointer);
+		Native.Called(calls, "InnerNet.InnerNetClient/<>c__DisplayClass118_2", 100670653, closure.Pointer);
 		Native.Called(calls, "InnerNet.InnerNetClient/<>c__DisplayClass118_3", 100670655, closure.Pointer);
 		Native.Called(calls, "InnerNet.InnerNetClient/<>c__DisplayClass118_4", 100670657, closure.Pointer);
 		Native.Called(calls, "InnerNet.InnerNetClient/<>c__DisplayClass118_5", 100670659, closure.Pointer);
@@ -217,5 +233,7 @@ public class HostJoinClientTests
 		Assert.Equal(owner, seen);
 		Assert.Equal(totals.Pointer, first);
 		Assert.Equal(games, second);
+		Assert.Equal(0x1234, newSid);
+		Assert.Equal(0xABCD, prevSid);
 	}
 }

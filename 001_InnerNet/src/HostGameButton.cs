@@ -32,6 +32,7 @@ public class HostGameButton : MonoBehaviour
 
     public virtual void StartIcon()
     {
+        this.connectIcon.Play(this.connectClip);
     }
 
     public virtual void StopIcon()

@@ -418,6 +418,15 @@ public class JoinGameButton : MonoBehaviour
 		{
 		}
 
+		public unsafe _JoinGame_d__10(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JoinGameButton._JoinGame_d__10>.NativeClassPtr))
+		{
+			IntPtr exc = default;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&__1__state);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JoinGameButton._JoinGame_d__10.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType
 		{

@@ -126,6 +126,16 @@ public partial class MainMenuManager : MonoBehaviour
 		{
 		}
 
+		public unsafe _RunStartUp_d__6(int __1__state)
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MainMenuManager._RunStartUp_d__6>.NativeClassPtr))
+		{
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&__1__state);
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		[CallerCount(6450)]
 		public unsafe void System_IDisposable_Dispose()
 		{

@@ -6,8 +6,8 @@ using UnhollowerRuntimeLib;
 using UnityEngine;
 
 /// <summary>
-/// Abstract holder for native static helpers. Only the method pointers for the two SidGreaterThan
-/// overloads are resolved here.
+/// Abstract holder for native static helpers: the two SidGreaterThan overloads, which call the
+/// native methods.
 /// </summary>
 public abstract class NetHelpers : Il2CppSystem.Object
 {
@@ -35,6 +35,28 @@ public abstract class NetHelpers : Il2CppSystem.Object
 		{
 			return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<NetHelpers>.NativeClassPtr));
 		}
+	}
+
+	public unsafe static bool SidGreaterThan(ushort newSid, ushort prevSid)
+	{
+		IntPtr* ptr = stackalloc IntPtr[2];
+		ptr[0] = (IntPtr)(&newSid);
+		ptr[1] = (IntPtr)(&prevSid);
+		IntPtr exc = default(IntPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NetHelpers.NativeMethodInfoPtr_SidGreaterThan_Public_Static_Boolean_UInt16_UInt16_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
+	}
+
+	public unsafe static bool SidGreaterThan(byte newSid, byte prevSid)
+	{
+		IntPtr* ptr = stackalloc IntPtr[2];
+		ptr[0] = (IntPtr)(&newSid);
+		ptr[1] = (IntPtr)(&prevSid);
+		IntPtr exc = default(IntPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NetHelpers.NativeMethodInfoPtr_SidGreaterThan_Public_Static_Boolean_Byte_Byte_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 	}
 
 	private unsafe static readonly IntPtr NativeMethodInfoPtr_SidGreaterThan_Public_Static_Boolean_UInt16_UInt16_0;

@@ -16,6 +16,11 @@ namespace PowerTools
 
 		public float NormalizedTime { get; set; }
 
+		public void Play(UnityEngine.AnimationClip clip)
+		{
+			NormalizedTime = 0f;
+		}
+
 		public void AtEnd()
 		{
 			NormalizedTime = 1f;

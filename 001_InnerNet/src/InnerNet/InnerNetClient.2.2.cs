@@ -27,8 +27,7 @@ namespace InnerNet
                 NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitWithTimeout_d__97>.NativeClassPtr, "<>4__this");
                 NativeFieldInfoPtr_durationSeconds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitWithTimeout_d__97>.NativeClassPtr, "durationSeconds");
                 NativeFieldInfoPtr_errorMessage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitWithTimeout_d__97>.NativeClassPtr, "errorMessage");
-                // Names with the 5__ suffix are locals lifted into fields; they get pointers here
-                // but no properties in this wrapper.
+                // Names with the 5__ suffix are locals lifted into fields.
                 NativeFieldInfoPtr__failed_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitWithTimeout_d__97>.NativeClassPtr, "<failed>5__2");
                 NativeFieldInfoPtr__timer_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitWithTimeout_d__97>.NativeClassPtr, "<timer>5__3");
                 // Tokens run consecutively after those of the connection wrapper, so both sets
@@ -192,10 +191,47 @@ namespace InnerNet
             }
             
             private static readonly IntPtr NativeFieldInfoPtr__failed_5__2;
+            
+            public unsafe bool _failed_5__2
+            {
+                get
+                {
+                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__failed_5__2));
+                    return *(bool*)num;
+                }
+                set
+                {
+                    IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__failed_5__2));
+                    *(bool*)value2 = value;
+                }
+            }
 
             
             private static readonly IntPtr NativeFieldInfoPtr__timer_5__3;
+            
+            public unsafe float _timer_5__3
+            {
+                get
+                {
+                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__3));
+                    return *(float*)num;
+                }
+                set
+                {
+                    IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__3));
+                    *(float*)value2 = value;
+                }
+            }
 
+            
+            public unsafe _WaitWithTimeout_d__97(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_WaitWithTimeout_d__97>.NativeClassPtr))
+            {
+                IntPtr* intPtr = stackalloc IntPtr[1];
+                *intPtr = (IntPtr)(&__1__state);
+                IntPtr ptr = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+                Il2CppException.RaiseExceptionIfNecessary(ptr);
+            }
             
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 

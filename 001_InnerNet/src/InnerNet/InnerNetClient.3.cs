@@ -67,6 +67,15 @@ namespace InnerNet
                 }
             }
             
+            public unsafe _WaitForConnectionOrFail_d__96(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_WaitForConnectionOrFail_d__96>.NativeClassPtr))
+            {
+                IntPtr* intPtr = stackalloc IntPtr[1];
+                *intPtr = (IntPtr)(&__1__state);
+                IntPtr ptr = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+                Il2CppException.RaiseExceptionIfNecessary(ptr);
+            }
+            
             /// <summary>
             /// Enumerator state slot read straight from native memory at the field's runtime
             /// offset; the value is an int with no range check.
@@ -142,6 +151,48 @@ namespace InnerNet
                     IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     *(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
+            }
+            
+            [CallerCount(6450)]
+            public unsafe void System_IDisposable_Dispose()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ptr = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                Il2CppException.RaiseExceptionIfNecessary(ptr);
+            }
+            
+            [CallerCount(0)]
+            public unsafe bool MoveNext()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ptr = default(IntPtr);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+            }
+            
+            public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
+            {
+                [CallerCount(55)]
+                get
+				{
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr ptr = default(IntPtr);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+					Il2CppException.RaiseExceptionIfNecessary(ptr);
+					IntPtr intPtr2 = intPtr;
+					Il2CppSystem.Object result;
+					if (intPtr == IntPtr.Zero)
+					{
+						result = null;
+					}
+					else
+					{
+						result = new Il2CppSystem.Object(intPtr2);
+					}
+					return result;
+				}
             }
             
             /// <summary>

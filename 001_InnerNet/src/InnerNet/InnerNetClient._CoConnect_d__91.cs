@@ -163,6 +163,44 @@ namespace InnerNet
 				}
 			}
 
+			public unsafe InnerNetClient __4__this
+			{
+				get
+				{
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr___4__this);
+					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					InnerNetClient result;
+					if (intPtr2 == (IntPtr)0)
+					{
+						result = null;
+					}
+					else
+					{
+						result = new InnerNetClient(intPtr2);
+					}
+					return result;
+				}
+				set
+				{
+					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr___4__this);
+					*(IntPtr*)((void*)value2) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				}
+			}
+
+			public unsafe string _ipAddr_5__2
+			{
+				get
+				{
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr__ipAddr_5__2);
+					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+				}
+				set
+				{
+					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr__ipAddr_5__2);
+					*(IntPtr*)((void*)value2) = IL2CPP.ManagedStringToIl2Cpp(value);
+				}
+			}
+
 			/// <summary>
 			/// The class pointer must be resolved and initialised before the field and method
 			/// lookups below, which all depend on it.
@@ -174,7 +212,6 @@ namespace InnerNet
 				_CoConnect_d__91.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CoConnect_d__91>.NativeClassPtr, "<>1__state");
 				_CoConnect_d__91.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CoConnect_d__91>.NativeClassPtr, "<>2__current");
 				_CoConnect_d__91.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CoConnect_d__91>.NativeClassPtr, "<>4__this");
-				// This offset is resolved here but no accessor in this class reads it.
 				_CoConnect_d__91.NativeFieldInfoPtr__ipAddr_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CoConnect_d__91>.NativeClassPtr, "<ipAddr>5__2");
 				// Method tokens follow directly on from the other routine's, so both sets only
 				// hold for the same native build.
@@ -187,10 +224,19 @@ namespace InnerNet
 			}
 
 			/// <summary>
-			/// Only wraps an existing native pointer and never constructs a new routine.
+			/// Only wraps an existing native pointer; it does not construct a new routine.
 			/// </summary>
 			public _CoConnect_d__91(IntPtr pointer) : base(pointer)
 			{
+			}
+
+			public unsafe _CoConnect_d__91(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_CoConnect_d__91>.NativeClassPtr))
+			{
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = (IntPtr)(&__1__state);
+				IntPtr exc = default(IntPtr);
+				IL2CPP.il2cpp_runtime_invoke(_CoConnect_d__91.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -276,6 +276,15 @@ namespace InnerNet
 			{
 			}
 
+			public unsafe _CoHandleSpawn_d__43(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_CoHandleSpawn_d__43>.NativeClassPtr))
+			{
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = (IntPtr)(&__1__state);
+				IntPtr exc = default(IntPtr);
+				IL2CPP.il2cpp_runtime_invoke(_CoHandleSpawn_d__43.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
+
 			[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 			public static Il2CppSystem.Type Il2CppType
 			{
@@ -283,6 +292,80 @@ namespace InnerNet
 				{
 					return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<_CoHandleSpawn_d__43>.NativeClassPtr));
 				}
+			}
+
+			[CallerCount(6450)]
+			public unsafe void System_IDisposable_Dispose()
+			{
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc = default(IntPtr);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _CoHandleSpawn_d__43.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
+
+			public unsafe Object System_Collections_Generic_IEnumerator_System_Object__Current
+			{
+				[CallerCount(55)]
+				get
+				{
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr exc = default(IntPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _CoHandleSpawn_d__43.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
+					IntPtr intPtr3 = intPtr2;
+					Object result;
+					if (intPtr2 == (IntPtr)0)
+					{
+						result = null;
+					}
+					else
+					{
+						result = new Object(intPtr3);
+					}
+					return result;
+				}
+			}
+
+			[CallerCount(0)]
+			public unsafe bool MoveNext()
+			{
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc = default(IntPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _CoHandleSpawn_d__43.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+			}
+
+			public unsafe Object System_Collections_IEnumerator_Current
+			{
+				[CallerCount(55)]
+				get
+				{
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr exc = default(IntPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _CoHandleSpawn_d__43.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
+					IntPtr intPtr3 = intPtr2;
+					Object result;
+					if (intPtr2 == (IntPtr)0)
+					{
+						result = null;
+					}
+					else
+					{
+						result = new Object(intPtr3);
+					}
+					return result;
+				}
+			}
+
+			[CallerCount(0)]
+			public unsafe void System_Collections_IEnumerator_Reset()
+			{
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc = default(IntPtr);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _CoHandleSpawn_d__43.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
 	}

@@ -221,6 +221,15 @@ namespace InnerNet
 			{
 			}
 
+			public unsafe _CoSendSceneChange_d__33(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InnerNetClient._CoSendSceneChange_d__33>.NativeClassPtr))
+			{
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = (IntPtr)(&__1__state);
+				IntPtr intPtr = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(InnerNetClient._CoSendSceneChange_d__33.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+
 			[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 			public new static Il2CppSystem.Type Il2CppType
 			{
@@ -344,6 +353,15 @@ namespace InnerNet
 			{
 			}
 
+			public unsafe _HandleGameDataInner_d__42(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InnerNetClient._HandleGameDataInner_d__42>.NativeClassPtr))
+			{
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = (IntPtr)(&__1__state);
+				IntPtr intPtr = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 114957, XrefRangeEnd = 114959, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			[CallerCount(0)]
 			public unsafe void System_IDisposable_Dispose()
@@ -402,6 +420,117 @@ namespace InnerNet
 				IntPtr intPtr = IntPtr.Zero;
 				IL2CPP.il2cpp_runtime_invoke(InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr___m__Finally2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+
+			[CallerCount(0)]
+			public unsafe void System_Collections_IEnumerator_Reset()
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr il2cpp_object_get_virtual_method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0);
+				IntPtr intPtr = IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+
+			public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
+			{
+				[CallerCount(55)]
+				get
+				{
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr il2cpp_object_get_virtual_method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0);
+					IntPtr intPtr = IntPtr.Zero;
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					Il2CppException.RaiseExceptionIfNecessary(intPtr);
+					return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
+				}
+			}
+
+			public unsafe int __1__state
+			{
+				get
+				{
+					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr___1__state);
+					return *(int*)((void*)ptr);
+				}
+				set
+				{
+					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr___1__state);
+					*(int*)((void*)ptr) = value;
+				}
+			}
+
+			public unsafe Il2CppSystem.Object __2__current
+			{
+				get
+				{
+					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr___2__current);
+					IntPtr intPtr = *(IntPtr*)((void*)ptr);
+					return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr) : null;
+				}
+				set
+				{
+					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr___2__current);
+					*(IntPtr*)((void*)ptr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				}
+			}
+
+			public unsafe Hazel.MessageReader reader
+			{
+				get
+				{
+					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr_reader);
+					IntPtr intPtr = *(IntPtr*)((void*)ptr);
+					return (intPtr != IntPtr.Zero) ? new Hazel.MessageReader(intPtr) : null;
+				}
+				set
+				{
+					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr_reader);
+					*(IntPtr*)((void*)ptr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				}
+			}
+
+			public unsafe InnerNetClient __4__this
+			{
+				get
+				{
+					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr___4__this);
+					IntPtr intPtr = *(IntPtr*)((void*)ptr);
+					return (intPtr != IntPtr.Zero) ? new InnerNetClient(intPtr) : null;
+				}
+				set
+				{
+					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr___4__this);
+					*(IntPtr*)((void*)ptr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				}
+			}
+
+			public unsafe int msgNum
+			{
+				get
+				{
+					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr_msgNum);
+					return *(int*)((void*)ptr);
+				}
+				set
+				{
+					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr_msgNum);
+					*(int*)((void*)ptr) = value;
+				}
+			}
+
+			public unsafe int _cnt_5__2
+			{
+				get
+				{
+					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr__cnt_5__2);
+					return *(int*)((void*)ptr);
+				}
+				set
+				{
+					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr__cnt_5__2);
+					*(int*)((void*)ptr) = value;
+				}
 			}
 
 			private static readonly IntPtr NativeFieldInfoPtr___1__state;

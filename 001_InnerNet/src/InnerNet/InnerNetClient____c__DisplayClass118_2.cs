@@ -58,6 +58,23 @@ namespace InnerNet
             {
             }
 
+            [CallerCount(3148)]
+            public unsafe __c__DisplayClass118_2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass118_2>.NativeClassPtr))
+            {
+                IntPtr exc = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass118_2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            [CallerCount(0)]
+            public unsafe void _HandleMessage_b__5()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass118_2.NativeMethodInfoPtr__HandleMessage_b__5_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
             /// <summary>
             /// The player data captured by the deferred handler. Reads and writes go straight to
             /// the native field at the runtime-reported offset, so a value written here is what the
@@ -488,8 +505,7 @@ namespace InnerNet
             }
 
             /// <summary>
-            /// Runs the native handler using whatever totals and output the native side already
-            /// holds on this object.
+            /// Runs the native handler using the totals and output held on this object.
             /// </summary>
             [CallerCount(0)]
             public unsafe void _HandleMessage_b__10()
@@ -515,6 +531,75 @@ namespace InnerNet
 
             public __c__DisplayClass118_6(IntPtr pointer) : base(pointer)
             {
+            }
+
+            public unsafe InnerNetClient.TotalGameData totals
+            {
+                get
+                {
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr_totals);
+                    IntPtr value = *(IntPtr*)(void*)intPtr;
+                    InnerNetClient.TotalGameData result;
+                    if (value == (IntPtr)0)
+                    {
+                        result = null;
+                    }
+                    else
+                    {
+                        result = new InnerNetClient.TotalGameData(value);
+                    }
+                    return result;
+                }
+                set
+                {
+                    *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr_totals)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                }
+            }
+
+            public unsafe Il2CppSystem.Collections.Generic.List<GameListing> output
+            {
+                get
+                {
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr_output);
+                    IntPtr value = *(IntPtr*)(void*)intPtr;
+                    Il2CppSystem.Collections.Generic.List<GameListing> result;
+                    if (value == (IntPtr)0)
+                    {
+                        result = null;
+                    }
+                    else
+                    {
+                        result = new Il2CppSystem.Collections.Generic.List<GameListing>(value);
+                    }
+                    return result;
+                }
+                set
+                {
+                    *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr_output)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                }
+            }
+
+            public unsafe InnerNetClient __4__this
+            {
+                get
+                {
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr___4__this);
+                    IntPtr value = *(IntPtr*)(void*)intPtr;
+                    InnerNetClient result;
+                    if (value == (IntPtr)0)
+                    {
+                        result = null;
+                    }
+                    else
+                    {
+                        result = new InnerNetClient(value);
+                    }
+                    return result;
+                }
+                set
+                {
+                    *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                }
             }
 
             private static readonly IntPtr NativeFieldInfoPtr_totals;
