@@ -13,6 +13,8 @@ public class EffectsAnimationTests
 		var fade = Native.New<Effects._ColorFade_d__14>();
 		var wait = Native.New<Effects._Wait_d__2>();
 		var sequence = Native.New<Effects._Sequence_d__3>();
+		var pulseText = Native.New<Effects._PulseColor_d__10>();
+		var fadeText = Native.New<Effects._ColorFade_d__13>();
 		var action = Native.New<Effects._Action_d__1>();
 		var todo = Native.New<Il2CppSystem.Action>();
 		var text = Native.New<TMPro.TextMeshPro>();
@@ -47,16 +49,24 @@ public class EffectsAnimationTests
 		Assert.False(sequence.MoveNext());
 		sequence.System_Collections_IEnumerator_Reset();
 		sequence.System_IDisposable_Dispose();
+		Assert.False(pulseText.MoveNext());
+		pulseText.System_Collections_IEnumerator_Reset();
+		pulseText.System_IDisposable_Dispose();
+		Assert.False(fadeText.MoveNext());
+		fadeText.System_Collections_IEnumerator_Reset();
+		fadeText.System_IDisposable_Dispose();
 		IL2CPP.SetInvokeHandler(moveNext, null, pulse.Pointer);
 		IL2CPP.SetInvokeHandler(current, null, fade.Pointer);
 
 		var calls = Native.Since(mark);
 		Assert.Equal(3, steps);
-		Assert.Equal(new[] { 100668749, 100668749, 100668749, 100668751, 100668748, 100668767, 100668770, 100668769, 100668766, 100668695, 100668697, 100668694, 100668701, 100668703, 100668700 }, calls.ConvertAll(c => c.Token));
+		Assert.Equal(new[] { 100668749, 100668749, 100668749, 100668751, 100668748, 100668767, 100668770, 100668769, 100668766, 100668695, 100668697, 100668694, 100668701, 100668703, 100668700, 100668743, 100668745, 100668742, 100668761, 100668763, 100668760 }, calls.ConvertAll(c => c.Token));
 		Assert.All(calls.GetRange(0, 5), c => Assert.Equal(("Effects/<PulseColor>d__11", pulse.Pointer), (c.Class, c.Receiver)));
 		Assert.All(calls.GetRange(5, 4), c => Assert.Equal(("Effects/<ColorFade>d__14", fade.Pointer), (c.Class, c.Receiver)));
 		Assert.All(calls.GetRange(9, 3), c => Assert.Equal(("Effects/<Wait>d__2", wait.Pointer), (c.Class, c.Receiver)));
 		Assert.All(calls.GetRange(12, 3), c => Assert.Equal(("Effects/<Sequence>d__3", sequence.Pointer), (c.Class, c.Receiver)));
+		Assert.All(calls.GetRange(15, 3), c => Assert.Equal(("Effects/<PulseColor>d__10", pulseText.Pointer), (c.Class, c.Receiver)));
+		Assert.All(calls.GetRange(18, 3), c => Assert.Equal(("Effects/<ColorFade>d__13", fadeText.Pointer), (c.Class, c.Receiver)));
 	}
 
 	[Fact]
@@ -94,6 +104,24 @@ public class EffectsAnimationTests
 		Assert.Equal(new[] { spin.Pointer, spin.Pointer, spin.Pointer, spin.Pointer, spin.Pointer, spin.Pointer, disappear.Pointer, splash.Pointer, splash.Pointer, marquee.Pointer, marquee.Pointer, run.Pointer }, calls.ConvertAll(c => c.Receiver));
 		Assert.Equal(("SpinAnimator/<CoDisappear>d__7", spin.Pointer), (calls[6].Class, disappear.__4__this.Pointer));
 		Assert.Equal(("TextMarquee/<Run>d__8", marquee.Pointer), (calls[11].Class, run.__4__this.Pointer));
+
+		var cell = new Vector3Int { x = 1, y = -2, z = 3 };
+		Vector3Int sentCell = default;
+		int sentTile = 0;
+		IntPtr setTile = Native.Method<Tilemap2>(100665396);
+		IntPtr worldToCell = Native.Method<Tilemap2>(100665399);
+		IL2CPP.SetInvokeHandler(setTile, (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			sentCell = *(Vector3Int*)args[0];
+			sentTile = *(int*)args[1];
+			return IntPtr.Zero;
+		}, map.Pointer);
+		IL2CPP.SetInvokeHandler(worldToCell, (IntPtr obj, void** args, ref IntPtr exc) => Native.Box(cell), map.Pointer);
+		map.SetTile(cell, 9);
+		Vector3Int back = map.WorldToCell(new Vector2 { x = 1.5f, y = -2.5f });
+		IL2CPP.SetInvokeHandler(setTile, null, map.Pointer);
+		IL2CPP.SetInvokeHandler(worldToCell, null, map.Pointer);
+		Assert.Equal((cell, 9, cell), (sentCell, sentTile, back));
 	}
 
 	[Fact]

@@ -52,10 +52,21 @@ public class SoundStorePlatformTests
 		SimpleSoundPlayer simple = Native.New<SimpleSoundPlayer>();
 		IntPtr getPlayer = Native.Method<ISoundPlayer>(100666516);
 		IL2CPP.SetInvokeHandler(getPlayer, (IntPtr obj, void** a, ref IntPtr e) => source.Pointer, sound.Pointer);
+		float heardDt = 0f;
+		IntPtr update = Native.Method<ISoundPlayer>(100666518);
+		IL2CPP.SetInvokeHandler(update, (IntPtr obj, void** a, ref IntPtr e) =>
+		{
+			heardDt = *(float*)a[0];
+			return IntPtr.Zero;
+		}, sound.Pointer);
 		mark = IL2CPP.Calls.Count;
 		AudioSource player = new ISoundPlayer(sound.Pointer).Player;
 		simple.PlaySound();
+		new ISoundPlayer(sound.Pointer).Update(0.25f);
 		IL2CPP.SetInvokeHandler(getPlayer, null, sound.Pointer);
+		IL2CPP.SetInvokeHandler(update, null, sound.Pointer);
+		Native.Called(Native.Since(mark), "ISoundPlayer", 100666518, sound.Pointer);
+		Assert.Equal(0.25f, heardDt);
 		Native.Called(Native.Since(mark), "ISoundPlayer", 100666516, sound.Pointer);
 		Native.Called(Native.Since(mark), "SimpleSoundPlayer", 100665676, simple.Pointer);
 		Assert.Equal(source.Pointer, player.Pointer);

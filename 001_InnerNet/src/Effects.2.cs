@@ -53,6 +53,69 @@ public abstract partial class Effects : Il2CppSystem.Object {
 		public _ColorFade_d__13(IntPtr a) : base(a) {
 		}
 
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		public unsafe _ColorFade_d__13(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_ColorFade_d__13>.NativeClassPtr)) {
+			var exception = (IntPtr) 0;
+			var args = stackalloc IntPtr[1];
+			args[0] = (IntPtr) (&__1__state);
+			var ret = IL2CPP.il2cpp_runtime_invoke(_ColorFade_d__13.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		[CallerCount(6450)]
+		public unsafe void System_IDisposable_Dispose() {
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var exception = (IntPtr) 0;
+			var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__13.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return;
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		public unsafe bool MoveNext() {
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var exception = (IntPtr) 0;
+			var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__13.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
+		}
+
+		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current {
+			[CallerCount(55)]
+			get {
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var exception = (IntPtr) 0;
+				var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__13.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				IntPtr valuePointer = ret;
+				return valuePointer == IntPtr.Zero ? null : new Il2CppSystem.Object(valuePointer);
+			}
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		public unsafe void System_Collections_IEnumerator_Reset() {
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var exception = (IntPtr) 0;
+			var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return;
+		}
+
+		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current {
+			[CallerCount(55)]
+			get {
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var exception = (IntPtr) 0;
+				var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				IntPtr valuePointer = ret;
+				return valuePointer == IntPtr.Zero ? null : new Il2CppSystem.Object(valuePointer);
+			}
+		}
+
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public new static Il2CppSystem.Type Il2CppType {
 			get {
@@ -153,8 +216,7 @@ public abstract partial class Effects : Il2CppSystem.Object {
 	}
 
 	/// <summary>
-	/// Same layout as the text variant above, but its self field is a sprite renderer, and it also
-	/// exposes the native stepping, reset, current-value and disposal calls.
+	/// Same layout as the text variant above, but its self field is a sprite renderer.
 	/// </summary>
 	[ObfuscatedName("Effects/<ColorFade>d__14")]
 	public sealed class _ColorFade_d__14 : Il2CppSystem.Object {
@@ -195,6 +257,16 @@ public abstract partial class Effects : Il2CppSystem.Object {
 		}
 
 		public _ColorFade_d__14(IntPtr a) : base(a) {
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		public unsafe _ColorFade_d__14(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_ColorFade_d__14>.NativeClassPtr)) {
+			var exception = (IntPtr) 0;
+			var args = stackalloc IntPtr[1];
+			args[0] = (IntPtr) (&__1__state);
+			var ret = IL2CPP.il2cpp_runtime_invoke(_ColorFade_d__14.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

@@ -84,6 +84,20 @@ public abstract partial class Effects : Il2CppSystem.Object
         {
         }
 
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0,
+            MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe _PulseColor_d__11(int __1__state)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_PulseColor_d__11>.NativeClassPtr))
+        {
+            var exception = default(IntPtr);
+            var args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&__1__state);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0,
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         /// <summary>
         /// Dispose is resolved through the object's virtual table at call time and invoked with no
         /// arguments.
@@ -394,9 +408,6 @@ public abstract partial class Effects : Il2CppSystem.Object
 
         private static readonly IntPtr NativeFieldInfoPtr__t_5__2;
 
-        /// <summary>
-        /// Resolved in the static constructor but not read by any member shown in this class.
-        /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
@@ -465,6 +476,104 @@ public abstract partial class Effects : Il2CppSystem.Object
         /// </summary>
         public _PulseColor_d__10(IntPtr a) : base(a)
         {
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0,
+            MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe _PulseColor_d__10(int __1__state)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_PulseColor_d__10>.NativeClassPtr))
+        {
+            var exception = default(IntPtr);
+            var args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&__1__state);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0,
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        [CallerCount(6450)]
+        public unsafe void System_IDisposable_Dispose()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var exception = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(
+                IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
+                    NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0),
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0,
+            MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe bool MoveNext()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var exception = default(IntPtr);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(
+                IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
+                    NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0),
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
+        public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
+        {
+            [CallerCount(55)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var exception = default(IntPtr);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
+                        IL2CPP.Il2CppObjectBaseToPtr(this),
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0),
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                var intPtr2 = intPtr;
+                Il2CppSystem.Object result;
+                if (intPtr == IntPtr.Zero)
+                    result = null;
+                else
+                    result = new Il2CppSystem.Object(intPtr2);
+                return result;
+            }
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0,
+            MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe void System_Collections_IEnumerator_Reset()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var exception = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(
+                IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
+                    NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0),
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
+        {
+            [CallerCount(55)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var exception = default(IntPtr);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
+                    IL2CPP.Il2CppObjectBaseToPtr(this),
+                    NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                var intPtr2 = intPtr;
+                Il2CppSystem.Object result;
+                if (intPtr == IntPtr.Zero)
+                    result = null;
+                else
+                    result = new Il2CppSystem.Object(intPtr2);
+                return result;
+            }
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -651,10 +760,6 @@ public abstract partial class Effects : Il2CppSystem.Object
 
         private static readonly IntPtr NativeFieldInfoPtr__t_5__2;
 
-        /// <summary>
-        /// This wrapper exposes no MoveNext, Dispose, Reset or Current members, so these method
-        /// handles are resolved but not read by any member shown here.
-        /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;

@@ -417,6 +417,16 @@ public class OverlayKillAnimation : MonoBehaviour
         {
         }
 
+        [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe WaitForFinishIterator(int State) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OverlayKillAnimation.WaitForFinishIterator>.NativeClassPtr))
+        {
+            IntPtr exc = default(IntPtr);
+            IntPtr* ptr = stackalloc IntPtr[1];
+            ptr[0] = (IntPtr)(&State);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(OverlayKillAnimation.WaitForFinishIterator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType
         {

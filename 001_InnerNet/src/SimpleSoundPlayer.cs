@@ -32,6 +32,18 @@ public class SimpleSoundPlayer : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CallerCount(0)]
+	public unsafe void PlaySpecificSound(int index)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr obj = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		ptr[0] = (IntPtr)(&index);
+		IL2CPP.il2cpp_runtime_invoke(SimpleSoundPlayer.NativeMethodInfoPtr_PlaySpecificSound_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		Il2CppException.RaiseExceptionIfNecessary(obj);
+	}
+
 	/// <summary>
 	/// Allocates a new native object and then runs its native constructor. The IntPtr overload
 	/// below only wraps an existing object and runs no constructor.

@@ -309,6 +309,17 @@ public partial class SpinAnimator : MonoBehaviour
 		{
 		}
 
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe _CoDisappear_d__7(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpinAnimator._CoDisappear_d__7>.NativeClassPtr))
+		{
+			IntPtr exception = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&__1__state);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(SpinAnimator._CoDisappear_d__7.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public new static Il2CppSystem.Type Il2CppType
 		{

@@ -324,6 +324,18 @@ public class TextMarquee : UnityEngine.MonoBehaviour
         {
         }
 
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe _Run_d__8(int __1__state) :
+            this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextMarquee._Run_d__8>.NativeClassPtr))
+        {
+            IntPtr exc = default(IntPtr);
+            void** param = stackalloc void*[1];
+            param[0] = &__1__state;
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType
         {

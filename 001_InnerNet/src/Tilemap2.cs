@@ -50,6 +50,67 @@ public class Tilemap2 : MonoBehaviour
 	}
 
 	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe void SetTile(Vector3Int position, int tileId)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = (IntPtr)0;
+		void** ptr = stackalloc void*[2];
+		ptr[0] = &position;
+		ptr[1] = &tileId;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_SetTile_Internal_Void_Vector3Int_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe void SetTransformMatrix(Vector3Int position, Matrix4x4 transform)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = (IntPtr)0;
+		void** ptr = stackalloc void*[2];
+		ptr[0] = &position;
+		ptr[1] = &transform;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_SetTransformMatrix_Internal_Void_Vector3Int_Matrix4x4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe MonoBehaviour GetTile(Vector3Int position)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = (IntPtr)0;
+		void** ptr = stackalloc void*[1];
+		ptr[0] = &position;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_GetTile_Internal_MonoBehaviour_Vector3Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		MonoBehaviour result;
+		if (intPtr2 == (IntPtr)0)
+		{
+			result = null;
+		}
+		else
+		{
+			result = new MonoBehaviour(intPtr2);
+		}
+		return result;
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe Vector3Int WorldToCell(Vector2 worldPos)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = (IntPtr)0;
+		void** ptr = stackalloc void*[1];
+		ptr[0] = &worldPos;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_WorldToCell_Internal_Vector3Int_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return *(Vector3Int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+	}
+
+	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 88209, XrefRangeEnd = 88216, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Tilemap2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Tilemap2>.NativeClassPtr))
 	{

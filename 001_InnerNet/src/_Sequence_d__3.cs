@@ -110,8 +110,6 @@ public abstract partial class Effects : Il2CppSystem.Object
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Sequence_d__3>.NativeClassPtr);
 			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Sequence_d__3>.NativeClassPtr, "<>1__state");
 			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Sequence_d__3>.NativeClassPtr, "<>2__current");
-			// The items and index handles are resolved here, but this wrapper only exposes the
-			// state and current fields.
 			NativeFieldInfoPtr_items = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Sequence_d__3>.NativeClassPtr, "items");
 			NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Sequence_d__3>.NativeClassPtr, "<i>5__2");
 			// The method tokens follow on from the wait routine's tokens and hold only for this
@@ -127,6 +125,18 @@ public abstract partial class Effects : Il2CppSystem.Object
 		public _Sequence_d__3(IntPtr pointer)
 			: base(pointer)
 		{
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe _Sequence_d__3(int __1__state)
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_Sequence_d__3>.NativeClassPtr))
+		{
+			IntPtr intPtr = default(IntPtr);
+			IntPtr* ptr = stackalloc IntPtr[1];
+			ptr[0] = (IntPtr)(&__1__state);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -168,6 +178,39 @@ public abstract partial class Effects : Il2CppSystem.Object
 				// Assigning null stores a zero pointer, so the native current value is cleared.
 				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				*(IntPtr*)(void*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+			}
+		}
+
+		public unsafe Il2CppReferenceArray<Il2CppSystem.Collections.IEnumerator> items
+		{
+			get
+			{
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_items));
+				IntPtr intPtr2 = *(IntPtr*)(void*)num;
+				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			}
+			set
+			{
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_items));
+				*(IntPtr*)(void*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+			}
+		}
+
+		public unsafe int _i_5__2
+		{
+			get
+			{
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2));
+				return *(int*)(void*)num;
+			}
+			set
+			{
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2));
+				*(int*)(void*)num = value;
 			}
 		}
 	}

@@ -131,6 +131,18 @@ public abstract partial class Effects : Il2CppSystem.Object
 		{
 		}
 
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe _Wait_d__2(int __1__state)
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_Wait_d__2>.NativeClassPtr))
+		{
+			IntPtr intPtr = default(IntPtr);
+			IntPtr* ptr = stackalloc IntPtr[1];
+			ptr[0] = (IntPtr)(&__1__state);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<_Wait_d__2>.NativeClassPtr));
 

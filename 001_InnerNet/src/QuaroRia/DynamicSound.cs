@@ -65,6 +65,18 @@ namespace QuaroRia
             }
         }
 
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CallerCount(0)]
+        public unsafe void Update(float dt)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint destination = default;
+            IntPtr* intPtr = stackalloc IntPtr[1];
+            intPtr[0] = (IntPtr)(&dt);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
+            Il2CppException.RaiseExceptionIfNecessary(destination);
+        }
+
         /// <summary>
         /// Unlike the properties, this is a direct, non-virtual call to the resolved method handle.
         /// </summary>
@@ -168,6 +180,46 @@ namespace QuaroRia
             private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AudioSource_Single_AsyncCallback_Object_0;
 
             private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
+            [CallerCount(0)]
+            public unsafe GetDynamicsFunction(Il2CppSystem.Object @object, IntPtr method) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetDynamicsFunction>.NativeClassPtr))
+            {
+                nint destination = default;
+                IntPtr* intPtr = stackalloc IntPtr[2];
+                intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+                intPtr[1] = (IntPtr)(&method);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
+                Il2CppException.RaiseExceptionIfNecessary(destination);
+            }
+
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            [CallerCount(0)]
+            public unsafe void Invoke(UnityEngine.AudioSource player, float dt)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint destination = default;
+                IntPtr* intPtr = stackalloc IntPtr[2];
+                intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
+                intPtr[1] = (IntPtr)(&dt);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_AudioSource_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
+                Il2CppException.RaiseExceptionIfNecessary(destination);
+            }
+
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            [CallerCount(0)]
+            public unsafe Il2CppSystem.IAsyncResult BeginInvoke(UnityEngine.AudioSource player, float dt, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint destination = default;
+                IntPtr* intPtr = stackalloc IntPtr[4];
+                intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
+                intPtr[1] = (IntPtr)(&dt);
+                intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(callback);
+                intPtr[3] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AudioSource_Single_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
+                Il2CppException.RaiseExceptionIfNecessary(destination);
+                return ptr == 0 ? null : new Il2CppSystem.IAsyncResult(ptr);
+            }
 
             [CallerCount(10)]
             public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)

@@ -78,6 +78,17 @@ namespace QuaroRia
             }
         }
 
+        [CallerCount(0)]
+        public unsafe void Update(float dt)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint destination = default;
+            IntPtr* intPtr = stackalloc IntPtr[1];
+            intPtr[0] = (IntPtr)(&dt);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
+            Il2CppException.RaiseExceptionIfNecessary(destination);
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_set_Name_Public_Abstract_Virtual_New_set_Void_String_0;
