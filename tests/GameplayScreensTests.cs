@@ -7,16 +7,6 @@ using Xunit;
 
 public class GameplayScreensTests
 {
-	private sealed class DrivenToggle : ToggleOption
-	{
-		public bool On;
-
-		public override bool GetBool()
-		{
-			return On;
-		}
-	}
-
 	private static IntPtr Field<T>(Il2CppObjectBase obj, string name)
 	{
 		return obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, name));
@@ -48,51 +38,63 @@ public class GameplayScreensTests
 	}
 
 	[Fact]
-	public void ToggleCheckMarkFollowsGetBoolOnEnableAndOnlyOnChangeInFixedUpdate()
+	public void ToggleOptionTurnsOnAndOffAgainWithGetBoolFollowingItsTick()
 	{
 		MethodInfo fixedUpdate = typeof(ToggleOption).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.NonPublic);
-		DrivenToggle toggle = new DrivenToggle { CheckMark = new SpriteRenderer(), On = false };
+		ToggleOption toggle = new ToggleOption { CheckMark = new SpriteRenderer { enabled = false } };
 		toggle.OnEnable();
-		Assert.False(toggle.CheckMark.enabled);
-		toggle.CheckMark.enabled = true;
 		fixedUpdate.Invoke(toggle, null);
-		Assert.True(toggle.CheckMark.enabled);
-		toggle.On = true;
-		toggle.CheckMark.enabled = false;
-		fixedUpdate.Invoke(toggle, null);
-		Assert.True(toggle.CheckMark.enabled);
-		toggle.On = false;
+		Assert.False(toggle.GetBool());
 		toggle.Toggle();
+		fixedUpdate.Invoke(toggle, null);
+		Assert.True(toggle.CheckMark.enabled);
+		Assert.True(toggle.GetBool());
+		toggle.Toggle();
+		fixedUpdate.Invoke(toggle, null);
 		Assert.False(toggle.CheckMark.enabled);
+		Assert.False(toggle.GetBool());
 	}
 
 	[Fact]
-	public unsafe void ReportScreensSubmitWithTheirStateAndHideOnTheirOwnObjects()
+	public unsafe void ReportScreensShowSelectAndSubmitForThePlayerAndHideOnTheirOwnObjects()
 	{
 		ReportReasonScreen reason = Native.New<ReportReasonScreen>();
 		ReportConfirmScreen confirm = Native.New<ReportConfirmScreen>();
-		reason.playerName = "Blue";
-		reason.colorId = 4;
 		reason.ConfirmScreen = confirm;
-		string seenName = null;
-		int seenColor = -1;
+		var seen = new System.Collections.Generic.List<object>();
+		IL2CPP.SetInvokeHandler(Native.Method<ReportReasonScreen>(100664435), (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			seen.Add(new ReportReasonScreen(obj).playerName = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]));
+			seen.Add(new ReportReasonScreen(obj).colorId = *(int*)args[1]);
+			return IntPtr.Zero;
+		});
+		IL2CPP.SetInvokeHandler(Native.Method<ReportReasonScreen>(100664436), (IntPtr obj, void** args, ref IntPtr exc) => { seen.Add(*(int*)args[0]); return IntPtr.Zero; });
 		IL2CPP.SetInvokeHandler(Native.Method<ReportReasonScreen>(100664437), (IntPtr obj, void** args, ref IntPtr exc) =>
 		{
-			seenName = new ReportReasonScreen(obj).playerName;
-			seenColor = new ReportReasonScreen(obj).colorId;
+			ReportReasonScreen screen = new ReportReasonScreen(obj);
+			screen.ConfirmScreen.Show(screen.playerName, screen.colorId);
+			return IntPtr.Zero;
+		});
+		IL2CPP.SetInvokeHandler(Native.Method<ReportConfirmScreen>(100664432), (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			seen.Add(IL2CPP.Il2CppStringToManaged((IntPtr)args[0]));
+			seen.Add(*(int*)args[1]);
 			return IntPtr.Zero;
 		});
 		int mark = IL2CPP.Calls.Count;
+		reason.Show("Blue", 4);
+		reason.SelectReason(3);
 		reason.Submit();
 		reason.Hide();
 		reason.ConfirmScreen.Hide();
+		IL2CPP.SetInvokeHandler(Native.Method<ReportReasonScreen>(100664435), null);
+		IL2CPP.SetInvokeHandler(Native.Method<ReportReasonScreen>(100664436), null);
 		IL2CPP.SetInvokeHandler(Native.Method<ReportReasonScreen>(100664437), null);
+		IL2CPP.SetInvokeHandler(Native.Method<ReportConfirmScreen>(100664432), null);
 		var calls = Native.Since(mark);
-		Native.Called(calls, "ReportReasonScreen", 100664437, reason.Pointer);
-		Native.Called(calls, "ReportReasonScreen", 100664438, reason.Pointer);
-		Native.Called(calls, "ReportConfirmScreen", 100664433, confirm.Pointer);
-		Assert.Equal("Blue", seenName);
-		Assert.Equal(4, seenColor);
+		Assert.Equal(new[] { 100664435, 100664436, 100664437, 100664432, 100664438, 100664433 }, calls.ConvertAll(c => c.Token));
+		Assert.Equal(new[] { reason.Pointer, reason.Pointer, reason.Pointer, confirm.Pointer, reason.Pointer, confirm.Pointer }, calls.ConvertAll(c => c.Receiver));
+		Assert.Equal(new object[] { "Blue", 4, 3, "Blue", 4 }, seen);
 		Assert.Equal("Blue", reason.playerName);
 	}
 

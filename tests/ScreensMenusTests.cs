@@ -23,12 +23,13 @@ public class ScreensMenusTests
 		menu.Open();
 		menu.SetValue("12/31/1999");
 		menu.Close();
+		button.SetSelected(true);
 		button.Reset();
 		IL2CPP.SetInvokeHandler(setValue, null);
 		var calls = Native.Since(mark);
 		Assert.Equal("12/31/1999", received);
 		Assert.Equal(menu.Pointer, receiver);
-		Assert.Equal(new[] { 100663489, 100663490, 100663491, 100663486 }, calls.ConvertAll(c => c.Token));
+		Assert.Equal(new[] { 100663489, 100663490, 100663491, 100663485, 100663486 }, calls.ConvertAll(c => c.Token));
 		Assert.All(calls.GetRange(0, 3), c => Assert.Equal(menu.Pointer, c.Receiver));
 		Native.Called(calls, "NumberButton", 100663486, button.Pointer);
 	}
@@ -71,7 +72,7 @@ public class ScreensMenusTests
 	}
 
 	[Fact]
-	public void SignInShowPUIDAndChatLanguagesActOnTheirOwnObjects()
+	public unsafe void SignInShowPUIDAndChatLanguagesActOnTheirOwnObjects()
 	{
 		SignIn signIn = Native.New<SignIn>();
 		ShowPUID puid = Native.New<ShowPUID>();
@@ -79,16 +80,21 @@ public class ScreensMenusTests
 		IntPtr map = IL2CPP.il2cpp_object_new(IntPtr.Zero);
 		languages.Languages = new Il2CppSystem.Collections.Generic.Dictionary<string, uint>(map);
 		ChatLanguageSet.Instance = languages;
+		IntPtr getString = Native.Method<ChatLanguageSet>(100664890);
+		IL2CPP.SetInvokeHandler(getString, (IntPtr obj, void** args, ref IntPtr exc) => IL2CPP.ManagedStringToIl2Cpp(*(uint*)args[0] == 0x80000001u ? "Fran\u00e7ais" : "?"));
 		int mark = IL2CPP.Calls.Count;
 		signIn.Open();
 		signIn.Close();
 		puid.ShowPUIDCountdown();
 		ChatLanguageSet.Instance.Load();
 		ChatLanguageSet.Instance.Save();
+		string language = ChatLanguageSet.Instance.GetString(0x80000001u);
+		IL2CPP.SetInvokeHandler(getString, null);
 		var calls = Native.Since(mark);
+		Assert.Equal("Fran\u00e7ais", language);
 		Assert.Equal(map, ChatLanguageSet.Instance.Languages.Pointer);
-		Assert.Equal(new[] { 100663446, 100663445, 100663443, 100664888, 100664889 }, calls.ConvertAll(c => c.Token));
-		Assert.Equal(new[] { signIn.Pointer, signIn.Pointer, puid.Pointer, languages.Pointer, languages.Pointer }, calls.ConvertAll(c => c.Receiver));
+		Assert.Equal(new[] { 100663446, 100663445, 100663443, 100664888, 100664889, 100664890 }, calls.ConvertAll(c => c.Token));
+		Assert.Equal(new[] { signIn.Pointer, signIn.Pointer, puid.Pointer, languages.Pointer, languages.Pointer, languages.Pointer }, calls.ConvertAll(c => c.Receiver));
 		ChatLanguageSet.Instance = null;
 		Assert.Null(ChatLanguageSet.Instance);
 	}
@@ -124,9 +130,12 @@ public class ScreensMenusTests
 		CustomPlayerMenu.Instance = menu;
 		int mark = IL2CPP.Calls.Count;
 		CustomPlayerMenu.Instance.OpenTab(tab);
+		CustomPlayerMenu.Instance.Close(false);
 		IL2CPP.SetInvokeHandler(openTab, null, menu.Pointer);
 		Assert.Equal(tab.Pointer, opened);
-		Native.Called(Native.Since(mark), "CustomPlayerMenu", 100665096, menu.Pointer);
+		var calls = Native.Since(mark);
+		Native.Called(calls, "CustomPlayerMenu", 100665096, menu.Pointer);
+		Native.Called(calls, "CustomPlayerMenu", 100665097, menu.Pointer);
 		CustomPlayerMenu.Instance = null;
 	}
 
@@ -152,7 +161,7 @@ public class ScreensMenusTests
 	}
 
 	[Fact]
-	public void MenuButtonsCallTheirNativeHandlersOnTheirOwnObjects()
+	public unsafe void MenuButtonsCallTheirNativeHandlersOnTheirOwnObjects()
 	{
 		TabGroup group = Native.New<TabGroup>();
 		ButtonDownHandler down = Native.New<ButtonDownHandler>();
@@ -161,6 +170,14 @@ public class ScreensMenusTests
 		SinglePopHelp help = Native.New<SinglePopHelp>();
 		DiscordButton discord = Native.New<DiscordButton>();
 		TwitchDeepLink twitch = Native.New<TwitchDeepLink>();
+		ServerListButton server = Native.New<ServerListButton>();
+		IntPtr setText = Native.Method<ServerListButton>(100665184);
+		(int, string) translated = default;
+		IL2CPP.SetInvokeHandler(setText, (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			translated = (*(int*)args[0], IL2CPP.Il2CppStringToManaged((IntPtr)args[1]));
+			return IntPtr.Zero;
+		});
 		int mark = IL2CPP.Calls.Count;
 		group.Open();
 		group.Close();
@@ -170,8 +187,12 @@ public class ScreensMenusTests
 		help.OnEnable();
 		discord.LinkToDiscord();
 		twitch.OnClick();
+		server.SetSelected(true);
+		server.SetTextTranslationId((StringNames)77, "North America");
+		IL2CPP.SetInvokeHandler(setText, null);
 		var calls = Native.Since(mark);
-		Assert.Equal(new[] { 100665141, 100665140, 100664694, 100665475, 100665558, 100666491, 100664116, 100666847 }, calls.ConvertAll(c => c.Token));
-		Assert.Equal(new[] { group.Pointer, group.Pointer, down.Pointer, controller.Pointer, joystick.Pointer, help.Pointer, discord.Pointer, twitch.Pointer }, calls.ConvertAll(c => c.Receiver));
+		Assert.Equal((77, "North America"), translated);
+		Assert.Equal(new[] { 100665141, 100665140, 100664694, 100665475, 100665558, 100666491, 100664116, 100666847, 100665183, 100665184 }, calls.ConvertAll(c => c.Token));
+		Assert.Equal(new[] { group.Pointer, group.Pointer, down.Pointer, controller.Pointer, joystick.Pointer, help.Pointer, discord.Pointer, twitch.Pointer, server.Pointer, server.Pointer }, calls.ConvertAll(c => c.Receiver));
 	}
 }

@@ -297,6 +297,16 @@ public class AgeGateScreen : MonoBehaviour
             AgeGateScreen._Show_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AgeGateScreen._Show_d__7>.NativeClassPtr, 100669529);
         }
 
+        [CallerCount(0)]
+        public unsafe _Show_d__7(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AgeGateScreen._Show_d__7>.NativeClassPtr))
+        {
+            IntPtr* ptr = stackalloc IntPtr[1];
+            ptr[0] = (IntPtr)(&__1__state);
+            IntPtr exc = default(IntPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AgeGateScreen._Show_d__7.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         public _Show_d__7(IntPtr pointer) : base(pointer)
         {
         }

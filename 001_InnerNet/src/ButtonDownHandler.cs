@@ -349,6 +349,16 @@ public class ButtonDownHandler : MonoBehaviour
 			ButtonDownHandler._CoRunDown_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ButtonDownHandler._CoRunDown_d__7>.NativeClassPtr, 100669359);
 		}
 
+		[CallerCount(0)]
+		public unsafe _CoRunDown_d__7(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ButtonDownHandler._CoRunDown_d__7>.NativeClassPtr))
+		{
+			IntPtr exception = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			ptr[0] = (IntPtr)(&__1__state);
+			IL2CPP.il2cpp_runtime_invoke(ButtonDownHandler._CoRunDown_d__7.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
 		public _CoRunDown_d__7(IntPtr pointer) : base(pointer)
 		{
 		}

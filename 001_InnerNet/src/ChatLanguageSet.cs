@@ -41,6 +41,18 @@ public class ChatLanguageSet : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	[CallerCount(0)]
+	public unsafe string GetString(uint id)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&id);
+		IntPtr intPtr = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ChatLanguageSet.NativeMethodInfoPtr_GetString_Public_String_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return IL2CPP.Il2CppStringToManaged(result);
+	}
+
 	/// <summary>
 	/// Order matters here. The class pointer must be looked up and the class initialised before any
 	/// field or method lookup uses it. The method tokens must match the loaded game assembly.

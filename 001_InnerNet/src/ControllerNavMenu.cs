@@ -390,6 +390,18 @@ public class ControllerNavMenu : MonoBehaviour
                 IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_OpenCoroutine_d__9>.NativeClassPtr, 100669842);
         }
 
+        [CallerCount(0)]
+        public unsafe _OpenCoroutine_d__9(int __1__state) : this(
+            IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_OpenCoroutine_d__9>.NativeClassPtr))
+        {
+            var exception = IntPtr.Zero;
+            var args = stackalloc IntPtr[1];
+            args[0] = (IntPtr) (&__1__state);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0,
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         public _OpenCoroutine_d__9(IntPtr a) : base(a)
         {
         }

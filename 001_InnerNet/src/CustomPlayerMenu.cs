@@ -79,6 +79,17 @@ public class CustomPlayerMenu : MonoBehaviour
     }
 
     [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 84178, XrefRangeEnd = 84182, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    public unsafe void Close(bool canMove)
+    {
+        nint num = default(nint);
+        nint* intPtr = stackalloc nint[1];
+        intPtr[0] = (nint)(&canMove);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+        Il2CppException.RaiseExceptionIfNecessary(num);
+    }
+
+    [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 84182, XrefRangeEnd = 84190, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Update()
     {

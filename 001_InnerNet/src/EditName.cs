@@ -361,6 +361,16 @@ public class EditName : MonoBehaviour
 			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EditName._Show_d__6>.NativeClassPtr, 100668416);
 		}
 
+		[CallerCount(0)]
+		public unsafe _Show_d__6(int __1__state) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EditName._Show_d__6>.NativeClassPtr))
+		{
+			IntPtr intPtr = default(IntPtr);
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&__1__state);
+			IntPtr value = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
 		/// <summary>
 		/// Wraps an existing native iterator; no native constructor runs.
 		/// </summary>

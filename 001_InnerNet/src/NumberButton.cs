@@ -75,6 +75,17 @@ public unsafe class NumberButton : PoolableBehavior
 		}
 	}
 
+	[CallerCount(0)]
+	public void SetSelected(bool selected)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&selected);
+		IntPtr intPtr = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NumberButton.NativeMethodInfoPtr_SetSelected_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	/// <summary>
 	/// Resolves the virtual override of the object's actual native class before invoking, so a
 	/// subclass's Reset runs rather than this class's version.

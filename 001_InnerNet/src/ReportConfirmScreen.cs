@@ -81,6 +81,18 @@ public class ReportConfirmScreen : MonoBehaviour
 	}
 
 	[CallerCount(0)]
+	public unsafe void Show(string playerName, int colorId)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[2];
+		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(playerName);
+		ptr[1] = (IntPtr)(&colorId);
+		IntPtr exc = default(IntPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReportConfirmScreen.NativeMethodInfoPtr_Show_Public_Void_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
 	public unsafe void Hide()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -124,8 +124,7 @@ public class ReportReasonScreen : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Read-only. Nothing here writes this field, so the chosen reason can only be changed from
-	/// native code.
+	/// Read-only. SelectReason changes the chosen reason.
 	/// </summary>
 	public unsafe Il2CppSystem.Nullable<ReportReasons> currentReason
 	{
@@ -187,6 +186,29 @@ public class ReportReasonScreen : MonoBehaviour
 		{
 			*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ReportReasonScreen.NativeFieldInfoPtr_colorId)) = value;
 		}
+	}
+
+	[CallerCount(0)]
+	public unsafe void Show(string playerName, int colorId)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[2];
+		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(playerName);
+		ptr[1] = (IntPtr)(&colorId);
+		IntPtr exc = default(IntPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr_Show_Public_Void_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void SelectReason(int reason)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		ptr[0] = (IntPtr)(&reason);
+		IntPtr exc = default(IntPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr_SelectReason_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]

@@ -44,6 +44,27 @@ public class ServerListButton : PoolableBehavior
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    [CallerCount(0)]
+    public unsafe void SetSelected(bool selected)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&selected);
+        IntPtr exception = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSelected_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(0)]
+    public unsafe void SetTextTranslationId(StringNames id, string defaultStr)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&id);
+        args[1] = IL2CPP.ManagedStringToIl2Cpp(defaultStr);
+        IntPtr exception = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTextTranslationId_Public_Void_StringNames_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     /// <summary>
     /// Wraps an existing native object without running its constructor.
     /// </summary>

@@ -33,12 +33,11 @@ public class ToggleOption : OptionBehaviour
 
     public void Toggle()
     {
-        this.CheckMark.enabled = this.GetBool();
+        this.CheckMark.enabled = !this.GetBool();
     }
 
     public virtual bool GetBool()
     {
-        // Base always reports off.
-        return false;
+        return this.CheckMark.enabled;
     }
 }
