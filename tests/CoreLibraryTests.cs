@@ -78,6 +78,8 @@ public class CoreLibraryTests
 		NativeObject key = Native.New<NativeObject>(), value = Native.New<NativeObject>(), other = Native.New<NativeObject>();
 		IntPtr enumerator = IL2CPP.il2cpp_object_new(IntPtr.Zero), table = IL2CPP.il2cpp_object_new(IntPtr.Zero);
 		var entries = new Dictionary<IntPtr, IntPtr>();
+		Il2CppSystem.Array array = Native.New<Il2CppSystem.Array>();
+		IntPtr[] copied = null;
 		var handlers = new Dictionary<int, IL2CPP.InvokeHandler>
 		{
 			[100675177] = (IntPtr obj, void** args, ref IntPtr exc) => table,
@@ -88,6 +90,7 @@ public class CoreLibraryTests
 			[100675189] = (IntPtr obj, void** args, ref IntPtr exc) => { entries.Add((IntPtr)args[0], (IntPtr)args[1]); return IntPtr.Zero; },
 			[100675191] = (IntPtr obj, void** args, ref IntPtr exc) => { entries.Remove((IntPtr)args[0]); return IntPtr.Zero; },
 			[100675192] = (IntPtr obj, void** args, ref IntPtr exc) => enumerator,
+			[100675185] = (IntPtr obj, void** args, ref IntPtr exc) => { copied = new[] { (IntPtr)args[0], (IntPtr)(*(int*)args[1]) }; return IntPtr.Zero; },
 		};
 		foreach (var handler in handlers)
 		{
@@ -101,11 +104,12 @@ public class CoreLibraryTests
 		Assert.True(dictionary.System_Collections_IDictionary_Contains(key));
 		Assert.Equal(1, dictionary.Count);
 		Assert.Equal(enumerator, dictionary.GetEnumerator().Pointer);
+		dictionary.CopyTo(array, 3);
 		dictionary.System_Collections_IDictionary_Remove(key);
 		Assert.False(dictionary.System_Collections_IDictionary_Contains(key));
 		Assert.Null(dictionary[key]);
 		Assert.Equal(table, dictionary.InnerHashtable.Pointer);
-		Assert.Equal(new[] { 100675189, 100675186, 100675187, 100675186, 100675188, 100675178, 100675192, 100675191, 100675188, 100675186, 100675177 }, Native.Since(mark).ConvertAll(c => c.Token));
+		Assert.Equal(new[] { 100675189, 100675186, 100675187, 100675186, 100675188, 100675178, 100675192, 100675185, 100675191, 100675188, 100675186, 100675177 }, Native.Since(mark).ConvertAll(c => c.Token));
 
 		var hooks = new (int Token, Action Call, NativeObject[] Args)[]
 		{
@@ -144,6 +148,7 @@ public class CoreLibraryTests
 			IL2CPP.SetInvokeHandler(Native.Method<DictionaryBase>(token), null, dictionary.Pointer);
 		}
 		Assert.Equal(new[] { key.Pointer, value.Pointer }, gotten);
+		Assert.Equal(new[] { array.Pointer, (IntPtr)3 }, copied);
 	}
 
 	[Fact]
@@ -170,7 +175,7 @@ public class CoreLibraryTests
 	}
 
 	[Fact]
-	public unsafe void CommonAceBinaryLengthOverridesTheQualifiedAceSlot()
+	public unsafe void CommonAceBinaryLengthOverridesTheQualifiedAceSlotAndItsBinaryFormAndTypeComeFromTheNativeAce()
 	{
 		CommonAce ace = Native.New<CommonAce>();
 		IL2CPP.SetInvokeHandler(Native.Method<CommonAce>(100671804), Returns(Native.Box(0x700000024L)), ace.Pointer);
@@ -182,10 +187,25 @@ public class CoreLibraryTests
 		Assert.Equal(0x24, length);
 		Assert.Single(calls);
 		Native.Called(calls, "System.Security.AccessControl.CommonAce", 100671804, ace.Pointer);
+
+		Il2CppStructArray<byte> form = Native.New<Il2CppStructArray<byte>>();
+		IntPtr[] written = null;
+		IL2CPP.SetInvokeHandler(Native.Method<CommonAce>(100671805), (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			written = new[] { obj, (IntPtr)args[0], (IntPtr)(*(int*)args[1]) };
+			return IntPtr.Zero;
+		}, ace.Pointer);
+		IL2CPP.SetInvokeHandler(Native.Method<CommonAce>(100671806), Returns(Native.Box(0x0705)));
+		ace.GetBinaryForm(form, 4);
+		AceType type = CommonAce.ConvertType((AceQualifier)1, true);
+		IL2CPP.SetInvokeHandler(Native.Method<CommonAce>(100671805), null, ace.Pointer);
+		IL2CPP.SetInvokeHandler(Native.Method<CommonAce>(100671806), null);
+		Assert.Equal(new[] { ace.Pointer, form.Pointer, (IntPtr)4 }, written);
+		Assert.Equal((AceType)5, type);
 	}
 
 	[Fact]
-	public unsafe void CryptoApiTransformReportsBlockSizesAndKeyHandleAndDisposesClearsAndResets()
+	public unsafe void CryptoApiTransformReportsBlockSizesAndKeyHandleTransformsBlocksAndDisposesClearsAndResets()
 	{
 		int mark = IL2CPP.Calls.Count;
 		CryptoAPITransform transform = new CryptoAPITransform();
@@ -210,13 +230,26 @@ public class CoreLibraryTests
 		{
 			IL2CPP.SetInvokeHandler(Native.Method<CryptoAPITransform>(token), null, transform.Pointer);
 		}
+		Il2CppStructArray<byte> input = Native.New<Il2CppStructArray<byte>>(), output = Native.New<Il2CppStructArray<byte>>();
+		object[] block = null;
+		IL2CPP.SetInvokeHandler(Native.Method<CryptoAPITransform>(100672969), (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			block = new object[] { (IntPtr)args[0], *(int*)args[1], *(int*)args[2], (IntPtr)args[3], *(int*)args[4] };
+			return Native.Box(0x700000010L);
+		}, transform.Pointer);
+		int transformed = transform.TransformBlock(input, 1, 8, output, 2);
+		IL2CPP.SetInvokeHandler(Native.Method<CryptoAPITransform>(100672969), null, transform.Pointer);
+		Assert.Equal(new object[] { input.Pointer, 1, 8, output.Pointer, 2 }, block);
+		Assert.Equal(16, transformed);
+		transform.TransformFinalBlock(input, 0, 4);
+		transform.Dispose(true);
 		transform.Dispose();
 		transform.Clear();
 		transform.Reset();
 		transform.m_disposed = true;
 		Assert.True(transform.m_disposed);
 		var calls = Native.Since(mark);
-		Assert.Equal(new[] { 100672960, 100672961, 100672962, 100672963, 100672964, 100672965, 100672966, 100672967, 100672971 }, calls.ConvertAll(c => c.Token));
+		Assert.Equal(new[] { 100672960, 100672961, 100672962, 100672963, 100672964, 100672965, 100672969, 100672970, 100672968, 100672966, 100672967, 100672971 }, calls.ConvertAll(c => c.Token));
 		Assert.All(calls, c => Assert.Equal(transform.Pointer, c.Receiver));
 	}
 }

@@ -115,7 +115,7 @@ public class GameplayScreensTests
 	}
 
 	[Fact]
-	public unsafe void DoorSerializesWithTheWriterAndDeserializesItsStateFromTheReader()
+	public unsafe void DoorSerializesWithTheWriterDeserializesItsStateFromTheReaderAndClosesItsDoorway()
 	{
 		PlainDoor door = Native.New<PlainDoor>();
 		MessageWriter writer = new MessageWriter(IL2CPP.il2cpp_object_new(IntPtr.Zero));
@@ -140,12 +140,27 @@ public class GameplayScreensTests
 			new PlainDoor(obj).Open = false;
 			return IntPtr.Zero;
 		}, door.Pointer);
+		float dt = 0f;
+		IL2CPP.SetInvokeHandler(Native.Method<PlainDoor>(100666291), (IntPtr obj, void** args, ref IntPtr exc) => new PlainDoor._CoCloseDoorway_d__12(0) { isHort = *(bool*)args[0] }.Pointer, door.Pointer);
+		IL2CPP.SetInvokeHandler(Native.Method<PlainDoor>(100666295), (IntPtr obj, void** args, ref IntPtr exc) => { dt = *(float*)args[0]; return Native.Box(0x0100); }, door.Pointer);
 		int mark = IL2CPP.Calls.Count;
 		door.Serialize(writer);
 		door.Deserialize(reader);
+		door.SetDoorway(true);
+		door.DoorDynamics(Native.New<AudioSource>(), 0.5f);
+		PlainDoor._CoCloseDoorway_d__12 closing = new PlainDoor._CoCloseDoorway_d__12(door.CoCloseDoorway(true).Pointer);
+		closing.MoveNext();
+		bool updating = door.DoUpdate(0.25f);
 		IL2CPP.SetInvokeHandler(Native.Method<PlainDoor>(100666293), null, door.Pointer);
 		IL2CPP.SetInvokeHandler(Native.Method<PlainDoor>(100666294), null, door.Pointer);
+		IL2CPP.SetInvokeHandler(Native.Method<PlainDoor>(100666291), null, door.Pointer);
+		IL2CPP.SetInvokeHandler(Native.Method<PlainDoor>(100666295), null, door.Pointer);
 		var calls = Native.Since(mark);
+		Assert.Equal(new[] { 100666293, 100666294, 100666290, 100666292, 100666291, 100670131, 100670133, 100666295 }, calls.ConvertAll(c => c.Token));
+		Assert.Equal(new[] { closing.Pointer, closing.Pointer }, new[] { calls[5].Receiver, calls[6].Receiver });
+		Assert.True(closing.isHort);
+		Assert.Equal(0.25f, dt);
+		Assert.False(updating);
 		Native.Called(calls, "PlainDoor", 100666293, door.Pointer);
 		Native.Called(calls, "PlainDoor", 100666294, door.Pointer);
 		Assert.Equal(writer.Pointer, written);
@@ -158,7 +173,7 @@ public class GameplayScreensTests
 	}
 
 	[Fact]
-	public unsafe void PlatformUsesWithAndWithoutAPlayerAndStepsItsUsePlatformCoroutine()
+	public unsafe void PlatformUsesWithAndWithoutAPlayerStepsItsUsePlatformCoroutineAndSynchronises()
 	{
 		MovingPlatformBehaviour platform = Native.New<MovingPlatformBehaviour>();
 		PlayerControl player = Native.New<PlayerControl>();
@@ -170,12 +185,18 @@ public class GameplayScreensTests
 		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour>(100663555), (IntPtr obj, void** args, ref IntPtr exc) =>
 		{
 			target = (IntPtr)args[0];
-			MovingPlatformBehaviour._UsePlatform_d__19 coroutine = Native.New<MovingPlatformBehaviour._UsePlatform_d__19>();
+			MovingPlatformBehaviour._UsePlatform_d__19 coroutine = new MovingPlatformBehaviour._UsePlatform_d__19(0);
 			coroutine.__4__this = new MovingPlatformBehaviour(obj);
 			coroutine.target = new PlayerControl(target);
 			return coroutine.Pointer;
 		});
 		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour._UsePlatform_d__19>(100668540), (IntPtr obj, void** args, ref IntPtr exc) => Native.Box(++steps < 3));
+		MessageWriter writer = new MessageWriter(IL2CPP.il2cpp_object_new(IntPtr.Zero));
+		MessageReader reader = new MessageReader(IL2CPP.il2cpp_object_new(IntPtr.Zero));
+		var synced = new System.Collections.Generic.List<(IntPtr, bool)>();
+		IL2CPP.InvokeHandler sync = (IntPtr obj, void** args, ref IntPtr exc) => { synced.Add(((IntPtr)args[0], *(bool*)args[1])); return IntPtr.Zero; };
+		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour>(100663560), sync);
+		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour>(100663561), sync);
 		int mark = IL2CPP.Calls.Count;
 		platform.Use();
 		platform.Use(player);
@@ -185,13 +206,25 @@ public class GameplayScreensTests
 		{
 		}
 		platform.MeetingCalled();
+		platform.Serialize(writer, true);
+		platform.Deserialize(reader, false);
+		platform.IsDirty = true;
+		platform.SetSide(true);
+		platform.SetTarget(5u, false);
+		platform.SoundDynamics(Native.New<AudioSource>(), 0.5f);
+		platform.Detoriorate(0.1f);
+		platform.RepairDamage(player, 2);
+		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour>(100663560), null);
+		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour>(100663561), null);
 		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour>(100663551), null);
 		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour>(100663547), null);
 		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour>(100663555), null);
 		IL2CPP.SetInvokeHandler(Native.Method<MovingPlatformBehaviour._UsePlatform_d__19>(100668540), null);
 		var calls = Native.Since(mark);
-		Assert.Equal(new[] { 100663550, 100663551, 100663547, 100663555, 100668540, 100668540, 100668540, 100663557 }, calls.ConvertAll(c => c.Token));
-		Assert.All(new[] { 0, 1, 2, 3, 7 }, i => Assert.Equal(platform.Pointer, calls[i].Receiver));
+		Assert.Equal(new[] { 100663550, 100663551, 100663547, 100663555, 100668538, 100668540, 100668540, 100668540, 100663557, 100663560, 100663561, 100663549, 100663553, 100663554, 100663556, 100663558, 100663559 }, calls.ConvertAll(c => c.Token));
+		Assert.All(new[] { 0, 1, 2, 3, 8, 9, 10, 11, 12, 13, 14, 15, 16 }, i => Assert.Equal(platform.Pointer, calls[i].Receiver));
+		Assert.All(new[] { 4, 5, 6, 7 }, i => Assert.Equal(walk.Pointer, calls[i].Receiver));
+		Assert.Equal(new[] { (writer.Pointer, true), (reader.Pointer, false) }, synced);
 		Assert.Equal(player.Pointer, usedBy);
 		Assert.Equal(player.Pointer, target);
 		Assert.True(inUse);
@@ -251,13 +284,13 @@ public class GameplayScreensTests
 		MedScanMinigame scan = Native.New<MedScanMinigame>();
 		IL2CPP.SetInvokeHandler(Native.Method<MedScanMinigame>(100665226), (IntPtr obj, void** args, ref IntPtr exc) =>
 		{
-			MedScanMinigame._WalkToOffset_d__15 walk = Native.New<MedScanMinigame._WalkToOffset_d__15>();
+			MedScanMinigame._WalkToOffset_d__15 walk = new MedScanMinigame._WalkToOffset_d__15(0);
 			walk.__4__this = new MedScanMinigame(obj);
 			return walk.Pointer;
 		});
 		IL2CPP.SetInvokeHandler(Native.Method<MedScanMinigame>(100665227), (IntPtr obj, void** args, ref IntPtr exc) =>
 		{
-			MedScanMinigame._WalkToPad_d__16 walk = Native.New<MedScanMinigame._WalkToPad_d__16>();
+			MedScanMinigame._WalkToPad_d__16 walk = new MedScanMinigame._WalkToPad_d__16(0);
 			walk.__4__this = new MedScanMinigame(obj);
 			return walk.Pointer;
 		});
@@ -269,9 +302,10 @@ public class GameplayScreensTests
 		IL2CPP.SetInvokeHandler(Native.Method<MedScanMinigame>(100665226), null);
 		IL2CPP.SetInvokeHandler(Native.Method<MedScanMinigame>(100665227), null);
 		var calls = Native.Since(mark);
-		Assert.Equal(new[] { 100665226, 100665227, 100669670, 100669676 }, calls.ConvertAll(c => c.Token));
-		Assert.Equal("MedScanMinigame/<WalkToOffset>d__15", calls[2].Class);
-		Assert.Equal("MedScanMinigame/<WalkToPad>d__16", calls[3].Class);
+		Assert.Equal(new[] { 100665226, 100669668, 100665227, 100669674, 100669670, 100669676 }, calls.ConvertAll(c => c.Token));
+		Assert.Equal("MedScanMinigame/<WalkToOffset>d__15", calls[4].Class);
+		Assert.Equal("MedScanMinigame/<WalkToPad>d__16", calls[5].Class);
+		Assert.Equal(new[] { toOffset.Pointer, toPad.Pointer, toOffset.Pointer, toPad.Pointer }, new[] { calls[1].Receiver, calls[3].Receiver, calls[4].Receiver, calls[5].Receiver });
 		Assert.Equal(scan.Pointer, toOffset.__4__this.Pointer);
 		Assert.Equal(scan.Pointer, toPad.__4__this.Pointer);
 		Assert.False(offsetMore);

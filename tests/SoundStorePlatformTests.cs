@@ -108,9 +108,28 @@ public class SoundStorePlatformTests
 	}
 
 	[Fact]
-	public unsafe void WaitForPurchaseCoroutineStepsOnItsOwnObjectAndReadsMoveNextFromOneByte()
+	public unsafe void OverlayReachesTheModuleAndTheDlcWaitStepsOnItsOwnObjectAndReadsMoveNextFromOneByte()
 	{
-		SteamPurchasingModule._WaitForDlcPurchase_d__11 wait = Native.New<SteamPurchasingModule._WaitForDlcPurchase_d__11>();
+		SteamPurchasingModule module = Native.New<SteamPurchasingModule>();
+		ProductDefinition product = Native.New<ProductDefinition>();
+		IntPtr overlay = Native.Method<SteamPurchasingModule>(100665196);
+		IntPtr waitFor = Native.Method<SteamPurchasingModule>(100665198);
+		IL2CPP.SetInvokeHandler(overlay, (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			new SteamPurchasingModule(obj).steamOverlayOpen = ((Steamworks.GameOverlayActivated_t*)args[0])->m_bActive == 1;
+			return IntPtr.Zero;
+		}, module.Pointer);
+		IL2CPP.SetInvokeHandler(waitFor, (IntPtr obj, void** args, ref IntPtr exc) =>
+		{
+			SteamPurchasingModule._WaitForDlcPurchase_d__11 routine = new SteamPurchasingModule._WaitForDlcPurchase_d__11(0);
+			routine.product = new ProductDefinition((IntPtr)args[0]);
+			routine.appId = *(Steamworks.AppId_t*)args[1];
+			return routine.Pointer;
+		}, module.Pointer);
+		module.HandleOverlayActivate(new Steamworks.GameOverlayActivated_t { m_bActive = 1 });
+		SteamPurchasingModule._WaitForDlcPurchase_d__11 wait = new SteamPurchasingModule._WaitForDlcPurchase_d__11(module.WaitForDlcPurchase(product, new Steamworks.AppId_t { m_AppId = 0x1234 }).Pointer);
+		IL2CPP.SetInvokeHandler(overlay, null, module.Pointer);
+		IL2CPP.SetInvokeHandler(waitFor, null, module.Pointer);
 		IntPtr moveNext = Native.Method<SteamPurchasingModule._WaitForDlcPurchase_d__11>(100669645);
 		int steps = 0;
 		IL2CPP.SetInvokeHandler(moveNext, (IntPtr obj, void** args, ref IntPtr exc) => Native.Box(++steps < 2 ? 0x0101 : 0x0100), wait.Pointer);
@@ -121,6 +140,9 @@ public class SoundStorePlatformTests
 		Assert.True(first);
 		Assert.False(second);
 		Assert.All(Native.Since(mark), c => Assert.Equal(("SteamPurchasingModule/<WaitForDlcPurchase>d__11", 100669645, wait.Pointer), (c.Class, c.Token, c.Receiver)));
+		Assert.True(module.steamOverlayOpen);
+		Assert.Equal(product.Pointer, wait.product.Pointer);
+		Assert.Equal(0x1234u, wait.appId.m_AppId);
 	}
 
 	[Fact]
@@ -183,6 +205,11 @@ public class SoundStorePlatformTests
 		IntPtr path = Native.Method<PlatformPaths>(100665581);
 		IntPtr color = Native.Method<JoyconColorFunc>(100665555);
 		IntPtr count = Native.Method<IEvent>(100668323);
+		IntPtr succeeded = Native.Method<HR>(100668325);
+		IntPtr failed = Native.Method<HR>(100668326);
+		int asked = 0;
+		IL2CPP.SetInvokeHandler(succeeded, (IntPtr obj, void** args, ref IntPtr exc) => { asked = *(int*)args[0]; return Native.Box(0x0100); });
+		IL2CPP.SetInvokeHandler(failed, (IntPtr obj, void** args, ref IntPtr exc) => Native.Box(1));
 		IL2CPP.SetInvokeHandler(path, (IntPtr obj, void** args, ref IntPtr exc) => IL2CPP.ManagedStringToIl2Cpp("/saves"));
 		IL2CPP.SetInvokeHandler(color, (IntPtr obj, void** args, ref IntPtr exc) => Native.Box(0x7F03));
 		IL2CPP.SetInvokeHandler(count, (IntPtr obj, void** args, ref IntPtr exc) => Native.Box(0x123456789UL));
@@ -191,6 +218,10 @@ public class SoundStorePlatformTests
 		string persistent = PlatformPaths.persistentDataPath;
 		byte joycon = JoyconColorFunc.GetColorFromJoycons();
 		ulong current = ev.CurrentCount;
+		bool ok = HR.SUCCEEDED(unchecked((int)0x80004005));
+		bool bad = HR.FAILED(unchecked((int)0x80004005));
+		IL2CPP.SetInvokeHandler(succeeded, null);
+		IL2CPP.SetInvokeHandler(failed, null);
 		IL2CPP.SetInvokeHandler(path, null);
 		IL2CPP.SetInvokeHandler(color, null);
 		IL2CPP.SetInvokeHandler(count, null);
@@ -201,5 +232,10 @@ public class SoundStorePlatformTests
 		Assert.Equal("/saves", persistent);
 		Assert.Equal((byte)0x03, joycon);
 		Assert.Equal(0x123456789UL, current);
+		Native.Called(calls, "Microsoft.Xbox.HR", 100668325, IntPtr.Zero);
+		Native.Called(calls, "Microsoft.Xbox.HR", 100668326, IntPtr.Zero);
+		Assert.Equal(unchecked((int)0x80004005), asked);
+		Assert.False(ok);
+		Assert.True(bad);
 	}
 }

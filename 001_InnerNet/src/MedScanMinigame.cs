@@ -508,6 +508,16 @@ public partial class MedScanMinigame : Minigame
         {
         }
 
+        [CallerCount(0)]
+        public unsafe _WalkToOffset_d__15(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MedScanMinigame._WalkToOffset_d__15>.NativeClassPtr))
+        {
+            nint intPtr = default;
+            nint* ptr = stackalloc nint[1];
+            *ptr = (nint)(&__1__state);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType
         {
@@ -670,6 +680,16 @@ public partial class MedScanMinigame : Minigame
 
         public _WalkToPad_d__16(nint pointer) : base(pointer)
         {
+        }
+
+        [CallerCount(0)]
+        public unsafe _WalkToPad_d__16(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MedScanMinigame._WalkToPad_d__16>.NativeClassPtr))
+        {
+            nint intPtr = default;
+            nint* ptr = stackalloc nint[1];
+            *ptr = (nint)(&__1__state);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

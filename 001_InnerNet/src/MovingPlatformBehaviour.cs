@@ -1,4 +1,5 @@
 using System;
+using Hazel;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
@@ -261,6 +262,16 @@ public class MovingPlatformBehaviour : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
+		[CallerCount(0)]
+		set
+		{
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception = default(IntPtr);
+			IntPtr* arguments = stackalloc IntPtr[1];
+			arguments[0] = (IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsDirty_Private_set_Void_Boolean_0, self, (void**)arguments, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
 	}
 
 	[CallerCount(1)]
@@ -297,6 +308,29 @@ public class MovingPlatformBehaviour : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	[CallerCount(0)]
+	public unsafe void SetSide(bool isLeft)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception = default(IntPtr);
+		IntPtr* arguments = stackalloc IntPtr[1];
+		arguments[0] = (IntPtr)(&isLeft);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSide_Private_Void_Boolean_0, self, (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetTarget(uint target, bool isLeft)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception = default(IntPtr);
+		IntPtr* arguments = stackalloc IntPtr[2];
+		arguments[0] = (IntPtr)(&target);
+		arguments[1] = (IntPtr)(&isLeft);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTarget_Private_Void_UInt32_Boolean_0, self, (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 65190, RefRangeEnd = 65192, XrefRangeStart = 65187, XrefRangeEnd = 65190, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Il2CppSystem.Collections.IEnumerator UsePlatform(PlayerControl target)
@@ -312,6 +346,18 @@ public class MovingPlatformBehaviour : MonoBehaviour
 		return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(result);
 	}
 
+	[CallerCount(0)]
+	public unsafe void SoundDynamics(AudioSource source, float dt)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception = default(IntPtr);
+		IntPtr* arguments = stackalloc IntPtr[2];
+		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+		arguments[1] = (IntPtr)(&dt);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SoundDynamics_Private_Void_AudioSource_Single_0, self, (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 65229, RefRangeEnd = 65231, XrefRangeStart = 65208, XrefRangeEnd = 65229, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void MeetingCalled()
@@ -319,6 +365,57 @@ public class MovingPlatformBehaviour : MonoBehaviour
 		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MeetingCalled_Public_Void_0, self, (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	[CallerCount(0)]
+	public unsafe void Detoriorate(float deltaTime)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception = default(IntPtr);
+		IntPtr* arguments = stackalloc IntPtr[1];
+		arguments[0] = (IntPtr)(&deltaTime);
+		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Detoriorate_Public_Virtual_Final_New_Void_Single_0);
+		IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	[CallerCount(0)]
+	public unsafe void RepairDamage(PlayerControl player, byte amount)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception = default(IntPtr);
+		IntPtr* arguments = stackalloc IntPtr[2];
+		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
+		arguments[1] = (IntPtr)(&amount);
+		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RepairDamage_Public_Virtual_Final_New_Void_PlayerControl_Byte_0);
+		IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	[CallerCount(0)]
+	public unsafe void Serialize(MessageWriter writer, bool initialState)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception = default(IntPtr);
+		IntPtr* arguments = stackalloc IntPtr[2];
+		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(writer);
+		arguments[1] = (IntPtr)(&initialState);
+		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_MessageWriter_Boolean_0);
+		IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	[CallerCount(0)]
+	public unsafe void Deserialize(MessageReader reader, bool initialState)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception = default(IntPtr);
+		IntPtr* arguments = stackalloc IntPtr[2];
+		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(reader);
+		arguments[1] = (IntPtr)(&initialState);
+		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Void_MessageReader_Boolean_0);
+		IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -381,6 +478,16 @@ public class MovingPlatformBehaviour : MonoBehaviour
 
 		public _UsePlatform_d__19(IntPtr ptr) : base(ptr)
 		{
+		}
+
+		[CallerCount(0)]
+		public unsafe _UsePlatform_d__19(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_UsePlatform_d__19>.NativeClassPtr))
+		{
+			IntPtr exception = default(IntPtr);
+			IntPtr* arguments = stackalloc IntPtr[1];
+			arguments[0] = (IntPtr)(&__1__state);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

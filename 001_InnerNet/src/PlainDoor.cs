@@ -41,6 +41,16 @@ public class PlainDoor : SomeKindaDoor
         {
         }
         
+        [CallerCount(0)]
+        public unsafe _CoCloseDoorway_d__12(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_CoCloseDoorway_d__12>.NativeClassPtr))
+        {
+            System.IntPtr exc = default(System.IntPtr);
+            IntPtr* intPtr = stackalloc IntPtr[1 * IntPtr.Size];
+            *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = (IntPtr)(&__1__state);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+        
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType
         {
@@ -304,6 +314,46 @@ public class PlainDoor : SomeKindaDoor
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
+    [CallerCount(0)]
+    public unsafe void SetDoorway(bool open)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr exc = default(System.IntPtr);
+        IntPtr* intPtr = stackalloc IntPtr[1 * IntPtr.Size];
+        *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = (IntPtr)(&open);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetDoorway_Public_Virtual_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    [CallerCount(0)]
+    public unsafe Il2CppSystem.Collections.IEnumerator CoCloseDoorway(bool isHort)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr exc = default(System.IntPtr);
+        IntPtr* intPtr = stackalloc IntPtr[1 * IntPtr.Size];
+        *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = (IntPtr)(&isHort);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoCloseDoorway_Private_IEnumerator_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        if (!(returnValue != IntPtr.Zero))
+        {
+            return null;
+        }
+        IntPtr pointer = returnValue;
+        return new Il2CppSystem.Collections.IEnumerator(pointer);
+    }
+    
+    [CallerCount(0)]
+    public unsafe void DoorDynamics(AudioSource source, float dt)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr exc = default(System.IntPtr);
+        IntPtr* intPtr = stackalloc IntPtr[2 * IntPtr.Size];
+        *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = IL2CPP.Il2CppObjectBaseToPtr(source);
+        *(IntPtr*)((ulong)intPtr + (ulong)(1 * IntPtr.Size)) = (IntPtr)(&dt);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoorDynamics_Private_Void_AudioSource_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
     private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_New_Void_MessageWriter_0;
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 100253, XrefRangeEnd = 100292, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -341,6 +391,18 @@ public class PlainDoor : SomeKindaDoor
     }
     
     private static readonly IntPtr NativeMethodInfoPtr_DoUpdate_Public_Virtual_New_Boolean_Single_0;
+    
+    [CallerCount(0)]
+    public unsafe bool DoUpdate(float dt)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr exc = default(System.IntPtr);
+        IntPtr* intPtr = stackalloc IntPtr[1 * IntPtr.Size];
+        *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = (IntPtr)(&dt);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DoUpdate_Public_Virtual_New_Boolean_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
+    }
     
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     

@@ -212,6 +212,17 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
+	public unsafe void HandleOverlayActivate(GameOverlayActivated_t param)
+	{
+		IntPtr pointer = this.Pointer;
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*(IntPtr*)((ulong)ptr + (ulong)((long)0) * (ulong)sizeof(IntPtr)) = (IntPtr)(&param);
+		IL2CPP.il2cpp_runtime_invoke(SteamPurchasingModule.NativeMethodInfoPtr_HandleOverlayActivate_Private_Void_GameOverlayActivated_t_0, this.Pointer, (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 85244, XrefRangeEnd = 85262, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Purchase(ProductDefinition product, string developerPayload)
 	{
@@ -224,6 +235,29 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 		// managed exceptions.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamPurchasingModule.NativeMethodInfoPtr_Purchase_Public_Virtual_Final_New_Void_ProductDefinition_String_0), this.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[CallerCount(0)]
+	public unsafe Il2CppSystem.Collections.IEnumerator WaitForDlcPurchase(ProductDefinition product, AppId_t appId)
+	{
+		IntPtr pointer = this.Pointer;
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*(IntPtr*)((ulong)ptr + (ulong)((long)0) * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(product);
+		*(IntPtr*)((ulong)ptr + (ulong)((long)1) * (ulong)sizeof(IntPtr)) = (IntPtr)(&appId);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamPurchasingModule.NativeMethodInfoPtr_WaitForDlcPurchase_Private_IEnumerator_ProductDefinition_AppId_t_0, this.Pointer, (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr3 = intPtr2;
+		Il2CppSystem.Collections.IEnumerator result;
+		if (intPtr2 == (IntPtr)0)
+		{
+			result = null;
+		}
+		else
+		{
+			result = new Il2CppSystem.Collections.IEnumerator(intPtr3);
+		}
+		return result;
 	}
 
 	[CallerCount(0)]
@@ -265,8 +299,8 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 	private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_IStoreCallback_0;
 
 	/// <summary>
-	/// This handle and the one for WaitForDlcPurchase are resolved but no wrapper method here calls
-	/// them; the native code invokes those members directly.
+	/// This handle and the one for WaitForDlcPurchase belong to private native methods; their
+	/// wrappers invoke them directly, without a virtual lookup.
 	/// </summary>
 	private static readonly IntPtr NativeMethodInfoPtr_HandleOverlayActivate_Private_Void_GameOverlayActivated_t_0;
 
@@ -519,6 +553,16 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 		/// </summary>
 		public _WaitForDlcPurchase_d__11(IntPtr pointer) : base(pointer)
 		{
+		}
+
+		[CallerCount(0)]
+		public unsafe _WaitForDlcPurchase_d__11(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SteamPurchasingModule._WaitForDlcPurchase_d__11>.NativeClassPtr))
+		{
+			IntPtr intPtr = default(IntPtr);
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*(IntPtr*)((ulong)ptr + (ulong)((long)0) * (ulong)sizeof(IntPtr)) = (IntPtr)(&__1__state);
+			IL2CPP.il2cpp_runtime_invoke(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, this.Pointer, (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr___1__state;

@@ -137,6 +137,14 @@ namespace Il2CppSystem.Collections
 				return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.ICollection(result);
 			}
 		}
+		[CallerCount(0)]
+		public unsafe void CopyTo(Il2CppSystem.Array array, int index)
+		{
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(array);
+			args[1] = (IntPtr)(&index);
+			this.InvokeVirtual(NativeMethodInfoPtr_CopyTo_Public_Virtual_Final_New_Void_Array_Int32_0, (void**)args);
+		}
 		[System.Runtime.CompilerServices.IndexerName("Item")]
 		public new unsafe Il2CppSystem.Object this[Il2CppSystem.Object key]
 		{

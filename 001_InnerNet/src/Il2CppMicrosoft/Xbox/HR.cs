@@ -48,6 +48,28 @@ namespace Il2CppMicrosoft.Xbox {
         /// </summary>
         public HR(IntPtr pointer) : base(pointer) {}
 
+        [CallerCount(0)]
+        public static unsafe bool SUCCEEDED(int hr) {
+            IntPtr exception = default;
+            void** args = stackalloc void*[1];
+            args[0] = &hr;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SUCCEEDED_Internal_Static_Boolean_Int32_0,
+                IntPtr.Zero, args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        [CallerCount(0)]
+        public static unsafe bool FAILED(int hr) {
+            IntPtr exception = default;
+            void** args = stackalloc void*[1];
+            args[0] = &hr;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FAILED_Internal_Static_Boolean_Int32_0,
+                IntPtr.Zero, args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public new static Il2CppSystem.Type Il2CppType {
             get => Il2CppSystem.Type.internal_from_handle(

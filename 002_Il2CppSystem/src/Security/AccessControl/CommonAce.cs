@@ -57,6 +57,56 @@ namespace Il2CppSystem.Security.AccessControl
         {
         }
         
+        [CallerCount(0)]
+        public unsafe CommonAce(AceFlags flags, AceQualifier qualifier, System.Int32 accessMask, Il2CppSystem.Security.Principal.SecurityIdentifier sid, System.Boolean isCallback, Il2CppStructArray<byte> opaque) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CommonAce>.NativeClassPtr))
+        {
+            System.IntPtr* args = stackalloc System.IntPtr[6];
+            args[0] = (System.IntPtr) (&flags);
+            args[1] = (System.IntPtr) (&qualifier);
+            args[2] = (System.IntPtr) (&accessMask);
+            args[3] = IL2CPP.Il2CppObjectBaseToPtr(sid);
+            args[4] = (System.IntPtr) (&isCallback);
+            args[5] = IL2CPP.Il2CppObjectBaseToPtr(opaque);
+            System.IntPtr ret = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AceFlags_AceQualifier_Int32_SecurityIdentifier_Boolean_ArrayOf_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
+            Il2CppException.RaiseExceptionIfNecessary(ret);
+        }
+        
+        [CallerCount(0)]
+        public unsafe CommonAce(Il2CppStructArray<byte> binaryForm, System.Int32 offset) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CommonAce>.NativeClassPtr))
+        {
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(binaryForm);
+            args[1] = (System.IntPtr) (&offset);
+            System.IntPtr ret = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ArrayOf_Byte_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
+            Il2CppException.RaiseExceptionIfNecessary(ret);
+        }
+        
+        [CallerCount(0)]
+        public unsafe void GetBinaryForm(Il2CppStructArray<byte> binaryForm, System.Int32 offset)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(binaryForm);
+            args[1] = (System.IntPtr) (&offset);
+            System.IntPtr ret = default;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBinaryForm_Public_Virtual_Void_ArrayOf_Byte_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
+            Il2CppException.RaiseExceptionIfNecessary(ret);
+        }
+        
+        [CallerCount(0)]
+        public unsafe static AceType ConvertType(AceQualifier qualifier, System.Boolean isCallback)
+        {
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = (System.IntPtr) (&qualifier);
+            args[1] = (System.IntPtr) (&isCallback);
+            System.IntPtr ret = default;
+            var ret2=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertType_Private_Static_AceType_AceQualifier_Boolean_0, System.IntPtr.Zero, (void**) args, ref ret);
+            Il2CppException.RaiseExceptionIfNecessary(ret);
+            return *(AceType*) (void*) IL2CPP.il2cpp_object_unbox(ret2);
+        }
+        
         [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public new static Il2CppSystem.Type Il2CppType
         {

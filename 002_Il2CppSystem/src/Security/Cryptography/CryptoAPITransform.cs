@@ -29,8 +29,6 @@ namespace Il2CppSystem.Security.Cryptography
 			global::Il2CppSystem.Security.Cryptography.CryptoAPITransform.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<CryptoAPITransform>.NativeClassPtr, 100672966);
 			global::Il2CppSystem.Security.Cryptography.CryptoAPITransform.NativeMethodInfoPtr_Clear_Public_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<CryptoAPITransform>.NativeClassPtr, 100672967);
 			global::Il2CppSystem.Security.Cryptography.CryptoAPITransform.NativeMethodInfoPtr_Dispose_Private_Void_Boolean_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<CryptoAPITransform>.NativeClassPtr, 100672968);
-			// TransformBlock, TransformFinalBlock and the private Dispose(bool) are resolved here
-			// but have no managed wrapper in this class.
 			global::Il2CppSystem.Security.Cryptography.CryptoAPITransform.NativeMethodInfoPtr_TransformBlock_Public_Virtual_Final_New_Int32_ArrayOf_Byte_Int32_Int32_ArrayOf_Byte_Int32_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<CryptoAPITransform>.NativeClassPtr, 100672969);
 			global::Il2CppSystem.Security.Cryptography.CryptoAPITransform.NativeMethodInfoPtr_TransformFinalBlock_Public_Virtual_Final_New_ArrayOf_Byte_ArrayOf_Byte_Int32_Int32_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<CryptoAPITransform>.NativeClassPtr, 100672970);
 			global::Il2CppSystem.Security.Cryptography.CryptoAPITransform.NativeMethodInfoPtr_Reset_Public_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<CryptoAPITransform>.NativeClassPtr, 100672971);
@@ -169,6 +167,52 @@ namespace Il2CppSystem.Security.Cryptography
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref __exception_in_ptr);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_in_ptr);
 			
+		}
+
+		[CallerCount( 0 )]
+		public unsafe void Dispose(bool disposing)
+		{
+			IntPtr obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* __args = stackalloc IntPtr[1];
+			__args[0] = (IntPtr)(&disposing);
+			IntPtr __exception_in_ptr = default;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Private_Void_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_in_ptr);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_in_ptr);
+			
+		}
+
+		[CallerCount( 0 )]
+		public unsafe int TransformBlock(Il2CppStructArray<byte> inputBuffer, int inputOffset, int inputCount, Il2CppStructArray<byte> outputBuffer, int outputOffset)
+		{
+			IntPtr obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* __args = stackalloc IntPtr[5];
+			__args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(inputBuffer);
+			__args[1] = (IntPtr)(&inputOffset);
+			__args[2] = (IntPtr)(&inputCount);
+			__args[3] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(outputBuffer);
+			__args[4] = (IntPtr)(&outputOffset);
+			IntPtr NativeMethodInfoPtr_TransformBlock_Public_Virtual_Final_New_Int32_ArrayOf_Byte_Int32_Int32_ArrayOf_Byte_Int32_0Ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TransformBlock_Public_Virtual_Final_New_Int32_ArrayOf_Byte_Int32_Int32_ArrayOf_Byte_Int32_0);
+			IntPtr __exception_in_ptr = default;
+			IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TransformBlock_Public_Virtual_Final_New_Int32_ArrayOf_Byte_Int32_Int32_ArrayOf_Byte_Int32_0Ptr, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_in_ptr);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_in_ptr);
+			
+			return *(int*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+		}
+
+		[CallerCount( 0 )]
+		public unsafe Il2CppStructArray<byte> TransformFinalBlock(Il2CppStructArray<byte> inputBuffer, int inputOffset, int inputCount)
+		{
+			IntPtr obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* __args = stackalloc IntPtr[3];
+			__args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(inputBuffer);
+			__args[1] = (IntPtr)(&inputOffset);
+			__args[2] = (IntPtr)(&inputCount);
+			IntPtr NativeMethodInfoPtr_TransformFinalBlock_Public_Virtual_Final_New_ArrayOf_Byte_ArrayOf_Byte_Int32_Int32_0Ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TransformFinalBlock_Public_Virtual_Final_New_ArrayOf_Byte_ArrayOf_Byte_Int32_Int32_0);
+			IntPtr __exception_in_ptr = default;
+			IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TransformFinalBlock_Public_Virtual_Final_New_ArrayOf_Byte_ArrayOf_Byte_Int32_Int32_0Ptr, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_in_ptr);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_in_ptr);
+			
+			return __result == IntPtr.Zero ? null : new Il2CppStructArray<byte>(__result);
 		}
 
 		[CallerCount( 6450 )]

@@ -221,6 +221,26 @@ namespace GooglePlayGames.BasicApi.SavedGame
         {
         }
 
+        [CallerCount(0)]
+        public unsafe ConflictCallback(Il2CppSystem.Object @object, IntPtr method) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConflictCallback>.NativeClassPtr))
+        {
+            IntPtr intPtr = default(IntPtr);
+            void** param = stackalloc void*[2];
+            IntPtr intPtr2;
+            if (@object == null)
+            {
+                intPtr2 = default(IntPtr);
+            }
+            else
+            {
+                intPtr2 = @object.Pointer;
+            }
+            param[0] = (void*)intPtr2;
+            param[1] = &method;
+            IL2CPP.il2cpp_runtime_invoke(ConflictCallback.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType
         {

@@ -1,0 +1,6 @@
+namespace Il2CppSystem.Security.AccessControl
+{
+	public enum AceType : byte
+	{
+	}
+}
