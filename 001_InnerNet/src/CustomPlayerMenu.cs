@@ -79,7 +79,6 @@ public class CustomPlayerMenu : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 84178, XrefRangeEnd = 84182, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Close(bool canMove)
     {
         nint num = default(nint);

@@ -54,7 +54,6 @@ public abstract partial class Effects : Il2CppSystem.Object {
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe _ColorFade_d__13(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_ColorFade_d__13>.NativeClassPtr)) {
 			var exception = (IntPtr) 0;
 			var args = stackalloc IntPtr[1];
@@ -73,7 +72,6 @@ public abstract partial class Effects : Il2CppSystem.Object {
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe bool MoveNext() {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var exception = (IntPtr) 0;
@@ -95,7 +93,6 @@ public abstract partial class Effects : Il2CppSystem.Object {
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe void System_Collections_IEnumerator_Reset() {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var exception = (IntPtr) 0;
@@ -260,7 +257,6 @@ public abstract partial class Effects : Il2CppSystem.Object {
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe _ColorFade_d__14(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_ColorFade_d__14>.NativeClassPtr)) {
 			var exception = (IntPtr) 0;
 			var args = stackalloc IntPtr[1];

@@ -85,8 +85,6 @@ public abstract partial class Effects : Il2CppSystem.Object
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0,
-            MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe _PulseColor_d__11(int __1__state)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_PulseColor_d__11>.NativeClassPtr))
         {
@@ -479,8 +477,6 @@ public abstract partial class Effects : Il2CppSystem.Object
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0,
-            MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe _PulseColor_d__10(int __1__state)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_PulseColor_d__10>.NativeClassPtr))
         {
@@ -505,8 +501,6 @@ public abstract partial class Effects : Il2CppSystem.Object
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0,
-            MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -542,8 +536,6 @@ public abstract partial class Effects : Il2CppSystem.Object
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0,
-            MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -417,7 +417,7 @@ public class OverlayKillAnimation : MonoBehaviour
         {
         }
 
-        [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CallerCount(0)]
         public unsafe WaitForFinishIterator(int State) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OverlayKillAnimation.WaitForFinishIterator>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);

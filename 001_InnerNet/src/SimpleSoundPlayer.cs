@@ -32,7 +32,6 @@ public class SimpleSoundPlayer : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe void PlaySpecificSound(int index)
 	{

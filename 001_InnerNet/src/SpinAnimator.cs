@@ -310,7 +310,6 @@ public partial class SpinAnimator : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe _CoDisappear_d__7(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpinAnimator._CoDisappear_d__7>.NativeClassPtr))
 		{
 			IntPtr exception = default(IntPtr);

@@ -325,7 +325,6 @@ public class TextMarquee : UnityEngine.MonoBehaviour
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe _Run_d__8(int __1__state) :
             this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextMarquee._Run_d__8>.NativeClassPtr))
         {

@@ -50,7 +50,6 @@ public class Tilemap2 : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void SetTile(Vector3Int position, int tileId)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -63,7 +62,6 @@ public class Tilemap2 : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void SetTransformMatrix(Vector3Int position, Matrix4x4 transform)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -76,7 +74,6 @@ public class Tilemap2 : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe MonoBehaviour GetTile(Vector3Int position)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -98,7 +95,6 @@ public class Tilemap2 : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Vector3Int WorldToCell(Vector2 worldPos)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

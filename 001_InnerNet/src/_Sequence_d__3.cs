@@ -128,7 +128,6 @@ public abstract partial class Effects : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe _Sequence_d__3(int __1__state)
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_Sequence_d__3>.NativeClassPtr))
 		{

@@ -132,7 +132,6 @@ public abstract partial class Effects : Il2CppSystem.Object
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe _Wait_d__2(int __1__state)
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_Wait_d__2>.NativeClassPtr))
 		{

@@ -65,7 +65,6 @@ namespace QuaroRia
             }
         }
 
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
         public unsafe void Update(float dt)
         {
@@ -192,7 +191,6 @@ namespace QuaroRia
                 Il2CppException.RaiseExceptionIfNecessary(destination);
             }
 
-            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             [CallerCount(0)]
             public unsafe void Invoke(UnityEngine.AudioSource player, float dt)
             {
@@ -205,7 +203,6 @@ namespace QuaroRia
                 Il2CppException.RaiseExceptionIfNecessary(destination);
             }
 
-            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             [CallerCount(0)]
             public unsafe Il2CppSystem.IAsyncResult BeginInvoke(UnityEngine.AudioSource player, float dt, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
             {
