@@ -125,7 +125,7 @@ public class EffectsAnimationTests
 	}
 
 	[Fact]
-	public unsafe void ImageTranslatorRegistersAndWithdrawsItsImageThroughTheControllerAndResetTextDestroysItsGameObject()
+	public unsafe void ImageTranslatorRegistersAndWithdrawsItsImageThroughTheControllerAndResetTextRefreshesIt()
 	{
 		var controller = Native.New<TranslationController>();
 		IntPtr instance = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DestroyableSingleton<TranslationController>>.NativeClassPtr, false, "get_Instance", "T");
@@ -150,10 +150,8 @@ public class EffectsAnimationTests
 		IL2CPP.SetInvokeHandler(remove, null);
 
 		var calls = Native.Since(mark);
-		Assert.Equal(new[] { "get_Instance", "UpdateImage", "get_Instance", "RemoveImageToUpdate" }, calls.ConvertAll(c => c.Name));
-		Assert.Equal(new[] { IntPtr.Zero, controller.Pointer, IntPtr.Zero, controller.Pointer }, calls.ConvertAll(c => c.Receiver));
-		Assert.Equal(new[] { 5, 5 }, images);
-		Assert.True(translator.gameObject.destroyed);
-		Assert.False(translator.destroyed);
+		Assert.Equal(new[] { "get_Instance", "UpdateImage", "get_Instance", "RemoveImageToUpdate", "get_Instance", "UpdateImage" }, calls.ConvertAll(c => c.Name));
+		Assert.Equal(new[] { IntPtr.Zero, controller.Pointer, IntPtr.Zero, controller.Pointer, IntPtr.Zero, controller.Pointer }, calls.ConvertAll(c => c.Receiver));
+		Assert.Equal(new[] { 5, 5, 5 }, images);
 	}
 }

@@ -10,8 +10,7 @@ public class ImageTranslator : MonoBehaviour
 
     public new void ResetText()
     {
-        // Destroys the whole game object at once, not just this component.
-        UnityEngine.Object.DestroyImmediate(this.gameObject);
+        DestroyableSingleton<TranslationController>.Instance.UpdateImage(this.TargetImage);
     }
 
     public void Start()

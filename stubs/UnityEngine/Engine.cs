@@ -10,10 +10,6 @@ namespace UnityEngine
 			: base(pointer)
 		{
 		}
-
-		public GameObject()
-		{
-		}
 	}
 
 	public class Renderer : Component

@@ -15,13 +15,6 @@ namespace UnityEngine
 			: base(IntPtr.Zero)
 		{
 		}
-
-		public bool destroyed { get; private set; }
-
-		public static void DestroyImmediate(Object obj)
-		{
-			obj.destroyed = true;
-		}
 	}
 
 	public class Component : Object
@@ -34,10 +27,6 @@ namespace UnityEngine
 		public Component()
 		{
 		}
-
-		private GameObject attached;
-
-		public GameObject gameObject => attached ??= new GameObject();
 	}
 
 	public class Behaviour : Component
