@@ -121,7 +121,7 @@ namespace Il2CppSystem
 				// il2cpp_runtime_invoke hands back a boxed native object even for a bool result,
 				// so the value is unboxed and read as a one-byte bool. Reading it as a wider type
 				// would pick up bytes past the value.
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -136,7 +136,7 @@ namespace Il2CppSystem
 				System.IntPtr* arg = null;
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsAbstract_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -151,7 +151,7 @@ namespace Il2CppSystem
 				System.IntPtr* arg = null;
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsSealed_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace Il2CppSystem
 				System.IntPtr* arg = null;
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsEnum_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -183,7 +183,7 @@ namespace Il2CppSystem
 				System.IntPtr* arg = null;
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsSerializable_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -198,7 +198,7 @@ namespace Il2CppSystem
 				System.IntPtr* arg = null;
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsArray_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace Il2CppSystem
 				// same as in the public getters.
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsSzArray_Internal_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -231,7 +231,7 @@ namespace Il2CppSystem
 				// check would read a result that a failed call never set.
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsGenericType_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -245,7 +245,7 @@ namespace Il2CppSystem
 				System.IntPtr* arg = null;
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsGenericTypeDefinition_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -260,7 +260,7 @@ namespace Il2CppSystem
 				System.IntPtr* arg = null;
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsConstructedGenericType_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -274,7 +274,7 @@ namespace Il2CppSystem
 				System.IntPtr* arg = null;
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsGenericParameter_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -295,7 +295,7 @@ namespace Il2CppSystem
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				// This member returns a native int, so the unboxed pointer is read as a 4-byte int
 				// rather than a bool. If the return type changes, this read must change with it.
-				return *(int*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(int*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -310,7 +310,7 @@ namespace Il2CppSystem
 				System.IntPtr* arg = null;
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ContainsGenericParameters_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -343,7 +343,7 @@ namespace Il2CppSystem
 				System.IntPtr* arg = null;
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsByRef_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -358,7 +358,7 @@ namespace Il2CppSystem
 				System.IntPtr* arg = null;
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsPointer_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -373,7 +373,7 @@ namespace Il2CppSystem
 				System.IntPtr* arg = null;
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsPrimitive_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -388,7 +388,7 @@ namespace Il2CppSystem
 				System.IntPtr* arg = null;
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsCOMObject_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -403,7 +403,7 @@ namespace Il2CppSystem
 				System.IntPtr* arg = null;
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_HasElementType_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -418,7 +418,7 @@ namespace Il2CppSystem
 				System.IntPtr* arg = null;
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsContextful_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -433,7 +433,7 @@ namespace Il2CppSystem
 				System.IntPtr* arg = null;
 				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsMarshalByRef_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -448,7 +448,7 @@ namespace Il2CppSystem
 			// overrides of IsValueTypeImpl are honoured even though the managed wrapper is public.
 			System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsValueTypeImpl_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-			return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(value);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 }

@@ -47,7 +47,7 @@ namespace Il2CppSystem.IO
                     // Reads the raw object pointer stored at the field's native offset inside this
                     // instance; the offset is looked up at runtime, so it follows the native
                     // layout.
-                    System.IntPtr result = *(System.IntPtr*)(void*)((System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
+                    System.IntPtr result = *(System.IntPtr*)((System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
 			        if (result == System.IntPtr.Zero)
 			        {
 				        // A zero pointer means the native field holds no stream, so null is
@@ -59,7 +59,7 @@ namespace Il2CppSystem.IO
                 }
                 set
                 {
-                    *(System.IntPtr*)(void*)((System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(System.IntPtr*)((System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this))) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -67,7 +67,7 @@ namespace Il2CppSystem.IO
             {
                 get
                 {
-                    System.IntPtr o = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    System.IntPtr o = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
 			        // The awaiter is a value type stored inline, so it is boxed from its field
 			        // address before wrapping; the wrapper holds that boxed copy, not the field
 			        // itself.
@@ -79,7 +79,7 @@ namespace Il2CppSystem.IO
             {
                 get
                 {
-                    System.IntPtr o = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+                    System.IntPtr o = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
 			        // Same boxing as the first awaiter, using the native class for the int-result
 			        // awaiter.
 			        return new ConfiguredTaskAwaitable<int>.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable<int>.ConfiguredTaskAwaiter>.NativeClassPtr, o));

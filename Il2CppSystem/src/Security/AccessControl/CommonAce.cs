@@ -46,7 +46,7 @@ namespace Il2CppSystem.Security.AccessControl
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // The native invoke returns a boxed value type, so the Int32 is read from the
                 // unboxed payload address.
-                return *(Int32*) (void*) IL2CPP.il2cpp_object_unbox(ret2);
+                return *(Int32*)IL2CPP.il2cpp_object_unbox(ret2);
             }
         }
         
@@ -104,7 +104,7 @@ namespace Il2CppSystem.Security.AccessControl
             System.IntPtr ret = default;
             var ret2=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertType_Private_Static_AceType_AceQualifier_Boolean_0, System.IntPtr.Zero, (void**) args, ref ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
-            return *(AceType*) (void*) IL2CPP.il2cpp_object_unbox(ret2);
+            return *(AceType*)IL2CPP.il2cpp_object_unbox(ret2);
         }
         
         [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
