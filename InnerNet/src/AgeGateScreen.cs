@@ -125,7 +125,7 @@ public class AgeGateScreen : MonoBehaviour
         {
             // Reads the field at the native object's base address plus the offset reported by the
             // runtime, so layout changes in the game need no change here.
-            IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_monthText)));
+            IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_monthText));
             // A zero pointer means the native field is unset and is returned as null; otherwise a
             // new wrapper is made on each read, so two reads are not the same managed instance.
             return (value == IntPtr.Zero) ? null : new TextMeshPro(value);
@@ -134,7 +134,7 @@ public class AgeGateScreen : MonoBehaviour
         // field.
         set
         {
-            *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_monthText))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_monthText)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -142,12 +142,12 @@ public class AgeGateScreen : MonoBehaviour
     {
         get
         {
-            IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_dayText)));
+            IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_dayText));
             return (value == IntPtr.Zero) ? null : new TextMeshPro(value);
         }
         set
         {
-            *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_dayText))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_dayText)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -155,12 +155,12 @@ public class AgeGateScreen : MonoBehaviour
     {
         get
         {
-            IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_yearText)));
+            IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_yearText));
             return (value == IntPtr.Zero) ? null : new TextMeshPro(value);
         }
         set
         {
-            *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_yearText))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_yearText)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -168,12 +168,12 @@ public class AgeGateScreen : MonoBehaviour
     {
         get
         {
-            IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_BackButton)));
+            IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_BackButton));
             return (value == IntPtr.Zero) ? null : new UiElement(value);
         }
         set
         {
-            *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_BackButton))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_BackButton)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -181,12 +181,12 @@ public class AgeGateScreen : MonoBehaviour
     {
         get
         {
-            IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_DefaultSelection)));
+            IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_DefaultSelection));
             return (value == IntPtr.Zero) ? null : new UiElement(value);
         }
         set
         {
-            *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_DefaultSelection))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_DefaultSelection)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -194,14 +194,14 @@ public class AgeGateScreen : MonoBehaviour
     {
         get
         {
-            IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_selectableObjects)));
+            IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_selectableObjects));
             // Wraps the native list in place; changes made through the wrapper affect the list the
             // screen itself uses.
             return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<UiElement>(value);
         }
         set
         {
-            *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_selectableObjects))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen.NativeFieldInfoPtr_selectableObjects)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -326,11 +326,11 @@ public class AgeGateScreen : MonoBehaviour
             {
                 // The state is stored inline as an int rather than as an object reference, so it
                 // is read and written by value with no wrapper.
-                return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen._Show_d__7.NativeFieldInfoPtr___1__state)));
+                return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen._Show_d__7.NativeFieldInfoPtr___1__state));
             }
             set
             {
-                *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen._Show_d__7.NativeFieldInfoPtr___1__state))) = value;
+                *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen._Show_d__7.NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -338,12 +338,12 @@ public class AgeGateScreen : MonoBehaviour
         {
             get
             {
-                IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen._Show_d__7.NativeFieldInfoPtr___2__current)));
+                IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen._Show_d__7.NativeFieldInfoPtr___2__current));
                 return (value == IntPtr.Zero) ? null : new Il2CppSystem.Object(value);
             }
             set
             {
-                *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen._Show_d__7.NativeFieldInfoPtr___2__current))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen._Show_d__7.NativeFieldInfoPtr___2__current)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -351,14 +351,14 @@ public class AgeGateScreen : MonoBehaviour
         {
             get
             {
-                IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen._Show_d__7.NativeFieldInfoPtr___4__this)));
+                IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen._Show_d__7.NativeFieldInfoPtr___4__this));
                 // Points back to the screen that started the coroutine; null if the native field
                 // is unset.
                 return (value == IntPtr.Zero) ? null : new AgeGateScreen(value);
             }
             set
             {
-                *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(AgeGateScreen._Show_d__7.NativeFieldInfoPtr___4__this))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(AgeGateScreen._Show_d__7.NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 

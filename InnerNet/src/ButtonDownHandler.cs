@@ -286,7 +286,7 @@ public class ButtonDownHandler : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool, which is unboxed here; a false result means
 			// the routine has finished.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current

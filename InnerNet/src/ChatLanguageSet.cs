@@ -106,7 +106,7 @@ public class ChatLanguageSet : Il2CppSystem.Object
 			// The field's address is the object's native base plus the field offset that the
 			// runtime reports.
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChatLanguageSet.NativeFieldInfoPtr_Languages);
-			IntPtr intPtr = *(IntPtr*)((void*)ptr);
+			IntPtr intPtr = *(IntPtr*)ptr;
 			// A zero pointer returns null. Otherwise the result wraps the same native dictionary,
 			// so edits through it reach the game's map.
 			return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.Dictionary<string, uint>(intPtr) : null;
@@ -114,7 +114,7 @@ public class ChatLanguageSet : Il2CppSystem.Object
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChatLanguageSet.NativeFieldInfoPtr_Languages);
-			*(IntPtr*)((void*)ptr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 

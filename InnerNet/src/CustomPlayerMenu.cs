@@ -166,7 +166,7 @@ public class CustomPlayerMenu : MonoBehaviour
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -183,7 +183,7 @@ public class CustomPlayerMenu : MonoBehaviour
             // past the object start.
             nint num = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tabs)));
             // Reads the raw reference stored in the field. Zero means the native field is unset.
-            nint num2 = *(nint*)(void*)num;
+            nint num2 = *(nint*)num;
             object result;
             if (num2 == 0)
             {
@@ -210,7 +210,7 @@ public class CustomPlayerMenu : MonoBehaviour
         get
         {
             nint num = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedTab)));
-            return *(int*)(void*)num;
+            return *(int*)num;
         }
         set
         {
@@ -223,7 +223,7 @@ public class CustomPlayerMenu : MonoBehaviour
         get
         {
             nint num = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NormalColor)));
-            nint num2 = *(nint*)(void*)num;
+            nint num2 = *(nint*)num;
             object result;
             if (num2 == 0)
             {
@@ -246,7 +246,7 @@ public class CustomPlayerMenu : MonoBehaviour
         get
         {
             nint num = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedColor)));
-            nint num2 = *(nint*)(void*)num;
+            nint num2 = *(nint*)num;
             object result;
             if (num2 == 0)
             {
@@ -269,7 +269,7 @@ public class CustomPlayerMenu : MonoBehaviour
         get
         {
             nint num = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackButton)));
-            nint num2 = *(nint*)(void*)num;
+            nint num2 = *(nint*)num;
             object result;
             if (num2 == 0)
             {
@@ -292,7 +292,7 @@ public class CustomPlayerMenu : MonoBehaviour
         get
         {
             nint num = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultButtonSelected)));
-            nint num2 = *(nint*)(void*)num;
+            nint num2 = *(nint*)num;
             object result;
             if (num2 == 0)
             {
@@ -319,7 +319,7 @@ public class CustomPlayerMenu : MonoBehaviour
         get
         {
             nint num = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerSelectable)));
-            nint num2 = *(nint*)(void*)num;
+            nint num2 = *(nint*)num;
             object result;
             if (num2 == 0)
             {

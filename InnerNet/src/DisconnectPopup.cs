@@ -18,8 +18,8 @@ public class DisconnectPopup : DestroyableSingleton<DisconnectPopup>
 		{
 			// The field's address is the native object's base plus the runtime-reported offset of
 			// TextArea; the NotNull conversion throws rather than reading through a null object.
-			IntPtr ptr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(DisconnectPopup.NativeFieldInfoPtr_TextArea));
-			IntPtr intPtr = *(IntPtr*)((void*)ptr);
+			IntPtr ptr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(DisconnectPopup.NativeFieldInfoPtr_TextArea));
+			IntPtr intPtr = *(IntPtr*)ptr;
 			TextMeshPro result;
 			// A zero pointer means the native field is unset, so null is returned instead of a
 			// wrapper around address zero.
@@ -38,8 +38,8 @@ public class DisconnectPopup : DestroyableSingleton<DisconnectPopup>
 		set
 		{
 			// Assigning null stores a zero pointer, which clears the native field.
-			IntPtr ptr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(DisconnectPopup.NativeFieldInfoPtr_TextArea));
-			*(IntPtr*)((void*)ptr) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr ptr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(DisconnectPopup.NativeFieldInfoPtr_TextArea));
+			*(IntPtr*)ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -51,8 +51,8 @@ public class DisconnectPopup : DestroyableSingleton<DisconnectPopup>
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(DisconnectPopup.NativeFieldInfoPtr_BackButton));
-			IntPtr intPtr = *(IntPtr*)((void*)ptr);
+			IntPtr ptr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(DisconnectPopup.NativeFieldInfoPtr_BackButton));
+			IntPtr intPtr = *(IntPtr*)ptr;
 			UiElement result;
 			// A zero pointer maps to null, as with TextArea.
 			if (intPtr == IntPtr.Zero)
@@ -67,8 +67,8 @@ public class DisconnectPopup : DestroyableSingleton<DisconnectPopup>
 		}
 		set
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(DisconnectPopup.NativeFieldInfoPtr_BackButton));
-			*(IntPtr*)((void*)ptr) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr ptr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(DisconnectPopup.NativeFieldInfoPtr_BackButton));
+			*(IntPtr*)ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 

@@ -163,7 +163,7 @@ public class EditName : MonoBehaviour
 			// Reads the raw object pointer stored at the field's native offset. A zero pointer
 			// becomes null, and any other value is wrapped in a new managed object on each read,
 			// so two reads of the same field are not reference-equal.
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_nameText));
+			IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_nameText));
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
@@ -172,7 +172,7 @@ public class EditName : MonoBehaviour
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_nameText)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+			*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_nameText)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
 		}
 	}
 
@@ -180,7 +180,7 @@ public class EditName : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_BackButton));
+			IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_BackButton));
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
@@ -189,7 +189,7 @@ public class EditName : MonoBehaviour
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_BackButton)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+			*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_BackButton)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
 		}
 	}
 
@@ -197,7 +197,7 @@ public class EditName : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_DefaultSelection));
+			IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_DefaultSelection));
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
@@ -206,7 +206,7 @@ public class EditName : MonoBehaviour
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_DefaultSelection)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+			*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_DefaultSelection)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
 		}
 	}
 
@@ -218,7 +218,7 @@ public class EditName : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_selectableObjects));
+			IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_selectableObjects));
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
@@ -227,7 +227,7 @@ public class EditName : MonoBehaviour
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_selectableObjects)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+			*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_selectableObjects)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
 		}
 	}
 
@@ -276,7 +276,7 @@ public class EditName : MonoBehaviour
 			// The runtime returns the bool boxed as an object; unboxing gives a pointer to its
 			// payload, which is then read as a bool. The exception check must come first, because
 			// the returned pointer cannot be relied on once the native call has thrown.
-			return *(bool*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		public unsafe Il2CppSystem.Object ag
@@ -386,11 +386,11 @@ public class EditName : MonoBehaviour
 		{
 			get
 			{
-				return *(int*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___1__state));
+				return *(int*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -402,7 +402,7 @@ public class EditName : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___2__current));
+				IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___2__current));
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
@@ -411,7 +411,7 @@ public class EditName : MonoBehaviour
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___2__current)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+				*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___2__current)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
 			}
 		}
 
@@ -422,7 +422,7 @@ public class EditName : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___4__this));
+				IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___4__this));
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
@@ -431,7 +431,7 @@ public class EditName : MonoBehaviour
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___4__this)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+				*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___4__this)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
 			}
 		}
 	}

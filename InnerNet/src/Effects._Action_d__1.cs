@@ -27,7 +27,7 @@ public abstract partial class Effects : Il2CppSystem.Object
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_todo);
-				IntPtr intPtr = *(IntPtr*)(void*)num;
+				IntPtr intPtr = *(IntPtr*)num;
 				// A zero field pointer comes back as null instead of a wrapper around nothing.
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr);
 			}
@@ -35,7 +35,7 @@ public abstract partial class Effects : Il2CppSystem.Object
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_todo);
-				*(IntPtr*)(void*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}

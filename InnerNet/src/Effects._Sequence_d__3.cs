@@ -55,7 +55,7 @@ public abstract partial class Effects : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Unboxing happens only after the exception check, because a failed call leaves no
 			// result worth reading.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -150,13 +150,13 @@ public abstract partial class Effects : Il2CppSystem.Object
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)(void*)num;
+				return *(int*)num;
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				*(int*)(void*)num = value;
+				*(int*)num = value;
 			}
 		}
 
@@ -168,7 +168,7 @@ public abstract partial class Effects : Il2CppSystem.Object
 				// Byte-pointer arithmetic adds the offset in bytes, the same as the plain IntPtr
 				// addition used elsewhere.
 				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				IntPtr intPtr2 = *(IntPtr*)(void*)num;
+				IntPtr intPtr2 = *(IntPtr*)num;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
 			}
 			set
@@ -176,7 +176,7 @@ public abstract partial class Effects : Il2CppSystem.Object
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Assigning null stores a zero pointer, so the native current value is cleared.
 				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				*(IntPtr*)(void*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -186,14 +186,14 @@ public abstract partial class Effects : Il2CppSystem.Object
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_items));
-				IntPtr intPtr2 = *(IntPtr*)(void*)num;
+				IntPtr intPtr2 = *(IntPtr*)num;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_items));
-				*(IntPtr*)(void*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -203,13 +203,13 @@ public abstract partial class Effects : Il2CppSystem.Object
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2));
-				return *(int*)(void*)num;
+				return *(int*)num;
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2));
-				*(int*)(void*)num = value;
+				*(int*)num = value;
 			}
 		}
 	}

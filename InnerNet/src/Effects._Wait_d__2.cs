@@ -59,7 +59,7 @@ public abstract partial class Effects : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// True means the native routine has more to do and the caller should step it again;
 			// false means the wait has ended.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -157,13 +157,13 @@ public abstract partial class Effects : Il2CppSystem.Object
 				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				// Each access adds the field offset to the object pointer, so a stale or freed
 				// object would give a wrong address.
-				return *(int*)(void*)num;
+				return *(int*)num;
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				*(int*)(void*)num = value;
+				*(int*)num = value;
 			}
 		}
 
@@ -173,14 +173,14 @@ public abstract partial class Effects : Il2CppSystem.Object
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				IntPtr intPtr2 = *(IntPtr*)(void*)num;
+				IntPtr intPtr2 = *(IntPtr*)num;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-				*(IntPtr*)(void*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -194,13 +194,13 @@ public abstract partial class Effects : Il2CppSystem.Object
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duration);
-				return *(float*)(void*)num;
+				return *(float*)num;
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duration);
-				*(float*)(void*)num = value;
+				*(float*)num = value;
 			}
 		}
 
@@ -213,13 +213,13 @@ public abstract partial class Effects : Il2CppSystem.Object
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__t_5__2);
-				return *(float*)(void*)num;
+				return *(float*)num;
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__t_5__2);
-				*(float*)(void*)num = value;
+				*(float*)num = value;
 			}
 		}
 	}

@@ -133,7 +133,7 @@ public abstract partial class Effects : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native runtime returns the bool boxed, so the result is unboxed and read as a
             // single bool from the box's data.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>
@@ -219,18 +219,18 @@ public abstract partial class Effects : Il2CppSystem.Object
                 // Field access is the object's native address plus the offset from the handle
                 // resolved in the static constructor; the offset is looked up again on every
                 // access.
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(
                                            NativeFieldInfoPtr___1__state));
-                return *(int*)(void*)intPtr2;
+                return *(int*)intPtr2;
             }
             set
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(
                                            NativeFieldInfoPtr___1__state));
-                *(int*)(void*)intPtr2 = value;
+                *(int*)intPtr2 = value;
             }
         }
 
@@ -243,10 +243,10 @@ public abstract partial class Effects : Il2CppSystem.Object
             get
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(
                                            NativeFieldInfoPtr___2__current));
-                var intPtr3 = *(IntPtr*)(void*)intPtr2;
+                var intPtr3 = *(IntPtr*)intPtr2;
                 Il2CppSystem.Object result;
                 // A zero pointer becomes null, so callers get null rather than a wrapper around
                 // address zero.
@@ -261,9 +261,9 @@ public abstract partial class Effects : Il2CppSystem.Object
             set
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                *(IntPtr*)(void*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -275,9 +275,9 @@ public abstract partial class Effects : Il2CppSystem.Object
             get
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_self));
-                var intPtr3 = *(IntPtr*)(void*)intPtr2;
+                var intPtr3 = *(IntPtr*)intPtr2;
                 TextMeshPro result;
                 if (intPtr3 == IntPtr.Zero)
                     result = null;
@@ -288,9 +288,9 @@ public abstract partial class Effects : Il2CppSystem.Object
             set
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_self));
-                *(IntPtr*)(void*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -303,16 +303,16 @@ public abstract partial class Effects : Il2CppSystem.Object
             get
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target));
-                return *(Color*)(void*)intPtr2;
+                return *(Color*)intPtr2;
             }
             set
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target));
-                *(Color*)(void*)intPtr2 = value;
+                *(Color*)intPtr2 = value;
             }
         }
 
@@ -325,16 +325,16 @@ public abstract partial class Effects : Il2CppSystem.Object
             get
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source));
-                return *(Color*)(void*)intPtr2;
+                return *(Color*)intPtr2;
             }
             set
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source));
-                *(Color*)(void*)intPtr2 = value;
+                *(Color*)intPtr2 = value;
             }
         }
 
@@ -346,16 +346,16 @@ public abstract partial class Effects : Il2CppSystem.Object
             get
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duration));
-                return *(float*)(void*)intPtr2;
+                return *(float*)intPtr2;
             }
             set
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duration));
-                *(float*)(void*)intPtr2 = value;
+                *(float*)intPtr2 = value;
             }
         }
 
@@ -368,16 +368,16 @@ public abstract partial class Effects : Il2CppSystem.Object
             get
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__t_5__2));
-                return *(float*)(void*)intPtr2;
+                return *(float*)intPtr2;
             }
             set
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__t_5__2));
-                *(float*)(void*)intPtr2 = value;
+                *(float*)intPtr2 = value;
             }
         }
 
@@ -510,7 +510,7 @@ public abstract partial class Effects : Il2CppSystem.Object
                     NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -580,16 +580,16 @@ public abstract partial class Effects : Il2CppSystem.Object
             get
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                return *(int*)(void*)intPtr2;
+                return *(int*)intPtr2;
             }
             set
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                *(int*)(void*)intPtr2 = value;
+                *(int*)intPtr2 = value;
             }
         }
 
@@ -601,9 +601,9 @@ public abstract partial class Effects : Il2CppSystem.Object
             get
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                var intPtr3 = *(IntPtr*)(void*)intPtr2;
+                var intPtr3 = *(IntPtr*)intPtr2;
                 Il2CppSystem.Object result;
                 if (intPtr3 == IntPtr.Zero)
                     result = null;
@@ -614,9 +614,9 @@ public abstract partial class Effects : Il2CppSystem.Object
             set
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                *(IntPtr*)(void*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -629,9 +629,9 @@ public abstract partial class Effects : Il2CppSystem.Object
             get
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_self));
-                var intPtr3 = *(IntPtr*)(void*)intPtr2;
+                var intPtr3 = *(IntPtr*)intPtr2;
                 TextRenderer result;
                 // A zero pointer becomes null instead of a wrapper around address zero.
                 if (intPtr3 == IntPtr.Zero)
@@ -645,9 +645,9 @@ public abstract partial class Effects : Il2CppSystem.Object
             set
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_self));
-                *(IntPtr*)(void*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -659,16 +659,16 @@ public abstract partial class Effects : Il2CppSystem.Object
             get
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target));
-                return *(Color*)(void*)intPtr2;
+                return *(Color*)intPtr2;
             }
             set
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target));
-                *(Color*)(void*)intPtr2 = value;
+                *(Color*)intPtr2 = value;
             }
         }
 
@@ -680,16 +680,16 @@ public abstract partial class Effects : Il2CppSystem.Object
             get
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source));
-                return *(Color*)(void*)intPtr2;
+                return *(Color*)intPtr2;
             }
             set
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source));
-                *(Color*)(void*)intPtr2 = value;
+                *(Color*)intPtr2 = value;
             }
         }
 
@@ -701,16 +701,16 @@ public abstract partial class Effects : Il2CppSystem.Object
             get
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duration));
-                return *(float*)(void*)intPtr2;
+                return *(float*)intPtr2;
             }
             set
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duration));
-                *(float*)(void*)intPtr2 = value;
+                *(float*)intPtr2 = value;
             }
         }
 
@@ -722,16 +722,16 @@ public abstract partial class Effects : Il2CppSystem.Object
             get
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__t_5__2));
-                return *(float*)(void*)intPtr2;
+                return *(float*)intPtr2;
             }
             set
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr2 = (IntPtr)((byte*)(void*)intPtr +
+                var intPtr2 = (IntPtr)((byte*)intPtr +
                                        (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__t_5__2));
-                *(float*)(void*)intPtr2 = value;
+                *(float*)intPtr2 = value;
             }
         }
 

@@ -149,7 +149,7 @@ public class JoinGameButton : MonoBehaviour
 	{
 		// A field's address is the native object's base pointer plus the field's offset; the
 		// offset is truncated to int, so objects whose fields sit within that range are assumed.
-		return (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr);
+		return (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr);
 	}
 
 	public unsafe AudioClip IntroMusic
@@ -329,7 +329,7 @@ public class JoinGameButton : MonoBehaviour
 			// MoveNext's native result comes back boxed, so it is unboxed and read as a bool; the
 			// pointer is dereferenced without a null check, so a native call that returns no box
 			// would fault here.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -438,7 +438,7 @@ public class JoinGameButton : MonoBehaviour
 
 		private unsafe byte* FieldAddress(IntPtr fieldInfoPtr)
 		{
-			return (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr);
+			return (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr);
 		}
 
 		/// <summary>

@@ -19,7 +19,7 @@ public abstract class JoyconColorFunc : Il2CppSystem.Object
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetColorFromJoycons_Public_Static_Byte_0, IntPtr.Zero, null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native result comes back boxed, so it is unboxed and read as one byte.
-		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	static JoyconColorFunc()

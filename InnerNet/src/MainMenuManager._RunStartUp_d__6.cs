@@ -43,11 +43,11 @@ public partial class MainMenuManager : MonoBehaviour
 			get
 			{
 				IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)(void*)num;
+				return *(int*)num;
 			}
 			set
 			{
-				*(int*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -59,7 +59,7 @@ public partial class MainMenuManager : MonoBehaviour
 			get
 			{
 				IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
+				IntPtr intPtr = *(IntPtr*)num;
 				Il2CppSystem.Object result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -73,7 +73,7 @@ public partial class MainMenuManager : MonoBehaviour
 			}
 			set
 			{
-				*(IntPtr*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -86,7 +86,7 @@ public partial class MainMenuManager : MonoBehaviour
 			get
 			{
 				IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
+				IntPtr intPtr = *(IntPtr*)num;
 				MainMenuManager result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -100,7 +100,7 @@ public partial class MainMenuManager : MonoBehaviour
 			}
 			set
 			{
-				*(IntPtr*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -155,7 +155,7 @@ public partial class MainMenuManager : MonoBehaviour
 			// means the coroutine has finished.
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current

@@ -49,7 +49,7 @@ public partial class MainMenuManager : MonoBehaviour
 			// The offset is asked of the runtime on every access rather than cached, so it follows
 			// the native class layout instead of a fixed number.
 			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AdsPolicy));
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr intPtr = *(IntPtr*)num;
 			AdDataCollectScreen result;
 			// A zero native pointer means the field is unset; it maps to null instead of a wrapper
 			// around address zero.
@@ -67,7 +67,7 @@ public partial class MainMenuManager : MonoBehaviour
 		// non-null value, unlike the one used for this.
 		set
 		{
-			*(IntPtr*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AdsPolicy)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AdsPolicy)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -76,7 +76,7 @@ public partial class MainMenuManager : MonoBehaviour
 		get
 		{
 			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Announcement));
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr intPtr = *(IntPtr*)num;
 			AnnouncementPopUp result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -90,7 +90,7 @@ public partial class MainMenuManager : MonoBehaviour
 		}
 		set
 		{
-			*(IntPtr*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Announcement)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Announcement)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -99,7 +99,7 @@ public partial class MainMenuManager : MonoBehaviour
 		get
 		{
 			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultButtonSelected));
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr intPtr = *(IntPtr*)num;
 			UiElement result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -113,7 +113,7 @@ public partial class MainMenuManager : MonoBehaviour
 		}
 		set
 		{
-			*(IntPtr*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultButtonSelected)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultButtonSelected)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -126,7 +126,7 @@ public partial class MainMenuManager : MonoBehaviour
 		get
 		{
 			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerSelectable));
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr intPtr = *(IntPtr*)num;
 			Il2CppSystem.Collections.Generic.List<UiElement> result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -140,7 +140,7 @@ public partial class MainMenuManager : MonoBehaviour
 		}
 		set
 		{
-			*(IntPtr*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerSelectable)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerSelectable)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -149,7 +149,7 @@ public partial class MainMenuManager : MonoBehaviour
 		get
 		{
 			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableOnStartup));
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr intPtr = *(IntPtr*)num;
 			Il2CppSystem.Collections.Generic.List<PassiveButton> result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -163,7 +163,7 @@ public partial class MainMenuManager : MonoBehaviour
 		}
 		set
 		{
-			*(IntPtr*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableOnStartup)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableOnStartup)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 

@@ -45,7 +45,7 @@ public abstract class NetHelpers : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NetHelpers.NativeMethodInfoPtr_SidGreaterThan_Public_Static_Boolean_UInt16_UInt16_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	public unsafe static bool SidGreaterThan(byte newSid, byte prevSid)
@@ -56,7 +56,7 @@ public abstract class NetHelpers : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NetHelpers.NativeMethodInfoPtr_SidGreaterThan_Public_Static_Boolean_Byte_Byte_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	private unsafe static readonly IntPtr NativeMethodInfoPtr_SidGreaterThan_Public_Static_Boolean_UInt16_UInt16_0;

@@ -129,11 +129,11 @@ public class OverlayKillAnimation : MonoBehaviour
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_KillType);
             // The field is read as KillAnimType in place, so the size of that managed enum must
             // match the native field.
-            return *(KillAnimType*)(void*)intPtr;
+            return *(KillAnimType*)intPtr;
         }
         set
         {
-            *(KillAnimType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_KillType)) = value;
+            *(KillAnimType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_KillType)) = value;
         }
     }
 
@@ -144,12 +144,12 @@ public class OverlayKillAnimation : MonoBehaviour
             // Reference fields hold a native object pointer; the getter wraps a non-zero pointer
             // in a new PoolablePlayer each time and returns null for zero.
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_killerParts);
-            IntPtr ptr = *(IntPtr*)(void*)intPtr;
+            IntPtr ptr = *(IntPtr*)intPtr;
             return (ptr == IntPtr.Zero) ? null : new PoolablePlayer(ptr);
         }
         set
         {
-            *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_killerParts)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_killerParts)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -158,12 +158,12 @@ public class OverlayKillAnimation : MonoBehaviour
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_victimParts);
-            IntPtr ptr = *(IntPtr*)(void*)intPtr;
+            IntPtr ptr = *(IntPtr*)intPtr;
             return (ptr == IntPtr.Zero) ? null : new PoolablePlayer(ptr);
         }
         set
         {
-            *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_victimParts)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_victimParts)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -173,11 +173,11 @@ public class OverlayKillAnimation : MonoBehaviour
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_victimHat);
             // victimHat is read and written as a raw 32-bit unsigned value at its native offset.
-            return *(uint*)(void*)intPtr;
+            return *(uint*)intPtr;
         }
         set
         {
-            *(uint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_victimHat)) = value;
+            *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_victimHat)) = value;
         }
     }
 
@@ -186,12 +186,12 @@ public class OverlayKillAnimation : MonoBehaviour
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_Stinger);
-            IntPtr ptr = *(IntPtr*)(void*)intPtr;
+            IntPtr ptr = *(IntPtr*)intPtr;
             return (ptr == IntPtr.Zero) ? null : new AudioClip(ptr);
         }
         set
         {
-            *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_Stinger)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_Stinger)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -200,12 +200,12 @@ public class OverlayKillAnimation : MonoBehaviour
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_Sfx);
-            IntPtr ptr = *(IntPtr*)(void*)intPtr;
+            IntPtr ptr = *(IntPtr*)intPtr;
             return (ptr == IntPtr.Zero) ? null : new AudioClip(ptr);
         }
         set
         {
-            *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_Sfx)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_Sfx)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -216,11 +216,11 @@ public class OverlayKillAnimation : MonoBehaviour
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_StingerVolume);
             // StingerVolume is a raw float at its native offset; no range is enforced on either
             // get or set.
-            return *(float*)(void*)intPtr;
+            return *(float*)intPtr;
         }
         set
         {
-            *(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_StingerVolume)) = value;
+            *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.NativeFieldInfoPtr_StingerVolume)) = value;
         }
     }
 
@@ -307,12 +307,12 @@ public class OverlayKillAnimation : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.BeginClosure.NativeFieldInfoPtr_kInfo);
-                IntPtr ptr = *(IntPtr*)(void*)intPtr;
+                IntPtr ptr = *(IntPtr*)intPtr;
                 return (ptr == IntPtr.Zero) ? null : new GameData.PlayerInfo(ptr);
             }
             set
             {
-                *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.BeginClosure.NativeFieldInfoPtr_kInfo)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.BeginClosure.NativeFieldInfoPtr_kInfo)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -352,7 +352,7 @@ public class OverlayKillAnimation : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // MoveNext always unboxes the returned pointer, so it relies on the native MoveNext
             // returning a boxed bool; a zero pointer would not be caught here.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
         
         public unsafe Il2CppSystem.Object GenericCurrent
@@ -445,11 +445,11 @@ public class OverlayKillAnimation : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.WaitForFinishIterator.NativeFieldInfoPtr___1__state);
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
-                *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.WaitForFinishIterator.NativeFieldInfoPtr___1__state)) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.WaitForFinishIterator.NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -462,12 +462,12 @@ public class OverlayKillAnimation : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.WaitForFinishIterator.NativeFieldInfoPtr___2__current);
-                IntPtr ptr = *(IntPtr*)(void*)intPtr;
+                IntPtr ptr = *(IntPtr*)intPtr;
                 return (ptr == IntPtr.Zero) ? null : new Il2CppSystem.Object(ptr);
             }
             set
             {
-                *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.WaitForFinishIterator.NativeFieldInfoPtr___2__current)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.WaitForFinishIterator.NativeFieldInfoPtr___2__current)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -480,12 +480,12 @@ public class OverlayKillAnimation : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.WaitForFinishIterator.NativeFieldInfoPtr___4__this);
-                IntPtr ptr = *(IntPtr*)(void*)intPtr;
+                IntPtr ptr = *(IntPtr*)intPtr;
                 return (ptr == IntPtr.Zero) ? null : new OverlayKillAnimation(ptr);
             }
             set
             {
-                *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.WaitForFinishIterator.NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.WaitForFinishIterator.NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -498,12 +498,12 @@ public class OverlayKillAnimation : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.WaitForFinishIterator.NativeFieldInfoPtr__anims_5__2);
-                IntPtr ptr = *(IntPtr*)(void*)intPtr;
+                IntPtr ptr = *(IntPtr*)intPtr;
                 return (ptr == IntPtr.Zero) ? null : new Il2CppReferenceArray<SpriteAnim>(ptr);
             }
             set
             {
-                *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.WaitForFinishIterator.NativeFieldInfoPtr__anims_5__2)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OverlayKillAnimation.WaitForFinishIterator.NativeFieldInfoPtr__anims_5__2)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 

@@ -67,14 +67,14 @@ public class PlainDoor : SomeKindaDoor
                 // The iterator's fields are located from this.Pointer plus the runtime offset.
                 // Unlike the door's accessors, this path does not check for a null pointer first.
                 var __ptr = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)));
-                return *(Int32*) (void*) __ptr;
+                return *(Int32*)__ptr;
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
                 var __ptr = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)));
-                *(Int32*) (void*) __ptr = value;
+                *(Int32*)__ptr = value;
             }
         }
         
@@ -83,7 +83,7 @@ public class PlainDoor : SomeKindaDoor
             get
             {
                 var __ptr2 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
-                var __result2 = *(IntPtr*) (void*) __ptr2;
+                var __result2 = *(IntPtr*)__ptr2;
                 // A zero value maps to null. Any other value is wrapped as a plain object,
                 // whatever its real runtime type.
                 return __result2 == IntPtr.Zero ? null : new Il2CppSystem.Object(__result2);
@@ -93,7 +93,7 @@ public class PlainDoor : SomeKindaDoor
             set
             {
                 var __ptr2 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
-                *(IntPtr*) (void*) __ptr2 = ((value == null) ? IntPtr.Zero : value.Pointer);
+                *(IntPtr*)__ptr2 = ((value == null) ? IntPtr.Zero : value.Pointer);
             }
         }
         
@@ -102,7 +102,7 @@ public class PlainDoor : SomeKindaDoor
             get
             {
                 var __ptr3 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
-                var __result3 = *(IntPtr*) (void*) __ptr3;
+                var __result3 = *(IntPtr*)__ptr3;
                 // The enclosing door is stored as a native reference and is rewrapped as a new
                 // PlainDoor on every read.
                 return __result3 == IntPtr.Zero ? null : new PlainDoor(__result3);
@@ -112,7 +112,7 @@ public class PlainDoor : SomeKindaDoor
             set
             {
                 var __ptr3 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
-                *(IntPtr*) (void*) __ptr3 = ((value == null) ? IntPtr.Zero : value.Pointer);
+                *(IntPtr*)__ptr3 = ((value == null) ? IntPtr.Zero : value.Pointer);
             }
         }
         
@@ -121,14 +121,14 @@ public class PlainDoor : SomeKindaDoor
             get
             {
                 var __ptr4 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHort)));
-                return *(Boolean*) (void*) __ptr4;
+                return *(Boolean*)__ptr4;
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
                 var __ptr4 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHort)));
-                *(Boolean*) (void*) __ptr4 = value;
+                *(Boolean*)__ptr4 = value;
             }
         }
         
@@ -139,14 +139,14 @@ public class PlainDoor : SomeKindaDoor
                 var __ptr5 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__s_5__2)));
                 // Value-type fields are copied straight out of native memory by size. This relies
                 // on Vector2 having the same layout in both worlds.
-                return *(Vector2*) (void*) __ptr5;
+                return *(Vector2*)__ptr5;
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
                 var __ptr5 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__s_5__2)));
-                *(Vector2*) (void*) __ptr5 = value;
+                *(Vector2*)__ptr5 = value;
             }
         }
         
@@ -155,14 +155,14 @@ public class PlainDoor : SomeKindaDoor
             get
             {
                 var __ptr6 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3)));
-                return *(Single*) (void*) __ptr6;
+                return *(Single*)__ptr6;
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
                 var __ptr6 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3)));
-                *(Single*) (void*) __ptr6 = value;
+                *(Single*)__ptr6 = value;
             }
         }
         
@@ -473,15 +473,15 @@ public class PlainDoor : SomeKindaDoor
         {
             // The field offset is added to the object's native address as a byte count. The result
             // is then read as the enum's underlying storage.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Room));
-            return *(SystemTypes*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Room));
+            return *(SystemTypes*)intPtr;
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Room));
-            *(SystemTypes*)(void*)intPtr = value;
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Room));
+            *(SystemTypes*)intPtr = value;
         }
     }
     
@@ -493,14 +493,14 @@ public class PlainDoor : SomeKindaDoor
             // each accessor correct against the loaded class layout, at the cost of a runtime call
             // per get or set.
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)));
-            return *(Int32*) (void*) __ptr;
+            return *(Int32*)__ptr;
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)));
-            *(Int32*) (void*) __ptr = value;
+            *(Int32*)__ptr = value;
         }
     }
     
@@ -511,14 +511,14 @@ public class PlainDoor : SomeKindaDoor
             // The door's open or closed flag lives in native memory. Writing it here changes only
             // the stored value; it plays no animation or sound and moves no collider.
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Open)));
-            return *(Boolean*) (void*) __ptr;
+            return *(Boolean*)__ptr;
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Open)));
-            *(Boolean*) (void*) __ptr = value;
+            *(Boolean*)__ptr = value;
         }
     }
     
@@ -527,7 +527,7 @@ public class PlainDoor : SomeKindaDoor
         get
         {
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myCollider)));
-            var __result2 = *(IntPtr*) (void*) __ptr;
+            var __result2 = *(IntPtr*)__ptr;
             // Object fields hold raw native references. A zero reference reads back as null, and
             // any other value is wrapped in a new managed object on each read, so two reads do not
             // return the same wrapper instance.
@@ -538,7 +538,7 @@ public class PlainDoor : SomeKindaDoor
         set
         {
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myCollider)));
-            *(IntPtr*) (void*) __ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -547,7 +547,7 @@ public class PlainDoor : SomeKindaDoor
         get
         {
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator)));
-            var __result2 = *(IntPtr*) (void*) __ptr;
+            var __result2 = *(IntPtr*)__ptr;
             return __result2 == IntPtr.Zero ? null : new SpriteAnim(__result2);
         }
         
@@ -555,7 +555,7 @@ public class PlainDoor : SomeKindaDoor
         set
         {
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator)));
-            *(IntPtr*) (void*) __ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -564,7 +564,7 @@ public class PlainDoor : SomeKindaDoor
         get
         {
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenDoorAnim)));
-            var __result2 = *(IntPtr*) (void*) __ptr;
+            var __result2 = *(IntPtr*)__ptr;
             return __result2 == IntPtr.Zero ? null : new AnimationClip(__result2);
         }
         
@@ -572,7 +572,7 @@ public class PlainDoor : SomeKindaDoor
         set
         {
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenDoorAnim)));
-            *(IntPtr*) (void*) __ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -581,7 +581,7 @@ public class PlainDoor : SomeKindaDoor
         get
         {
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseDoorAnim)));
-            var __result2 = *(IntPtr*) (void*) __ptr;
+            var __result2 = *(IntPtr*)__ptr;
             return __result2 == IntPtr.Zero ? null : new AnimationClip(__result2);
         }
         
@@ -589,7 +589,7 @@ public class PlainDoor : SomeKindaDoor
         set
         {
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseDoorAnim)));
-            *(IntPtr*) (void*) __ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -598,7 +598,7 @@ public class PlainDoor : SomeKindaDoor
         get
         {
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenSound)));
-            var __result2 = *(IntPtr*) (void*) __ptr;
+            var __result2 = *(IntPtr*)__ptr;
             return __result2 == IntPtr.Zero ? null : new AudioClip(__result2);
         }
         
@@ -606,7 +606,7 @@ public class PlainDoor : SomeKindaDoor
         set
         {
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenSound)));
-            *(IntPtr*) (void*) __ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -615,7 +615,7 @@ public class PlainDoor : SomeKindaDoor
         get
         {
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseSound)));
-            var __result2 = *(IntPtr*) (void*) __ptr;
+            var __result2 = *(IntPtr*)__ptr;
             return __result2 == IntPtr.Zero ? null : new AudioClip(__result2);
         }
         
@@ -623,7 +623,7 @@ public class PlainDoor : SomeKindaDoor
         set
         {
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseSound)));
-            *(IntPtr*) (void*) __ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -633,14 +633,14 @@ public class PlainDoor : SomeKindaDoor
         {
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_size)));
             // Read as a raw 32-bit float, with no range check applied.
-            return *(Single*) (void*) __ptr;
+            return *(Single*)__ptr;
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
             var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_size)));
-            *(Single*) (void*) __ptr = value;
+            *(Single*)__ptr = value;
         }
     }
 }

@@ -65,14 +65,14 @@ public class SimpleSoundPlayer : MonoBehaviour
 		{
 			// The field sits at the object's address plus its native offset, which is looked up on
 			// every access.
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SimpleSoundPlayer.NativeFieldInfoPtr_clips));
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SimpleSoundPlayer.NativeFieldInfoPtr_clips));
+			IntPtr intPtr = *(IntPtr*)value;
 			// A zero slot becomes null, not an empty array wrapper.
 			return (intPtr == (IntPtr)0) ? null : new Il2CppReferenceArray<AudioClip>(intPtr);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SimpleSoundPlayer.NativeFieldInfoPtr_clips)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SimpleSoundPlayer.NativeFieldInfoPtr_clips)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -80,14 +80,14 @@ public class SimpleSoundPlayer : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SimpleSoundPlayer.NativeFieldInfoPtr_soundSource));
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SimpleSoundPlayer.NativeFieldInfoPtr_soundSource));
+			IntPtr intPtr = *(IntPtr*)value;
 			// A zero slot becomes null, not a wrapper around a null pointer.
 			return (intPtr == (IntPtr)0) ? null : new AudioSource(intPtr);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SimpleSoundPlayer.NativeFieldInfoPtr_soundSource)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SimpleSoundPlayer.NativeFieldInfoPtr_soundSource)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 

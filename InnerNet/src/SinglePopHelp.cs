@@ -23,7 +23,7 @@ public class SinglePopHelp : MonoBehaviour
             // The field is read at its native offset from this object's address, not from managed
             // memory.
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_BackButton);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             UiElement result;
             // A zero pointer maps to null. Otherwise each read builds a new wrapper, so two reads
             // never return the same managed instance.
@@ -39,7 +39,7 @@ public class SinglePopHelp : MonoBehaviour
         }
         set
         {
-            *(IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_BackButton)) ) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *(IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_BackButton)) ) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
     }
 
@@ -48,7 +48,7 @@ public class SinglePopHelp : MonoBehaviour
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_DefaultButtonSelected);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             UiElement result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -62,7 +62,7 @@ public class SinglePopHelp : MonoBehaviour
         }
         set
         {
-            *(IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_DefaultButtonSelected)) ) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *(IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_DefaultButtonSelected)) ) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
     }
 
@@ -71,7 +71,7 @@ public class SinglePopHelp : MonoBehaviour
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_ControllerSelectable);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             Il2CppSystem.Collections.Generic.List<UiElement> result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -86,7 +86,7 @@ public class SinglePopHelp : MonoBehaviour
         }
         set
         {
-            *(IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_ControllerSelectable)) ) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *(IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_ControllerSelectable)) ) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
     }
 

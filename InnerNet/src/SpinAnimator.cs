@@ -150,13 +150,13 @@ public partial class SpinAnimator : MonoBehaviour
 			// Field offsets are queried from the native runtime on every access instead of being
 			// cached, and added to the raw object address; the float is then read straight from
 			// native memory, so writes take effect immediately with no copy to sync back.
-			IntPtr fieldPointer = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator.NativeFieldInfoPtr_Speed);
-			return *(float*)(void*)fieldPointer;
+			IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator.NativeFieldInfoPtr_Speed);
+			return *(float*)fieldPointer;
 		}
 		set
 		{
-			IntPtr fieldPointer = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator.NativeFieldInfoPtr_Speed);
-			*(float*)(void*)fieldPointer = value;
+			IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator.NativeFieldInfoPtr_Speed);
+			*(float*)fieldPointer = value;
 		}
 	}
 
@@ -164,8 +164,8 @@ public partial class SpinAnimator : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldPointer = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator.NativeFieldInfoPtr_inputGlyph);
-			IntPtr obj = *(IntPtr*)(void*)fieldPointer;
+			IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator.NativeFieldInfoPtr_inputGlyph);
+			IntPtr obj = *(IntPtr*)fieldPointer;
 			// A zero pointer means the native field holds no object and maps to null; any other
 			// value gets a new managed wrapper each read, so two reads are not reference-equal
 			// even when they point at the same native GameObject.
@@ -173,8 +173,8 @@ public partial class SpinAnimator : MonoBehaviour
 		}
 		set
 		{
-			IntPtr fieldPointer = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator.NativeFieldInfoPtr_inputGlyph);
-			*(IntPtr*)(void*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator.NativeFieldInfoPtr_inputGlyph);
+			*(IntPtr*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -182,15 +182,15 @@ public partial class SpinAnimator : MonoBehaviour
 	{
 		get
 		{
-			IntPtr fieldPointer = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator.NativeFieldInfoPtr_curState);
+			IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator.NativeFieldInfoPtr_curState);
 			// The enum is read with the managed States layout, so its underlying type must match
 			// the native field's size for the read to stay in bounds.
-			return *(SpinAnimator.States*)(void*)fieldPointer;
+			return *(SpinAnimator.States*)fieldPointer;
 		}
 		set
 		{
-			IntPtr fieldPointer = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator.NativeFieldInfoPtr_curState);
-			*(SpinAnimator.States*)(void*)fieldPointer = value;
+			IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator.NativeFieldInfoPtr_curState);
+			*(SpinAnimator.States*)fieldPointer = value;
 		}
 	}
 
@@ -241,7 +241,7 @@ public partial class SpinAnimator : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native MoveNext returns its bool boxed, so the result is unboxed and read in
 			// place; a null return here would fault rather than yield false.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 		}
 
 		public unsafe Il2CppSystem.Object sl
@@ -334,13 +334,13 @@ public partial class SpinAnimator : MonoBehaviour
 			{
 				// Reads the native state field directly; writing it changes where the next
 				// MoveNext resumes.
-				IntPtr fieldPointer = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator._CoDisappear_d__7.NativeFieldInfoPtr___1__state);
-				return *(int*)(void*)fieldPointer;
+				IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator._CoDisappear_d__7.NativeFieldInfoPtr___1__state);
+				return *(int*)fieldPointer;
 			}
 			set
 			{
-				IntPtr fieldPointer = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator._CoDisappear_d__7.NativeFieldInfoPtr___1__state);
-				*(int*)(void*)fieldPointer = value;
+				IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator._CoDisappear_d__7.NativeFieldInfoPtr___1__state);
+				*(int*)fieldPointer = value;
 			}
 		}
 
@@ -348,16 +348,16 @@ public partial class SpinAnimator : MonoBehaviour
 		{
 			get
 			{
-				IntPtr fieldPointer = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator._CoDisappear_d__7.NativeFieldInfoPtr___2__current);
-				IntPtr obj = *(IntPtr*)(void*)fieldPointer;
+				IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator._CoDisappear_d__7.NativeFieldInfoPtr___2__current);
+				IntPtr obj = *(IntPtr*)fieldPointer;
 				// Returns the current yielded value as a new wrapper per read, or null for a zero
 				// pointer.
 				return (obj == IntPtr.Zero) ? null : new Il2CppSystem.Object(obj);
 			}
 			set
 			{
-				IntPtr fieldPointer = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator._CoDisappear_d__7.NativeFieldInfoPtr___2__current);
-				*(IntPtr*)(void*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator._CoDisappear_d__7.NativeFieldInfoPtr___2__current);
+				*(IntPtr*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -365,16 +365,16 @@ public partial class SpinAnimator : MonoBehaviour
 		{
 			get
 			{
-				IntPtr fieldPointer = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator._CoDisappear_d__7.NativeFieldInfoPtr___4__this);
-				IntPtr obj = *(IntPtr*)(void*)fieldPointer;
+				IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator._CoDisappear_d__7.NativeFieldInfoPtr___4__this);
+				IntPtr obj = *(IntPtr*)fieldPointer;
 				// Back reference to the owning SpinAnimator; each read wraps the pointer in a new
 				// wrapper object.
 				return (obj == IntPtr.Zero) ? null : new SpinAnimator(obj);
 			}
 			set
 			{
-				IntPtr fieldPointer = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator._CoDisappear_d__7.NativeFieldInfoPtr___4__this);
-				*(IntPtr*)(void*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpinAnimator._CoDisappear_d__7.NativeFieldInfoPtr___4__this);
+				*(IntPtr*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}

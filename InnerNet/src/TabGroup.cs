@@ -94,8 +94,8 @@ public class TabGroup : MonoBehaviour
         {
             // The field sits at the object's address plus its offset, which is looked up again on
             // every access.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Button));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Button));
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             // A zero slot reads as null; otherwise each read builds a new wrapper, so two reads
             // never return the same managed instance.
             SpriteRenderer result = (intPtr2 == (IntPtr)0) ? null : new SpriteRenderer(intPtr2);
@@ -103,7 +103,7 @@ public class TabGroup : MonoBehaviour
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Button)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Button)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -111,14 +111,14 @@ public class TabGroup : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Rollover));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Rollover));
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             ButtonRolloverHandler result = (intPtr2 == (IntPtr)0) ? null : new ButtonRolloverHandler(intPtr2);
             return result;
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Rollover)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Rollover)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -126,14 +126,14 @@ public class TabGroup : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Content));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Content));
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             GameObject result = (intPtr2 == (IntPtr)0) ? null : new GameObject(intPtr2);
             return result;
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Content)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Content)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 }

@@ -103,7 +103,7 @@ public class Tilemap2 : MonoBehaviour
 		ptr[0] = &worldPos;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_WorldToCell_Internal_Vector3Int_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(Vector3Int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(Vector3Int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -135,7 +135,7 @@ public class Tilemap2 : MonoBehaviour
 			// Field offsets are read from the runtime on every access rather than cached, so each
 			// access adds the current offset to the object's native address.
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tilemap2.NativeFieldInfoPtr_sprites);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr intPtr = *(IntPtr*)ptr;
 			Il2CppReferenceArray<Sprite> result;
 			// A zero native pointer means the array field is unset; it maps to null instead of a
 			// wrapper around address zero.
@@ -151,7 +151,7 @@ public class Tilemap2 : MonoBehaviour
 		}
 		set
 		{
-			*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tilemap2.NativeFieldInfoPtr_sprites)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tilemap2.NativeFieldInfoPtr_sprites)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -160,7 +160,7 @@ public class Tilemap2 : MonoBehaviour
 		get
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tilemap2.NativeFieldInfoPtr_tileData);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr intPtr = *(IntPtr*)ptr;
 			Il2CppReferenceArray<Tile2> result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -174,7 +174,7 @@ public class Tilemap2 : MonoBehaviour
 		}
 		set
 		{
-			*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tilemap2.NativeFieldInfoPtr_tileData)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tilemap2.NativeFieldInfoPtr_tileData)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -183,11 +183,11 @@ public class Tilemap2 : MonoBehaviour
 		get
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tilemap2.NativeFieldInfoPtr_Width);
-			return *(int*)(void*)ptr;
+			return *(int*)ptr;
 		}
 		set
 		{
-			*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tilemap2.NativeFieldInfoPtr_Width)) = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tilemap2.NativeFieldInfoPtr_Width)) = value;
 		}
 	}
 
@@ -196,11 +196,11 @@ public class Tilemap2 : MonoBehaviour
 		get
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tilemap2.NativeFieldInfoPtr_Height);
-			return *(int*)(void*)ptr;
+			return *(int*)ptr;
 		}
 		set
 		{
-			*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tilemap2.NativeFieldInfoPtr_Height)) = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tilemap2.NativeFieldInfoPtr_Height)) = value;
 		}
 	}
 
@@ -211,11 +211,11 @@ public class Tilemap2 : MonoBehaviour
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tilemap2.NativeFieldInfoPtr_dirty);
 			// Reads a single byte as the flag; the native field is assumed to be a one-byte
 			// boolean.
-			return *(bool*)(void*)ptr;
+			return *(bool*)ptr;
 		}
 		set
 		{
-			*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tilemap2.NativeFieldInfoPtr_dirty)) = value;
+			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tilemap2.NativeFieldInfoPtr_dirty)) = value;
 		}
 	}
 

@@ -73,7 +73,7 @@ namespace InnerNet
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native invoke hands back a boxed bool, so the value is read through the
 				// unboxed data pointer.
-				return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
 			/// <summary>
@@ -126,12 +126,12 @@ namespace InnerNet
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr___1__state);
-					return *(int*)((void*)intPtr);
+					return *(int*)intPtr;
 				}
 				set
 				{
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr___1__state);
-					*(int*)((void*)value2) = value;
+					*(int*)value2 = value;
 				}
 			}
 
@@ -144,7 +144,7 @@ namespace InnerNet
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr___2__current);
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Object result;
 					if (intPtr2 == (IntPtr)0)
 					{
@@ -159,7 +159,7 @@ namespace InnerNet
 				set
 				{
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr___2__current);
-					*(IntPtr*)((void*)value2) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -168,7 +168,7 @@ namespace InnerNet
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr___4__this);
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					InnerNetClient result;
 					if (intPtr2 == (IntPtr)0)
 					{
@@ -183,7 +183,7 @@ namespace InnerNet
 				set
 				{
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr___4__this);
-					*(IntPtr*)((void*)value2) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -192,12 +192,12 @@ namespace InnerNet
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr__ipAddr_5__2);
-					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 				}
 				set
 				{
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr__ipAddr_5__2);
-					*(IntPtr*)((void*)value2) = IL2CPP.ManagedStringToIl2Cpp(value);
+					*(IntPtr*)value2 = IL2CPP.ManagedStringToIl2Cpp(value);
 				}
 			}
 

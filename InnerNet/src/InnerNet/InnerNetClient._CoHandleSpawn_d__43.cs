@@ -55,12 +55,12 @@ namespace InnerNet
 					// Throws if this wrapper has no native object behind it, instead of reading
 					// from address zero plus the offset.
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___1__state);
-					return *(int*)((void*)intPtr);
+					return *(int*)intPtr;
 				}
 				set
 				{
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___1__state);
-					*(int*)((void*)value2) = value;
+					*(int*)value2 = value;
 				}
 			}
 
@@ -69,7 +69,7 @@ namespace InnerNet
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___2__current);
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Object result;
 					// A zero pointer in the native field maps to a managed null, so callers must
 					// handle null rather than an empty wrapper.
@@ -89,7 +89,7 @@ namespace InnerNet
 				{
 					// Writing null stores a zero pointer, which the getter turns back into null.
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___2__current);
-					*(IntPtr*)((void*)value2) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -102,7 +102,7 @@ namespace InnerNet
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr_reader);
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					MessageReader result;
 					if (intPtr2 == (IntPtr)0)
 					{
@@ -117,7 +117,7 @@ namespace InnerNet
 				set
 				{
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr_reader);
-					*(IntPtr*)((void*)value2) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -126,7 +126,7 @@ namespace InnerNet
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___4__this);
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					InnerNetClient result;
 					if (intPtr2 == (IntPtr)0)
 					{
@@ -141,7 +141,7 @@ namespace InnerNet
 				set
 				{
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___4__this);
-					*(IntPtr*)((void*)value2) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -150,7 +150,7 @@ namespace InnerNet
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___8__1);
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					InnerNetClient.__c__DisplayClass43_0 result;
 					if (intPtr2 == (IntPtr)0)
 					{
@@ -165,7 +165,7 @@ namespace InnerNet
 				set
 				{
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___8__1);
-					*(IntPtr*)((void*)value2) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -177,12 +177,12 @@ namespace InnerNet
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__ownerId_5__2);
-					return *(int*)((void*)intPtr);
+					return *(int*)intPtr;
 				}
 				set
 				{
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__ownerId_5__2);
-					*(int*)((void*)value2) = value;
+					*(int*)value2 = value;
 				}
 			}
 
@@ -191,7 +191,7 @@ namespace InnerNet
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__ownerClient_5__3);
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					ClientData result;
 					if (intPtr2 == (IntPtr)0)
 					{
@@ -206,7 +206,7 @@ namespace InnerNet
 				set
 				{
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__ownerClient_5__3);
-					*(IntPtr*)((void*)value2) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -215,12 +215,12 @@ namespace InnerNet
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__frames_5__4);
-					return *(int*)((void*)intPtr);
+					return *(int*)intPtr;
 				}
 				set
 				{
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__frames_5__4);
-					*(int*)((void*)value2) = value;
+					*(int*)value2 = value;
 				}
 			}
 
@@ -333,7 +333,7 @@ namespace InnerNet
 				IntPtr exc = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _CoHandleSpawn_d__43.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
 			public unsafe Object System_Collections_IEnumerator_Current

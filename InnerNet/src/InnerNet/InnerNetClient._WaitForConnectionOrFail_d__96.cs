@@ -87,12 +87,12 @@ namespace InnerNet
                     // Offset is queried on every access rather than cached; the object pointer is
                     // null-checked first, so a collected or null wrapper throws instead of reading
                     // address zero.
-                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                     return *(int*)num;
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                     *(int*)value2 = value;
                 }
             }
@@ -104,8 +104,8 @@ namespace InnerNet
                     // A zero stored pointer comes back as null; otherwise a fresh wrapper is built
                     // each call, so two reads give different managed objects for one native
                     // object.
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Il2CppSystem.Object result;
 					if (intPtr2 == (IntPtr)0)
 					{
@@ -121,8 +121,8 @@ namespace InnerNet
                 {
                     // Writing null stores a zero pointer, since the plain conversion, not the
                     // NotNull one, is used for the value.
-                    IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                    *(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    *(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
             
@@ -133,8 +133,8 @@ namespace InnerNet
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
 					InnerNetClient result;
 					if (intPtr2 == (IntPtr)0)
 					{
@@ -148,8 +148,8 @@ namespace InnerNet
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    *(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    *(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
             
@@ -169,7 +169,7 @@ namespace InnerNet
                 IntPtr ptr = default(IntPtr);
                 IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
             }
             
             public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current

@@ -56,12 +56,12 @@ namespace InnerNet
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                     return *(int*)num;
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                     *(int*)value2 = value;
                 }
             }
@@ -72,8 +72,8 @@ namespace InnerNet
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Il2CppSystem.Object result;
 					if (intPtr2 == (IntPtr)0)
 					{
@@ -87,8 +87,8 @@ namespace InnerNet
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                    *(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    *(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
             
@@ -102,8 +102,8 @@ namespace InnerNet
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_success));
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_success));
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Il2CppSystem.Func<bool> result;
 					if (intPtr2 == (IntPtr)0)
 					{
@@ -117,8 +117,8 @@ namespace InnerNet
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_success));
-                    *(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_success));
+                    *(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
             
@@ -128,8 +128,8 @@ namespace InnerNet
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
 					InnerNetClient result;
 					if (intPtr2 == (IntPtr)0)
 					{
@@ -143,8 +143,8 @@ namespace InnerNet
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    *(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    *(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
             
@@ -158,12 +158,12 @@ namespace InnerNet
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_durationSeconds));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_durationSeconds));
                     return *(int*)num;
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_durationSeconds));
+                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_durationSeconds));
                     *(int*)value2 = value;
                 }
             }
@@ -178,14 +178,14 @@ namespace InnerNet
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorMessage));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorMessage));
                     // A zero native pointer is handed to the string conversion as is, with no
                     // separate null branch here.
                     return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorMessage));
+                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorMessage));
                     *(IntPtr*)value2 = IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
@@ -196,12 +196,12 @@ namespace InnerNet
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__failed_5__2));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__failed_5__2));
                     return *(bool*)num;
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__failed_5__2));
+                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__failed_5__2));
                     *(bool*)value2 = value;
                 }
             }
@@ -213,12 +213,12 @@ namespace InnerNet
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__3));
+                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__3));
                     return *(float*)num;
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__3));
+                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__3));
                     *(float*)value2 = value;
                 }
             }
@@ -264,7 +264,7 @@ namespace InnerNet
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Reads one byte-sized bool from the unboxed data; true means the routine yielded
                 // again, false that it has finished.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
             }
             
             private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;

@@ -85,7 +85,7 @@ namespace InnerNet
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_2.NativeFieldInfoPtr_myClient);
-                    IntPtr value = *(IntPtr*)(void*)intPtr;
+                    IntPtr value = *(IntPtr*)intPtr;
                     ClientData result;
                     // A zero native pointer maps to null rather than to a wrapper around address
                     // zero, which would fault on first use.
@@ -106,7 +106,7 @@ namespace InnerNet
                 // object is required to be non-null, while the assigned value may be null.
                 set
                 {
-                    *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_2.NativeFieldInfoPtr_myClient)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_2.NativeFieldInfoPtr_myClient)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -118,7 +118,7 @@ namespace InnerNet
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_2.NativeFieldInfoPtr___4__this);
-                    IntPtr value = *(IntPtr*)(void*)intPtr;
+                    IntPtr value = *(IntPtr*)intPtr;
                     InnerNetClient result;
                     if (value == (IntPtr)0)
                     {
@@ -132,7 +132,7 @@ namespace InnerNet
                 }
                 set
                 {
-                    *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_2.NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_2.NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
         }
@@ -209,7 +209,7 @@ namespace InnerNet
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_3.NativeFieldInfoPtr_client);
-                    IntPtr value = *(IntPtr*)(void*)intPtr;
+                    IntPtr value = *(IntPtr*)intPtr;
                     ClientData result;
                     if (value == (IntPtr)0)
                     {
@@ -223,7 +223,7 @@ namespace InnerNet
                 }
                 set
                 {
-                    *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_3.NativeFieldInfoPtr_client)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_3.NativeFieldInfoPtr_client)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -232,7 +232,7 @@ namespace InnerNet
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_3.NativeFieldInfoPtr___4__this);
-                    IntPtr value = *(IntPtr*)(void*)intPtr;
+                    IntPtr value = *(IntPtr*)intPtr;
                     InnerNetClient result;
                     if (value == (IntPtr)0)
                     {
@@ -246,7 +246,7 @@ namespace InnerNet
                 }
                 set
                 {
-                    *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_3.NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_3.NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -324,7 +324,7 @@ namespace InnerNet
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_4.NativeFieldInfoPtr_subReader);
-                    IntPtr value = *(IntPtr*)(void*)intPtr;
+                    IntPtr value = *(IntPtr*)intPtr;
                     MessageReader result;
                     if (value == (IntPtr)0)
                     {
@@ -338,7 +338,7 @@ namespace InnerNet
                 }
                 set
                 {
-                    *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_4.NativeFieldInfoPtr_subReader)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_4.NativeFieldInfoPtr_subReader)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -347,7 +347,7 @@ namespace InnerNet
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_4.NativeFieldInfoPtr___4__this);
-                    IntPtr value = *(IntPtr*)(void*)intPtr;
+                    IntPtr value = *(IntPtr*)intPtr;
                     InnerNetClient result;
                     if (value == (IntPtr)0)
                     {
@@ -361,7 +361,7 @@ namespace InnerNet
                 }
                 set
                 {
-                    *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_4.NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_4.NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -434,7 +434,7 @@ namespace InnerNet
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_5.NativeFieldInfoPtr_subReader);
-                    IntPtr value = *(IntPtr*)(void*)intPtr;
+                    IntPtr value = *(IntPtr*)intPtr;
                     MessageReader result;
                     if (value == (IntPtr)0)
                     {
@@ -448,7 +448,7 @@ namespace InnerNet
                 }
                 set
                 {
-                    *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_5.NativeFieldInfoPtr_subReader)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_5.NativeFieldInfoPtr_subReader)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -457,7 +457,7 @@ namespace InnerNet
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_5.NativeFieldInfoPtr___4__this);
-                    IntPtr value = *(IntPtr*)(void*)intPtr;
+                    IntPtr value = *(IntPtr*)intPtr;
                     InnerNetClient result;
                     if (value == (IntPtr)0)
                     {
@@ -471,7 +471,7 @@ namespace InnerNet
                 }
                 set
                 {
-                    *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_5.NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_5.NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -538,7 +538,7 @@ namespace InnerNet
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr_totals);
-                    IntPtr value = *(IntPtr*)(void*)intPtr;
+                    IntPtr value = *(IntPtr*)intPtr;
                     InnerNetClient.TotalGameData result;
                     if (value == (IntPtr)0)
                     {
@@ -552,7 +552,7 @@ namespace InnerNet
                 }
                 set
                 {
-                    *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr_totals)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr_totals)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -561,7 +561,7 @@ namespace InnerNet
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr_output);
-                    IntPtr value = *(IntPtr*)(void*)intPtr;
+                    IntPtr value = *(IntPtr*)intPtr;
                     Il2CppSystem.Collections.Generic.List<GameListing> result;
                     if (value == (IntPtr)0)
                     {
@@ -575,7 +575,7 @@ namespace InnerNet
                 }
                 set
                 {
-                    *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr_output)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr_output)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -584,7 +584,7 @@ namespace InnerNet
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr___4__this);
-                    IntPtr value = *(IntPtr*)(void*)intPtr;
+                    IntPtr value = *(IntPtr*)intPtr;
                     InnerNetClient result;
                     if (value == (IntPtr)0)
                     {
@@ -598,7 +598,7 @@ namespace InnerNet
                 }
                 set
                 {
-                    *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 

@@ -28,7 +28,7 @@ namespace InnerNet
 			get
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient.NativeFieldInfoPtr_TempQueue);
-				IntPtr intPtr = *(IntPtr*)((void*)ptr);
+				IntPtr intPtr = *(IntPtr*)ptr;
 				// A zero native pointer comes back as null instead of a wrapper around address
 				// zero, so callers must check for null before using the list.
 				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Action>(intPtr) : null;
@@ -36,7 +36,7 @@ namespace InnerNet
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient.NativeFieldInfoPtr_TempQueue);
-				*(IntPtr*)((void*)ptr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -47,12 +47,12 @@ namespace InnerNet
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient.NativeFieldInfoPtr_appPaused);
 				// The native field is read as one byte and any nonzero value counts as true, so a
 				// value other than 0 or 1 written by native code still reads as paused.
-				return *(sbyte*)((void*)ptr) != 0;
+				return *(sbyte*)ptr != 0;
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient.NativeFieldInfoPtr_appPaused);
-				*(bool*)((void*)ptr) = value;
+				*(bool*)ptr = value;
 			}
 		}
 
@@ -107,7 +107,7 @@ namespace InnerNet
 				get
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient.TotalGameData.NativeFieldInfoPtr_PerMapTotals);
-					IntPtr intPtr = *(IntPtr*)((void*)ptr);
+					IntPtr intPtr = *(IntPtr*)ptr;
 					// A zero pointer, meaning no array has been assigned, comes back as null
 					// rather than as an empty array.
 					return (intPtr != IntPtr.Zero) ? new Il2CppStructArray<int>(intPtr) : null;
@@ -115,7 +115,7 @@ namespace InnerNet
 				set
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient.TotalGameData.NativeFieldInfoPtr_PerMapTotals);
-					*(IntPtr*)((void*)ptr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -155,7 +155,7 @@ namespace InnerNet
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native call returns a boxed bool; it is unboxed and its first byte is
 				// tested, so the result is true exactly when that byte is nonzero.
-				return *(sbyte*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2)) != 0;
+				return *(sbyte*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 			}
 
 			public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -248,12 +248,12 @@ namespace InnerNet
 				get
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._CoSendSceneChange_d__33.NativeFieldInfoPtr___1__state);
-					return *(int*)((void*)ptr);
+					return *(int*)ptr;
 				}
 				set
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._CoSendSceneChange_d__33.NativeFieldInfoPtr___1__state);
-					*(int*)((void*)ptr) = value;
+					*(int*)ptr = value;
 				}
 			}
 
@@ -262,13 +262,13 @@ namespace InnerNet
 				get
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._CoSendSceneChange_d__33.NativeFieldInfoPtr___2__current);
-					IntPtr intPtr = *(IntPtr*)((void*)ptr);
+					IntPtr intPtr = *(IntPtr*)ptr;
 					return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr) : null;
 				}
 				set
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._CoSendSceneChange_d__33.NativeFieldInfoPtr___2__current);
-					*(IntPtr*)((void*)ptr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -277,7 +277,7 @@ namespace InnerNet
 				get
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._CoSendSceneChange_d__33.NativeFieldInfoPtr___4__this);
-					IntPtr intPtr = *(IntPtr*)((void*)ptr);
+					IntPtr intPtr = *(IntPtr*)ptr;
 					// Every read creates a new wrapper around the same native client, so reads of
 					// this property should not be compared by reference.
 					return (intPtr != IntPtr.Zero) ? new InnerNetClient(intPtr) : null;
@@ -285,7 +285,7 @@ namespace InnerNet
 				set
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._CoSendSceneChange_d__33.NativeFieldInfoPtr___4__this);
-					*(IntPtr*)((void*)ptr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -296,12 +296,12 @@ namespace InnerNet
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._CoSendSceneChange_d__33.NativeFieldInfoPtr_sceneName);
 					// Converts the native string into a new managed string on every read, so edits
 					// to the returned value never reach the native field.
-					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)ptr));
+					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 				}
 				set
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._CoSendSceneChange_d__33.NativeFieldInfoPtr_sceneName);
-					*(IntPtr*)((void*)ptr) = IL2CPP.ManagedStringToIl2Cpp(value);
+					*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(value);
 				}
 			}
 
@@ -384,7 +384,7 @@ namespace InnerNet
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// As in the other iterator, the result is true only when the unboxed byte is
 				// nonzero.
-				return *(sbyte*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2)) != 0;
+				return *(sbyte*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 			}
 
 			public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -451,12 +451,12 @@ namespace InnerNet
 				get
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr___1__state);
-					return *(int*)((void*)ptr);
+					return *(int*)ptr;
 				}
 				set
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr___1__state);
-					*(int*)((void*)ptr) = value;
+					*(int*)ptr = value;
 				}
 			}
 
@@ -465,13 +465,13 @@ namespace InnerNet
 				get
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr___2__current);
-					IntPtr intPtr = *(IntPtr*)((void*)ptr);
+					IntPtr intPtr = *(IntPtr*)ptr;
 					return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr) : null;
 				}
 				set
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr___2__current);
-					*(IntPtr*)((void*)ptr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -480,13 +480,13 @@ namespace InnerNet
 				get
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr_reader);
-					IntPtr intPtr = *(IntPtr*)((void*)ptr);
+					IntPtr intPtr = *(IntPtr*)ptr;
 					return (intPtr != IntPtr.Zero) ? new Hazel.MessageReader(intPtr) : null;
 				}
 				set
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr_reader);
-					*(IntPtr*)((void*)ptr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -495,13 +495,13 @@ namespace InnerNet
 				get
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr___4__this);
-					IntPtr intPtr = *(IntPtr*)((void*)ptr);
+					IntPtr intPtr = *(IntPtr*)ptr;
 					return (intPtr != IntPtr.Zero) ? new InnerNetClient(intPtr) : null;
 				}
 				set
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr___4__this);
-					*(IntPtr*)((void*)ptr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -510,12 +510,12 @@ namespace InnerNet
 				get
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr_msgNum);
-					return *(int*)((void*)ptr);
+					return *(int*)ptr;
 				}
 				set
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr_msgNum);
-					*(int*)((void*)ptr) = value;
+					*(int*)ptr = value;
 				}
 			}
 
@@ -524,12 +524,12 @@ namespace InnerNet
 				get
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr__cnt_5__2);
-					return *(int*)((void*)ptr);
+					return *(int*)ptr;
 				}
 				set
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InnerNetClient._HandleGameDataInner_d__42.NativeFieldInfoPtr__cnt_5__2);
-					*(int*)((void*)ptr) = value;
+					*(int*)ptr = value;
 				}
 			}
 
