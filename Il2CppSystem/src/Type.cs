@@ -92,7 +92,7 @@ namespace Il2CppSystem
 			arg[0] = &handle;
 			System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_internal_from_handle_Private_Static_Type_IntPtr_0, System.IntPtr.Zero, arg, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-			return (!(value == System.IntPtr.Zero)) ? new Type(value) : null;
+			return (value != System.IntPtr.Zero) ? new Type(value) : null;
 		}
 
 		public bool IsValueType
@@ -107,13 +107,11 @@ namespace Il2CppSystem
 				// object is gone fails here, before any native call is made.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				// Null argument pointer: the invoked getter takes no parameters.
-				System.IntPtr* arg = null;
 				// The method is looked up through il2cpp_object_get_virtual_method on this object,
 				// so an override in the native runtime type is the one that runs, not the base
 				// slot. The null argument pointer is passed because the getter takes no
 				// parameters.
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsValueType_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsValueType_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				// A native exception is only written into exceptionPtr, so it has to be raised
 				// here as a managed exception before the result is touched. After a failure the
 				// returned value is not meant to be unboxed.
@@ -133,8 +131,7 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsAbstract_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsAbstract_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -148,8 +145,7 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsSealed_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsSealed_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -165,8 +161,7 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsEnum_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsEnum_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -180,8 +175,7 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsSerializable_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsSerializable_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -195,8 +189,7 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsArray_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsArray_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -209,10 +202,9 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
 				// IsSzArray calls the internal virtual slot. The call sequence is otherwise the
 				// same as in the public getters.
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsSzArray_Internal_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsSzArray_Internal_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -225,11 +217,10 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
 				// Every getter below follows the same order: null check, virtual lookup, invoke,
 				// raise any native exception, then unbox. Moving the unbox ahead of the exception
 				// check would read a result that a failed call never set.
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsGenericType_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsGenericType_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -242,8 +233,7 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsGenericTypeDefinition_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsGenericTypeDefinition_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -257,8 +247,7 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsConstructedGenericType_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsConstructedGenericType_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -271,8 +260,7 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsGenericParameter_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsGenericParameter_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -290,8 +278,7 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_GenericParameterPosition_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_GenericParameterPosition_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				// This member returns a native int, so the unboxed pointer is read as a 4-byte int
 				// rather than a bool. If the return type changes, this read must change with it.
@@ -307,8 +294,7 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ContainsGenericParameters_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ContainsGenericParameters_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -324,12 +310,11 @@ namespace Il2CppSystem
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exceptionPtr = default(System.IntPtr);
-			System.IntPtr* arg = null;
-			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetGenericParameterConstraints_Public_Virtual_New_ArrayOf_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+			System.IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetGenericParameterConstraints_Public_Virtual_New_ArrayOf_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// A zero pointer from the native call becomes null rather than an empty wrapper, so
 			// callers must check for null before using the array.
-			return (!(resultPtr == System.IntPtr.Zero)) ? new Il2CppReferenceArray<Type>(resultPtr) : null;
+			return (resultPtr != System.IntPtr.Zero) ? new Il2CppReferenceArray<Type>(resultPtr) : null;
 		}
 
 		public bool IsByRef
@@ -340,8 +325,7 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsByRef_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsByRef_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -355,8 +339,7 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsPointer_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsPointer_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -370,8 +353,7 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsPrimitive_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsPrimitive_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -385,8 +367,7 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsCOMObject_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsCOMObject_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -400,8 +381,7 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_HasElementType_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_HasElementType_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -415,8 +395,7 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsContextful_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsContextful_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -430,8 +409,7 @@ namespace Il2CppSystem
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exceptionPtr = default(System.IntPtr);
-				System.IntPtr* arg = null;
-				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsMarshalByRef_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+				System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsMarshalByRef_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -443,10 +421,9 @@ namespace Il2CppSystem
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exceptionPtr = default(System.IntPtr);
-			System.IntPtr* arg = null;
 			// The protected virtual is invoked through the same virtual lookup, so native
 			// overrides of IsValueTypeImpl are honoured even though the managed wrapper is public.
-			System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsValueTypeImpl_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exceptionPtr);
+			System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsValueTypeImpl_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 		}

@@ -339,8 +339,8 @@ namespace Il2CppSystem.Collections
 			// any instance is made. Its static state is then ready before the first call goes
 			// through this wrapper.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DictionaryBase>.NativeClassPtr);
-			// Each lookup below needs the class pointer resolved on line 288, so that assignment
-			// has to stay first.
+			// Each lookup below needs the class pointer resolved above, so that assignment has to
+			// stay first.
 			NativeFieldInfoPtr_hashtable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DictionaryBase>.NativeClassPtr, "hashtable");
 			NativeMethodInfoPtr_get_InnerHashtable_Protected_get_Hashtable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DictionaryBase>.NativeClassPtr, 100675177);
 			NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DictionaryBase>.NativeClassPtr, 100675178);

@@ -47,7 +47,7 @@ namespace Il2CppSystem.IO
                     // Reads the raw object pointer stored at the field's native offset inside this
                     // instance; the offset is looked up at runtime, so it follows the native
                     // layout.
-                    System.IntPtr result = *(System.IntPtr*)((System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
+                    System.IntPtr result = *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 			        if (result == System.IntPtr.Zero)
 			        {
 				        // A zero pointer means the native field holds no stream, so null is
@@ -59,7 +59,7 @@ namespace Il2CppSystem.IO
                 }
                 set
                 {
-                    *(System.IntPtr*)((System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 

@@ -32,21 +32,20 @@ namespace Il2CppSystem.Security.AccessControl
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 220879, XrefRangeEnd = 220881, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                const int NULL = 0;
                 // This throws before any native call when this wrapper has no native object behind
                 // it.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr ret = default;
+                System.IntPtr exc = default;
                 // The getter is resolved through the object's vtable, so a native subclass
                 // override is the one that runs; the args pointer is null because the getter takes
                 // no arguments.
-                var ret2=IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BinaryLength_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) NULL, ref ret);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BinaryLength_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 // This must run before unboxing, because when the native call throws, the returned
                 // object is not a valid boxed Int32.
-                Il2CppException.RaiseExceptionIfNecessary(ret);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native invoke returns a boxed value type, so the Int32 is read from the
                 // unboxed payload address.
-                return *(Int32*)IL2CPP.il2cpp_object_unbox(ret2);
+                return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
         
@@ -67,9 +66,9 @@ namespace Il2CppSystem.Security.AccessControl
             args[3] = IL2CPP.Il2CppObjectBaseToPtr(sid);
             args[4] = (System.IntPtr) (&isCallback);
             args[5] = IL2CPP.Il2CppObjectBaseToPtr(opaque);
-            System.IntPtr ret = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AceFlags_AceQualifier_Int32_SecurityIdentifier_Boolean_ArrayOf_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            System.IntPtr exc = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AceFlags_AceQualifier_Int32_SecurityIdentifier_Boolean_ArrayOf_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(0)]
@@ -78,9 +77,9 @@ namespace Il2CppSystem.Security.AccessControl
             System.IntPtr* args = stackalloc System.IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(binaryForm);
             args[1] = (System.IntPtr) (&offset);
-            System.IntPtr ret = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ArrayOf_Byte_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            System.IntPtr exc = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ArrayOf_Byte_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(0)]
@@ -90,9 +89,9 @@ namespace Il2CppSystem.Security.AccessControl
             System.IntPtr* args = stackalloc System.IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(binaryForm);
             args[1] = (System.IntPtr) (&offset);
-            System.IntPtr ret = default;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBinaryForm_Public_Virtual_Void_ArrayOf_Byte_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            System.IntPtr exc = default;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBinaryForm_Public_Virtual_Void_ArrayOf_Byte_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(0)]
@@ -101,10 +100,10 @@ namespace Il2CppSystem.Security.AccessControl
             System.IntPtr* args = stackalloc System.IntPtr[2];
             args[0] = (System.IntPtr) (&qualifier);
             args[1] = (System.IntPtr) (&isCallback);
-            System.IntPtr ret = default;
-            var ret2=IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertType_Private_Static_AceType_AceQualifier_Boolean_0, System.IntPtr.Zero, (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
-            return *(AceType*)IL2CPP.il2cpp_object_unbox(ret2);
+            System.IntPtr exc = default;
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertType_Private_Static_AceType_AceQualifier_Boolean_0, System.IntPtr.Zero, (void**) args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(AceType*)IL2CPP.il2cpp_object_unbox(result);
         }
         
         [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -24,9 +24,9 @@ namespace Il2CppSystem.Security.AccessControl
 			get
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BinaryLength_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BinaryLength_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(int*)IL2CPP.il2cpp_object_unbox(num);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 	}

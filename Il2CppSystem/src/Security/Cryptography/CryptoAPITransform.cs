@@ -53,7 +53,7 @@ namespace Il2CppSystem.Security.Cryptography
 		{
 			IntPtr exc = default;
 			// The constructor takes no arguments, so a null argument array is passed.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			// A native exception is written into exc instead of unwinding the stack, so it is
 			// raised here as a managed exception. Without this line a failed construction would go
 			// unnoticed.
@@ -71,16 +71,16 @@ namespace Il2CppSystem.Security.Cryptography
 				// Il2CppObjectBaseToPtrNotNull throws if this wrapper no longer has a native
 				// pointer, so a collected or null object fails here, before any native call is
 				// made.
-				IntPtr obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr NativeMethodInfoPtr_get_CanReuseTransform_Public_Virtual_Final_New_get_Boolean_0Ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CanReuseTransform_Public_Virtual_Final_New_get_Boolean_0);
-				IntPtr __exception_in_ptr = default;
-				IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanReuseTransform_Public_Virtual_Final_New_get_Boolean_0Ptr, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref __exception_in_ptr);
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_in_ptr);
+				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr method = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CanReuseTransform_Public_Virtual_Final_New_get_Boolean_0);
+				IntPtr exc = default;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 				
 				// il2cpp_runtime_invoke hands back a boxed value type, so the result has to be
-				// unboxed before it is read as a bool; reading __result directly would read the
+				// unboxed before it is read as a bool; reading result directly would read the
 				// object header instead.
-				return *(bool*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+				return *(bool*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -89,13 +89,13 @@ namespace Il2CppSystem.Security.Cryptography
 			[CallerCount( 28 )]
 			get
 			{
-				IntPtr obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr NativeMethodInfoPtr_get_CanTransformMultipleBlocks_Public_Virtual_Final_New_get_Boolean_0Ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CanTransformMultipleBlocks_Public_Virtual_Final_New_get_Boolean_0);
-				IntPtr __exception_in_ptr = default;
-				IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanTransformMultipleBlocks_Public_Virtual_Final_New_get_Boolean_0Ptr, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref __exception_in_ptr);
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_in_ptr);
+				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr method = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CanTransformMultipleBlocks_Public_Virtual_Final_New_get_Boolean_0);
+				IntPtr exc = default;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 				
-				return *(bool*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+				return *(bool*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -104,13 +104,13 @@ namespace Il2CppSystem.Security.Cryptography
 			[CallerCount( 42 )]
 			get
 			{
-				IntPtr obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr NativeMethodInfoPtr_get_InputBlockSize_Public_Virtual_Final_New_get_Int32_0Ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_InputBlockSize_Public_Virtual_Final_New_get_Int32_0);
-				IntPtr __exception_in_ptr = default;
-				IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputBlockSize_Public_Virtual_Final_New_get_Int32_0Ptr, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref __exception_in_ptr);
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_in_ptr);
+				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr method = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_InputBlockSize_Public_Virtual_Final_New_get_Int32_0);
+				IntPtr exc = default;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 				
-				return *(int*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+				return *(int*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -120,14 +120,14 @@ namespace Il2CppSystem.Security.Cryptography
 			[CachedScanResults( RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 227212, XrefRangeEnd = 227213, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L )]
 			get
 			{
-				IntPtr obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr __exception_in_ptr = default;
-				IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyHandle_Public_get_IntPtr_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref __exception_in_ptr);
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_in_ptr);
+				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc = default;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyHandle_Public_get_IntPtr_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 				
 				// The native IntPtr comes back boxed as well and is unboxed to a raw handle. The
 				// caller receives the value only and does not own the resource behind it.
-				return *(IntPtr*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+				return *(IntPtr*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -136,13 +136,13 @@ namespace Il2CppSystem.Security.Cryptography
 			[CallerCount( 42 )]
 			get
 			{
-				IntPtr obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr NativeMethodInfoPtr_get_OutputBlockSize_Public_Virtual_Final_New_get_Int32_0Ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OutputBlockSize_Public_Virtual_Final_New_get_Int32_0);
-				IntPtr __exception_in_ptr = default;
-				IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputBlockSize_Public_Virtual_Final_New_get_Int32_0Ptr, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref __exception_in_ptr);
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_in_ptr);
+				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr method = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OutputBlockSize_Public_Virtual_Final_New_get_Int32_0);
+				IntPtr exc = default;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 				
-				return *(int*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+				return *(int*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -150,11 +150,11 @@ namespace Il2CppSystem.Security.Cryptography
 		[CachedScanResults( RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 227213, XrefRangeEnd = 227216, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L )]
 		public unsafe void Dispose()
 		{
-			IntPtr obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0Ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0);
-			IntPtr __exception_in_ptr = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0Ptr, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref __exception_in_ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_in_ptr);
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr method = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0);
+			IntPtr exc = default;
+			IL2CPP.il2cpp_runtime_invoke(method, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 			
 		}
 
@@ -162,66 +162,66 @@ namespace Il2CppSystem.Security.Cryptography
 		[CachedScanResults( RefRangeStart = 227216, RefRangeEnd = 227217, XrefRangeStart = 227216, XrefRangeEnd = 227216, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L )]
 		public unsafe void Clear()
 		{
-			IntPtr obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr __exception_in_ptr = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref __exception_in_ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_in_ptr);
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 			
 		}
 
 		[CallerCount( 0 )]
 		public unsafe void Dispose(bool disposing)
 		{
-			IntPtr obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* __args = stackalloc IntPtr[1];
-			__args[0] = (IntPtr)(&disposing);
-			IntPtr __exception_in_ptr = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Private_Void_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_in_ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_in_ptr);
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&disposing);
+			IntPtr exc = default;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Private_Void_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 			
 		}
 
 		[CallerCount( 0 )]
 		public unsafe int TransformBlock(Il2CppStructArray<byte> inputBuffer, int inputOffset, int inputCount, Il2CppStructArray<byte> outputBuffer, int outputOffset)
 		{
-			IntPtr obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* __args = stackalloc IntPtr[5];
-			__args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(inputBuffer);
-			__args[1] = (IntPtr)(&inputOffset);
-			__args[2] = (IntPtr)(&inputCount);
-			__args[3] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(outputBuffer);
-			__args[4] = (IntPtr)(&outputOffset);
-			IntPtr NativeMethodInfoPtr_TransformBlock_Public_Virtual_Final_New_Int32_ArrayOf_Byte_Int32_Int32_ArrayOf_Byte_Int32_0Ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TransformBlock_Public_Virtual_Final_New_Int32_ArrayOf_Byte_Int32_Int32_ArrayOf_Byte_Int32_0);
-			IntPtr __exception_in_ptr = default;
-			IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TransformBlock_Public_Virtual_Final_New_Int32_ArrayOf_Byte_Int32_Int32_ArrayOf_Byte_Int32_0Ptr, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_in_ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_in_ptr);
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* args = stackalloc IntPtr[5];
+			args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(inputBuffer);
+			args[1] = (IntPtr)(&inputOffset);
+			args[2] = (IntPtr)(&inputCount);
+			args[3] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(outputBuffer);
+			args[4] = (IntPtr)(&outputOffset);
+			IntPtr method = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TransformBlock_Public_Virtual_Final_New_Int32_ArrayOf_Byte_Int32_Int32_ArrayOf_Byte_Int32_0);
+			IntPtr exc = default;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 			
-			return *(int*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+			return *(int*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount( 0 )]
 		public unsafe Il2CppStructArray<byte> TransformFinalBlock(Il2CppStructArray<byte> inputBuffer, int inputOffset, int inputCount)
 		{
-			IntPtr obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* __args = stackalloc IntPtr[3];
-			__args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(inputBuffer);
-			__args[1] = (IntPtr)(&inputOffset);
-			__args[2] = (IntPtr)(&inputCount);
-			IntPtr NativeMethodInfoPtr_TransformFinalBlock_Public_Virtual_Final_New_ArrayOf_Byte_ArrayOf_Byte_Int32_Int32_0Ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TransformFinalBlock_Public_Virtual_Final_New_ArrayOf_Byte_ArrayOf_Byte_Int32_Int32_0);
-			IntPtr __exception_in_ptr = default;
-			IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TransformFinalBlock_Public_Virtual_Final_New_ArrayOf_Byte_ArrayOf_Byte_Int32_Int32_0Ptr, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_in_ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_in_ptr);
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* args = stackalloc IntPtr[3];
+			args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(inputBuffer);
+			args[1] = (IntPtr)(&inputOffset);
+			args[2] = (IntPtr)(&inputCount);
+			IntPtr method = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TransformFinalBlock_Public_Virtual_Final_New_ArrayOf_Byte_ArrayOf_Byte_Int32_Int32_0);
+			IntPtr exc = default;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 			
-			return __result == IntPtr.Zero ? null : new Il2CppStructArray<byte>(__result);
+			return result == IntPtr.Zero ? null : new Il2CppStructArray<byte>(result);
 		}
 
 		[CallerCount( 6450 )]
 		public unsafe void Reset()
 		{
-			IntPtr obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr __exception_in_ptr = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref __exception_in_ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_in_ptr);
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 			
 		}
 
@@ -233,17 +233,16 @@ namespace Il2CppSystem.Security.Cryptography
 			get
 			{
 				// The field offset is looked up at run time and added to the object's native
-				// address. The pointer is typed IntPtr* here but only one byte is read through the
-				// bool cast, so the width that is read matches the setter.
-				var pointer = (IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Il2CppSystem.Security.Cryptography.CryptoAPITransform.NativeFieldInfoPtr_m_disposed));
-				return *(bool*)pointer;
+				// address; one byte is read, the same width the setter writes.
+				var pointer = (bool*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Il2CppSystem.Security.Cryptography.CryptoAPITransform.NativeFieldInfoPtr_m_disposed));
+				return *pointer;
 			}
 			set
 			{
 				// Writes one byte straight into the native object without running any managed or
 				// native Dispose logic, so setting it only changes the flag that the native code
 				// checks.
-				var pointer = (bool*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Il2CppSystem.Security.Cryptography.CryptoAPITransform.NativeFieldInfoPtr_m_disposed));
+				var pointer = (bool*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Il2CppSystem.Security.Cryptography.CryptoAPITransform.NativeFieldInfoPtr_m_disposed));
 				*pointer = value;
 			}
 		}
