@@ -26,16 +26,16 @@ public abstract partial class Effects : Il2CppSystem.Object
 			get
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_todo);
-				IntPtr intPtr = *(IntPtr*)num;
+				IntPtr fieldPointer = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_todo);
+				IntPtr intPtr = *(IntPtr*)fieldPointer;
 				// A zero field pointer comes back as null instead of a wrapper around nothing.
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr);
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_todo);
-				*(IntPtr*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr fieldPointer = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_todo);
+				*(IntPtr*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}

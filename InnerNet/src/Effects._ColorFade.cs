@@ -50,7 +50,7 @@ public abstract partial class Effects : Il2CppSystem.Object {
 		/// Wraps an existing native object at the given pointer; it does not create or start a new
 		/// fade.
 		/// </summary>
-		public _ColorFade_d__13(IntPtr a) : base(a) {
+		public _ColorFade_d__13(IntPtr pointer) : base(pointer) {
 		}
 
 		[CallerCount(0)]
@@ -253,7 +253,7 @@ public abstract partial class Effects : Il2CppSystem.Object {
 			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ColorFade_d__14>.NativeClassPtr, 100668770);
 		}
 
-		public _ColorFade_d__14(IntPtr a) : base(a) {
+		public _ColorFade_d__14(IntPtr pointer) : base(pointer) {
 		}
 
 		[CallerCount(0)]

@@ -36,11 +36,11 @@ public abstract partial class Effects : Il2CppSystem.Object
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			// The exception slot starts at zero and the call result is checked right after it, so
 			// a native fault turns into a managed exception here.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -48,14 +48,14 @@ public abstract partial class Effects : Il2CppSystem.Object
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			// MoveNext steps the native sequence; false comes back once the native routine reports
 			// it has finished.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxing happens only after the exception check, because a failed call leaves no
 			// result worth reading.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -64,13 +64,13 @@ public abstract partial class Effects : Il2CppSystem.Object
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exc = default(IntPtr);
 				// Returns null when the native current value is a zero pointer, not an empty
 				// wrapper.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				IntPtr intPtr3 = result;
+				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
 			}
 		}
 
@@ -79,11 +79,11 @@ public abstract partial class Effects : Il2CppSystem.Object
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			// Reset runs the native implementation, so its behaviour and any exception it throws
 			// come from the native side.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -92,11 +92,11 @@ public abstract partial class Effects : Il2CppSystem.Object
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
+				IntPtr exc = default(IntPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				IntPtr intPtr3 = result;
+				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
 			}
 		}
 
@@ -131,11 +131,11 @@ public abstract partial class Effects : Il2CppSystem.Object
 		public unsafe _Sequence_d__3(int __1__state)
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_Sequence_d__3>.NativeClassPtr))
 		{
-			IntPtr intPtr = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			ptr[0] = (IntPtr)(&__1__state);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&__1__state);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -149,14 +149,14 @@ public abstract partial class Effects : Il2CppSystem.Object
 			get
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)num;
+				IntPtr fieldPointer = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)fieldPointer;
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				*(int*)num = value;
+				IntPtr fieldPointer = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				*(int*)fieldPointer = value;
 			}
 		}
 
@@ -167,16 +167,16 @@ public abstract partial class Effects : Il2CppSystem.Object
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Byte-pointer arithmetic adds the offset in bytes, the same as the plain IntPtr
 				// addition used elsewhere.
-				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				IntPtr intPtr2 = *(IntPtr*)num;
+				IntPtr fieldPointer = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr intPtr2 = *(IntPtr*)fieldPointer;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Assigning null stores a zero pointer, so the native current value is cleared.
-				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				*(IntPtr*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr fieldPointer = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				*(IntPtr*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -185,15 +185,15 @@ public abstract partial class Effects : Il2CppSystem.Object
 			get
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_items));
-				IntPtr intPtr2 = *(IntPtr*)num;
+				IntPtr fieldPointer = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_items));
+				IntPtr intPtr2 = *(IntPtr*)fieldPointer;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_items));
-				*(IntPtr*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr fieldPointer = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_items));
+				*(IntPtr*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -202,14 +202,14 @@ public abstract partial class Effects : Il2CppSystem.Object
 			get
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2));
-				return *(int*)num;
+				IntPtr fieldPointer = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2));
+				return *(int*)fieldPointer;
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2));
-				*(int*)num = value;
+				IntPtr fieldPointer = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2));
+				*(int*)fieldPointer = value;
 			}
 		}
 	}

@@ -40,11 +40,11 @@ public abstract partial class Effects : Il2CppSystem.Object
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			// The exception slot must start at zero, because any nonzero value left after the call
 			// is raised as a managed exception.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -52,14 +52,14 @@ public abstract partial class Effects : Il2CppSystem.Object
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			// The result comes back boxed and is unboxed to a bool only after the exception check,
 			// because a failed call leaves nothing valid to read.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// True means the native routine has more to do and the caller should step it again;
 			// false means the wait has ended.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -68,13 +68,13 @@ public abstract partial class Effects : Il2CppSystem.Object
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exc = default(IntPtr);
 				// A null current value is passed through as null, so callers must allow for a step
 				// that yields nothing.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				IntPtr intPtr3 = result;
+				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
 			}
 		}
 
@@ -83,11 +83,11 @@ public abstract partial class Effects : Il2CppSystem.Object
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			// Reset is forwarded to the native routine, and whatever it throws comes back through
 			// the same exception check.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -96,11 +96,11 @@ public abstract partial class Effects : Il2CppSystem.Object
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
+				IntPtr exc = default(IntPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				IntPtr intPtr3 = result;
+				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
 			}
 		}
 
@@ -135,11 +135,11 @@ public abstract partial class Effects : Il2CppSystem.Object
 		public unsafe _Wait_d__2(int __1__state)
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_Wait_d__2>.NativeClassPtr))
 		{
-			IntPtr intPtr = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			ptr[0] = (IntPtr)(&__1__state);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&__1__state);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -154,16 +154,16 @@ public abstract partial class Effects : Il2CppSystem.Object
 			get
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				IntPtr fieldPointer = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				// Each access adds the field offset to the object pointer, so a stale or freed
 				// object would give a wrong address.
-				return *(int*)num;
+				return *(int*)fieldPointer;
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				*(int*)num = value;
+				IntPtr fieldPointer = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				*(int*)fieldPointer = value;
 			}
 		}
 
@@ -172,15 +172,15 @@ public abstract partial class Effects : Il2CppSystem.Object
 			get
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				IntPtr intPtr2 = *(IntPtr*)num;
+				IntPtr fieldPointer = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr intPtr2 = *(IntPtr*)fieldPointer;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-				*(IntPtr*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr fieldPointer = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				*(IntPtr*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -193,14 +193,14 @@ public abstract partial class Effects : Il2CppSystem.Object
 			get
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duration);
-				return *(float*)num;
+				IntPtr fieldPointer = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duration);
+				return *(float*)fieldPointer;
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duration);
-				*(float*)num = value;
+				IntPtr fieldPointer = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duration);
+				*(float*)fieldPointer = value;
 			}
 		}
 
@@ -212,14 +212,14 @@ public abstract partial class Effects : Il2CppSystem.Object
 			get
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__t_5__2);
-				return *(float*)num;
+				IntPtr fieldPointer = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__t_5__2);
+				return *(float*)fieldPointer;
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__t_5__2);
-				*(float*)num = value;
+				IntPtr fieldPointer = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__t_5__2);
+				*(float*)fieldPointer = value;
 			}
 		}
 	}

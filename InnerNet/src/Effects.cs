@@ -80,7 +80,7 @@ public abstract partial class Effects : Il2CppSystem.Object
         /// <summary>
         /// Wraps an existing native object at the given pointer; no native constructor runs here.
         /// </summary>
-        public _PulseColor_d__11(IntPtr a) : base(a)
+        public _PulseColor_d__11(IntPtr pointer) : base(pointer)
         {
         }
 
@@ -472,7 +472,7 @@ public abstract partial class Effects : Il2CppSystem.Object
         /// Wraps an existing native object at the given pointer without running any native
         /// constructor.
         /// </summary>
-        public _PulseColor_d__10(IntPtr a) : base(a)
+        public _PulseColor_d__10(IntPtr pointer) : base(pointer)
         {
         }
 

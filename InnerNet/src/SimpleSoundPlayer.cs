@@ -16,10 +16,10 @@ public class SimpleSoundPlayer : MonoBehaviour
 	{
 		// Throws before the invoke if no native object is behind this wrapper.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr obj = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(SimpleSoundPlayer.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
-		// A non-zero obj means the native method threw; this rethrows it on the managed side.
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(SimpleSoundPlayer.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		// A non-zero exc means the native method threw; this rethrows it on the managed side.
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 92118, XrefRangeEnd = 92122, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -27,20 +27,20 @@ public class SimpleSoundPlayer : MonoBehaviour
 	public unsafe void PlaySound()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr obj = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(SimpleSoundPlayer.NativeMethodInfoPtr_PlaySound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(SimpleSoundPlayer.NativeMethodInfoPtr_PlaySound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	public unsafe void PlaySpecificSound(int index)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr obj = default(IntPtr);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		ptr[0] = (IntPtr)(&index);
-		IL2CPP.il2cpp_runtime_invoke(SimpleSoundPlayer.NativeMethodInfoPtr_PlaySpecificSound_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&index);
+		IL2CPP.il2cpp_runtime_invoke(SimpleSoundPlayer.NativeMethodInfoPtr_PlaySpecificSound_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -50,9 +50,9 @@ public class SimpleSoundPlayer : MonoBehaviour
 	[CallerCount(109)]
 	public unsafe SimpleSoundPlayer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SimpleSoundPlayer>.NativeClassPtr))
 	{
-		IntPtr obj = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(SimpleSoundPlayer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(SimpleSoundPlayer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public SimpleSoundPlayer(IntPtr pointer) : base(pointer)
@@ -65,8 +65,8 @@ public class SimpleSoundPlayer : MonoBehaviour
 		{
 			// The field sits at the object's address plus its native offset, which is looked up on
 			// every access.
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SimpleSoundPlayer.NativeFieldInfoPtr_clips));
-			IntPtr intPtr = *(IntPtr*)value;
+			IntPtr fieldPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SimpleSoundPlayer.NativeFieldInfoPtr_clips));
+			IntPtr intPtr = *(IntPtr*)fieldPointer;
 			// A zero slot becomes null, not an empty array wrapper.
 			return (intPtr == (IntPtr)0) ? null : new Il2CppReferenceArray<AudioClip>(intPtr);
 		}
@@ -80,8 +80,8 @@ public class SimpleSoundPlayer : MonoBehaviour
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SimpleSoundPlayer.NativeFieldInfoPtr_soundSource));
-			IntPtr intPtr = *(IntPtr*)value;
+			IntPtr fieldPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SimpleSoundPlayer.NativeFieldInfoPtr_soundSource));
+			IntPtr intPtr = *(IntPtr*)fieldPointer;
 			// A zero slot becomes null, not a wrapper around a null pointer.
 			return (intPtr == (IntPtr)0) ? null : new AudioSource(intPtr);
 		}

@@ -65,9 +65,9 @@ public partial class SpinAnimator : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(SpinAnimator.NativeMethodInfoPtr_CoDisappear_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SpinAnimator.NativeMethodInfoPtr_CoDisappear_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr obj = value;
+		IntPtr obj = result;
 		// The native coroutine object is wrapped as a plain IEnumerator; a zero pointer becomes
 		// null.
 		return (obj == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(obj);
@@ -253,9 +253,9 @@ public partial class SpinAnimator : MonoBehaviour
 				IntPtr exception = default(IntPtr);
 				// Calls the native generic Current getter and wraps the result; a zero pointer
 				// becomes null.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpinAnimator._CoDisappear_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpinAnimator._CoDisappear_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr obj = value;
+				IntPtr obj = result;
 				return (obj == IntPtr.Zero) ? null : new Il2CppSystem.Object(obj);
 			}
 		}
@@ -281,9 +281,9 @@ public partial class SpinAnimator : MonoBehaviour
 				IntPtr exception = default(IntPtr);
 				// Calls the native non-generic Current getter; same null mapping as the generic
 				// one.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpinAnimator._CoDisappear_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpinAnimator._CoDisappear_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr obj = value;
+				IntPtr obj = result;
 				return (obj == IntPtr.Zero) ? null : new Il2CppSystem.Object(obj);
 			}
 		}

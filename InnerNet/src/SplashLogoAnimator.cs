@@ -15,19 +15,19 @@ public class SplashLogoAnimator : MonoBehaviour
 	{
 		// Throws before the invoke if no native object is behind this wrapper.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr obj = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(SplashLogoAnimator.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(SplashLogoAnimator.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		// Rethrows on the managed side any exception the native Start raised.
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(6450)]
 	public unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr obj = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(SplashLogoAnimator.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(SplashLogoAnimator.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -37,9 +37,9 @@ public class SplashLogoAnimator : MonoBehaviour
 	[CallerCount(109)]
 	public unsafe SplashLogoAnimator() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SplashLogoAnimator>.NativeClassPtr))
 	{
-		IntPtr obj = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(SplashLogoAnimator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(SplashLogoAnimator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public SplashLogoAnimator(IntPtr pointer) : base(pointer)

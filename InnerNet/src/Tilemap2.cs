@@ -53,35 +53,35 @@ public class Tilemap2 : MonoBehaviour
 	public unsafe void SetTile(Vector3Int position, int tileId)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = (IntPtr)0;
-		void** ptr = stackalloc void*[2];
-		ptr[0] = &position;
-		ptr[1] = &tileId;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_SetTile_Internal_Void_Vector3Int_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = (IntPtr)0;
+		void** args = stackalloc void*[2];
+		args[0] = &position;
+		args[1] = &tileId;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_SetTile_Internal_Void_Vector3Int_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	public unsafe void SetTransformMatrix(Vector3Int position, Matrix4x4 transform)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = (IntPtr)0;
-		void** ptr = stackalloc void*[2];
-		ptr[0] = &position;
-		ptr[1] = &transform;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_SetTransformMatrix_Internal_Void_Vector3Int_Matrix4x4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = (IntPtr)0;
+		void** args = stackalloc void*[2];
+		args[0] = &position;
+		args[1] = &transform;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_SetTransformMatrix_Internal_Void_Vector3Int_Matrix4x4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	public unsafe MonoBehaviour GetTile(Vector3Int position)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = (IntPtr)0;
-		void** ptr = stackalloc void*[1];
-		ptr[0] = &position;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_GetTile_Internal_MonoBehaviour_Vector3Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = (IntPtr)0;
+		void** args = stackalloc void*[1];
+		args[0] = &position;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_GetTile_Internal_MonoBehaviour_Vector3Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		MonoBehaviour result;
 		if (intPtr2 == (IntPtr)0)
 		{
@@ -98,11 +98,11 @@ public class Tilemap2 : MonoBehaviour
 	public unsafe Vector3Int WorldToCell(Vector2 worldPos)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = (IntPtr)0;
-		void** ptr = stackalloc void*[1];
-		ptr[0] = &worldPos;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_WorldToCell_Internal_Vector3Int_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = (IntPtr)0;
+		void** args = stackalloc void*[1];
+		args[0] = &worldPos;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_WorldToCell_Internal_Vector3Int_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(Vector3Int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
@@ -110,13 +110,13 @@ public class Tilemap2 : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 88209, XrefRangeEnd = 88216, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Tilemap2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Tilemap2>.NativeClassPtr))
 	{
-		IntPtr intPtr = (IntPtr)0;
+		IntPtr exc = (IntPtr)0;
 		void** ptr = null;
 		// A null argument array is passed because the native constructor takes no parameters; any
-		// exception thrown natively is returned through intPtr rather than propagated, so the next
+		// exception thrown natively is returned through exc rather than propagated, so the next
 		// line must run to surface it.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -124,7 +124,7 @@ public class Tilemap2 : MonoBehaviour
 	/// parameterless constructor after allocation and when the runtime hands back existing
 	/// instances.
 	/// </summary>
-	public Tilemap2(IntPtr a) : base(a)
+	public Tilemap2(IntPtr pointer) : base(pointer)
 	{
 	}
 

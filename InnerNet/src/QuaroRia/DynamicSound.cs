@@ -21,23 +21,23 @@ namespace QuaroRia
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint destination = default;
+                nint exc = default;
                 IntPtr* intPtr = null;
                 // Calls through the virtual table like the interface, so an override on the native
                 // object is still honoured.
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
-                Il2CppException.RaiseExceptionIfNecessary(destination);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
             [CallerCount(6)]
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint destination = default;
-                IntPtr* intPtr = stackalloc IntPtr[1];
-                intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Name_Public_Virtual_Final_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
-                Il2CppException.RaiseExceptionIfNecessary(destination);
+                nint exc = default;
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Name_Public_Virtual_Final_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
@@ -47,21 +47,21 @@ namespace QuaroRia
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint destination = default;
+                nint exc = default;
                 IntPtr* intPtr = null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Player_Public_Virtual_Final_New_get_AudioSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
-                Il2CppException.RaiseExceptionIfNecessary(destination);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Player_Public_Virtual_Final_New_get_AudioSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ptr == 0 ? null : ((UnityEngine.AudioSource)(new UnityEngine.AudioSource(ptr)));
             }
             [CallerCount(1)]
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint destination = default;
-                IntPtr* intPtr = stackalloc IntPtr[1];
-                intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Player_Public_Virtual_Final_New_set_Void_AudioSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
-                Il2CppException.RaiseExceptionIfNecessary(destination);
+                nint exc = default;
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Player_Public_Virtual_Final_New_set_Void_AudioSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
@@ -69,11 +69,11 @@ namespace QuaroRia
         public unsafe void Update(float dt)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint destination = default;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            intPtr[0] = (IntPtr)(&dt);
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
-            Il2CppException.RaiseExceptionIfNecessary(destination);
+            nint exc = default;
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&dt);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -84,16 +84,16 @@ namespace QuaroRia
         public unsafe void SetTarget(UnityEngine.AudioClip clip, DynamicSound.GetDynamicsFunction volumeFunc)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint destination = default;
+            nint exc = default;
             // Two argument slots, in the order the native signature expects: the clip first, then
             // the volume callback.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(clip);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(clip);
             // A null callback or clip is passed as a zero pointer; what the native method does
             // with that is up to it.
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(volumeFunc);
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTarget_Public_Void_AudioClip_GetDynamicsFunction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
-            Il2CppException.RaiseExceptionIfNecessary(destination);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(volumeFunc);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTarget_Public_Void_AudioClip_GetDynamicsFunction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -122,12 +122,12 @@ namespace QuaroRia
         [CallerCount(3148)]
         public unsafe DynamicSound() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DynamicSound>.NativeClassPtr))
         {
-            nint destination = default;
+            nint exc = default;
             IntPtr* intPtr = null;
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             // A failed native constructor surfaces here as a managed exception, after the object
             // has already been allocated.
-            Il2CppException.RaiseExceptionIfNecessary(destination);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_volumeFunc;
@@ -183,38 +183,38 @@ namespace QuaroRia
             [CallerCount(0)]
             public unsafe GetDynamicsFunction(Il2CppSystem.Object @object, IntPtr method) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetDynamicsFunction>.NativeClassPtr))
             {
-                nint destination = default;
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-                intPtr[1] = (IntPtr)(&method);
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
-                Il2CppException.RaiseExceptionIfNecessary(destination);
+                nint exc = default;
+                IntPtr* args = stackalloc IntPtr[2];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+                args[1] = (IntPtr)(&method);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             [CallerCount(0)]
             public unsafe void Invoke(UnityEngine.AudioSource player, float dt)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint destination = default;
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
-                intPtr[1] = (IntPtr)(&dt);
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_AudioSource_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
-                Il2CppException.RaiseExceptionIfNecessary(destination);
+                nint exc = default;
+                IntPtr* args = stackalloc IntPtr[2];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
+                args[1] = (IntPtr)(&dt);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_AudioSource_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             [CallerCount(0)]
             public unsafe Il2CppSystem.IAsyncResult BeginInvoke(UnityEngine.AudioSource player, float dt, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint destination = default;
-                IntPtr* intPtr = stackalloc IntPtr[4];
-                intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
-                intPtr[1] = (IntPtr)(&dt);
-                intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(callback);
-                intPtr[3] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AudioSource_Single_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
-                Il2CppException.RaiseExceptionIfNecessary(destination);
+                nint exc = default;
+                IntPtr* args = stackalloc IntPtr[4];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
+                args[1] = (IntPtr)(&dt);
+                args[2] = IL2CPP.Il2CppObjectBaseToPtr(callback);
+                args[3] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AudioSource_Single_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ptr == 0 ? null : new Il2CppSystem.IAsyncResult(ptr);
             }
 
@@ -222,13 +222,13 @@ namespace QuaroRia
             public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint destination = default;
-                IntPtr* intPtr = stackalloc IntPtr[1];
-                intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+                nint exc = default;
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
                 // Only finishes an asynchronous call; the result must come from a BeginInvoke on
                 // this same delegate.
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
-                Il2CppException.RaiseExceptionIfNecessary(destination);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             static GetDynamicsFunction()
@@ -248,9 +248,9 @@ namespace QuaroRia
             /// Lets a managed lambda be passed where the native callback is expected; the
             /// conversion builds a native delegate that calls back into managed code.
             /// </summary>
-            public static implicit operator GetDynamicsFunction(Action<AudioSource, float> a)
+            public static implicit operator GetDynamicsFunction(Action<AudioSource, float> action)
             {
-                return DelegateSupport.ConvertDelegate<GetDynamicsFunction>(a);
+                return DelegateSupport.ConvertDelegate<GetDynamicsFunction>(action);
             }
 
             [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

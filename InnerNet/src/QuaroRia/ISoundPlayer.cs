@@ -25,14 +25,14 @@ namespace QuaroRia
                 // Fails fast with a managed exception when the wrapper holds no native object,
                 // before any native call is attempted.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint destination = default;
+                nint exc = default;
                 IntPtr* intPtr = null;
                 // The getter takes no arguments, so a null argument array is passed; the virtual
                 // lookup picks the implementing override.
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
-                // A native exception is written into destination rather than thrown, so it must be
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                // A native exception is written into exc rather than thrown, so it must be
                 // rethrown here before the result is used.
-                Il2CppException.RaiseExceptionIfNecessary(destination);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
 
@@ -40,13 +40,13 @@ namespace QuaroRia
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint destination = default;
-                IntPtr* intPtr = stackalloc IntPtr[1];
+                nint exc = default;
+                IntPtr* args = stackalloc IntPtr[1];
                 // The managed string is converted to a native string first; the one-slot stack
                 // array is the argument list.
-                intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Name_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
-                Il2CppException.RaiseExceptionIfNecessary(destination);
+                args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Name_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
@@ -56,10 +56,10 @@ namespace QuaroRia
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint destination = default;
+                nint exc = default;
                 IntPtr* intPtr = null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Player_Public_Abstract_Virtual_New_get_AudioSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
-                Il2CppException.RaiseExceptionIfNecessary(destination);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Player_Public_Abstract_Virtual_New_get_AudioSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero pointer means no audio source is assigned and maps to null instead of a
                 // wrapper around nothing.
                 return ptr == 0 ? null : ((UnityEngine.AudioSource)(new UnityEngine.AudioSource(ptr)));
@@ -69,12 +69,12 @@ namespace QuaroRia
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint destination = default;
-                IntPtr* intPtr = stackalloc IntPtr[1];
+                nint exc = default;
+                IntPtr* args = stackalloc IntPtr[1];
                 // A null value passes a zero pointer, which clears the player on the native side.
-                intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Player_Public_Abstract_Virtual_New_set_Void_AudioSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
-                Il2CppException.RaiseExceptionIfNecessary(destination);
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Player_Public_Abstract_Virtual_New_set_Void_AudioSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
@@ -82,11 +82,11 @@ namespace QuaroRia
         public unsafe void Update(float dt)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint destination = default;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            intPtr[0] = (IntPtr)(&dt);
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref destination);
-            Il2CppException.RaiseExceptionIfNecessary(destination);
+            nint exc = default;
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&dt);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0;
