@@ -149,13 +149,13 @@ public abstract partial class Effects : Il2CppSystem.Object
 			get
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr fieldPointer = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				IntPtr fieldPointer = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				return *(int*)fieldPointer;
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr fieldPointer = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				IntPtr fieldPointer = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				*(int*)fieldPointer = value;
 			}
 		}
@@ -165,9 +165,8 @@ public abstract partial class Effects : Il2CppSystem.Object
 			get
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				// Byte-pointer arithmetic adds the offset in bytes, the same as the plain IntPtr
-				// addition used elsewhere.
-				IntPtr fieldPointer = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				// IntPtr addition adds the offset in bytes.
+				IntPtr fieldPointer = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				IntPtr intPtr2 = *(IntPtr*)fieldPointer;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
 			}
@@ -175,7 +174,7 @@ public abstract partial class Effects : Il2CppSystem.Object
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Assigning null stores a zero pointer, so the native current value is cleared.
-				IntPtr fieldPointer = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr fieldPointer = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				*(IntPtr*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -185,14 +184,14 @@ public abstract partial class Effects : Il2CppSystem.Object
 			get
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr fieldPointer = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_items));
+				IntPtr fieldPointer = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_items);
 				IntPtr intPtr2 = *(IntPtr*)fieldPointer;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr fieldPointer = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_items));
+				IntPtr fieldPointer = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_items);
 				*(IntPtr*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -202,13 +201,13 @@ public abstract partial class Effects : Il2CppSystem.Object
 			get
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr fieldPointer = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2));
+				IntPtr fieldPointer = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2);
 				return *(int*)fieldPointer;
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr fieldPointer = ((IntPtr)(byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2));
+				IntPtr fieldPointer = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2);
 				*(int*)fieldPointer = value;
 			}
 		}

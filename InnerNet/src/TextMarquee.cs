@@ -124,7 +124,7 @@ public class TextMarquee : UnityEngine.MonoBehaviour
             // managed objects.
             return val == IntPtr.Zero ? null : new TMPro.TextMeshPro(val);
         }
-        set => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+        set => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target)) = IL2CPP.Il2CppObjectBaseToPtr(value);
     }
 
     public unsafe UnityEngine.MeshRenderer render
@@ -135,7 +135,7 @@ public class TextMarquee : UnityEngine.MonoBehaviour
             IntPtr val = *pointer;
             return val == IntPtr.Zero ? null : new UnityEngine.MeshRenderer(val);
         }
-        set => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_render)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+        set => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_render)) = IL2CPP.Il2CppObjectBaseToPtr(value);
     }
 
     public unsafe string targetText
@@ -345,10 +345,9 @@ public class TextMarquee : UnityEngine.MonoBehaviour
         {
             get
             {
-                // The pointer is typed as IntPtr*, but only four bytes are read or written,
-                // because the native field is a 32-bit int.
-                IntPtr* pointer = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                return *(int*)pointer;
+                // Only four bytes are read or written, because the native field is a 32-bit int.
+                int* pointer = (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                return *pointer;
             }
             set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
         }
@@ -361,7 +360,7 @@ public class TextMarquee : UnityEngine.MonoBehaviour
                 IntPtr val = *pointer;
                 return val == IntPtr.Zero ? null : new Il2CppSystem.Object(val);
             }
-            set => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            set => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
 
         public unsafe TextMarquee __4__this
@@ -373,7 +372,7 @@ public class TextMarquee : UnityEngine.MonoBehaviour
                 // The owning marquee is wrapped fresh on every read. A zero slot gives null.
                 return val == IntPtr.Zero ? null : new TextMarquee(val);
             }
-            set => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            set => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
 
         public unsafe int _i_5__2

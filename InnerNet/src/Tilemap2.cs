@@ -57,7 +57,7 @@ public class Tilemap2 : MonoBehaviour
 		void** args = stackalloc void*[2];
 		args[0] = &position;
 		args[1] = &tileId;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_SetTile_Internal_Void_Vector3Int_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_SetTile_Internal_Void_Vector3Int_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -69,7 +69,7 @@ public class Tilemap2 : MonoBehaviour
 		void** args = stackalloc void*[2];
 		args[0] = &position;
 		args[1] = &transform;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_SetTransformMatrix_Internal_Void_Vector3Int_Matrix4x4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_SetTransformMatrix_Internal_Void_Vector3Int_Matrix4x4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -80,7 +80,7 @@ public class Tilemap2 : MonoBehaviour
 		IntPtr exc = (IntPtr)0;
 		void** args = stackalloc void*[1];
 		args[0] = &position;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_GetTile_Internal_MonoBehaviour_Vector3Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_GetTile_Internal_MonoBehaviour_Vector3Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		MonoBehaviour result;
 		if (intPtr2 == (IntPtr)0)
@@ -101,7 +101,7 @@ public class Tilemap2 : MonoBehaviour
 		IntPtr exc = (IntPtr)0;
 		void** args = stackalloc void*[1];
 		args[0] = &worldPos;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_WorldToCell_Internal_Vector3Int_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_WorldToCell_Internal_Vector3Int_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(Vector3Int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}

@@ -51,7 +51,7 @@ namespace QuaroRia
                 IntPtr* intPtr = null;
                 nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Player_Public_Virtual_Final_New_get_AudioSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return ptr == 0 ? null : ((UnityEngine.AudioSource)(new UnityEngine.AudioSource(ptr)));
+                return ptr == 0 ? null : new UnityEngine.AudioSource(ptr);
             }
             [CallerCount(1)]
             set

@@ -62,7 +62,7 @@ namespace QuaroRia
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero pointer means no audio source is assigned and maps to null instead of a
                 // wrapper around nothing.
-                return ptr == 0 ? null : ((UnityEngine.AudioSource)(new UnityEngine.AudioSource(ptr)));
+                return ptr == 0 ? null : new UnityEngine.AudioSource(ptr);
             }
 
             [CallerCount(0)]
