@@ -58,7 +58,7 @@ public abstract partial class Effects : Il2CppSystem.Object {
 			var exception = (IntPtr) 0;
 			var args = stackalloc IntPtr[1];
 			args[0] = (IntPtr) (&__1__state);
-			var ret = IL2CPP.il2cpp_runtime_invoke(_ColorFade_d__13.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(_ColorFade_d__13.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -66,7 +66,7 @@ public abstract partial class Effects : Il2CppSystem.Object {
 		public unsafe void System_IDisposable_Dispose() {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var exception = (IntPtr) 0;
-			var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__13.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__13.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
 		}
@@ -87,8 +87,7 @@ public abstract partial class Effects : Il2CppSystem.Object {
 				var exception = (IntPtr) 0;
 				var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__13.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr valuePointer = ret;
-				return valuePointer == IntPtr.Zero ? null : new Il2CppSystem.Object(valuePointer);
+				return ret == IntPtr.Zero ? null : new Il2CppSystem.Object(ret);
 			}
 		}
 
@@ -96,7 +95,7 @@ public abstract partial class Effects : Il2CppSystem.Object {
 		public unsafe void System_Collections_IEnumerator_Reset() {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var exception = (IntPtr) 0;
-			var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
 		}
@@ -108,8 +107,7 @@ public abstract partial class Effects : Il2CppSystem.Object {
 				var exception = (IntPtr) 0;
 				var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr valuePointer = ret;
-				return valuePointer == IntPtr.Zero ? null : new Il2CppSystem.Object(valuePointer);
+				return ret == IntPtr.Zero ? null : new Il2CppSystem.Object(ret);
 			}
 		}
 
@@ -261,7 +259,7 @@ public abstract partial class Effects : Il2CppSystem.Object {
 			var exception = (IntPtr) 0;
 			var args = stackalloc IntPtr[1];
 			args[0] = (IntPtr) (&__1__state);
-			var ret = IL2CPP.il2cpp_runtime_invoke(_ColorFade_d__14.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(_ColorFade_d__14.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -276,7 +274,7 @@ public abstract partial class Effects : Il2CppSystem.Object {
 			var exception = (IntPtr) 0;
 			// Dispose takes no arguments, so the argument array is null and the returned pointer
 			// is ignored.
-			var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__14.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__14.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
 		}
@@ -304,8 +302,7 @@ public abstract partial class Effects : Il2CppSystem.Object {
 				var exception = (IntPtr) 0;
 				var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__14.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr valuePointer = ret;
-				return valuePointer == IntPtr.Zero ? null : new Il2CppSystem.Object(valuePointer);
+				return ret == IntPtr.Zero ? null : new Il2CppSystem.Object(ret);
 			}
 		}
 
@@ -314,7 +311,7 @@ public abstract partial class Effects : Il2CppSystem.Object {
 		public unsafe void System_Collections_IEnumerator_Reset() {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var exception = (IntPtr) 0;
-			var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__14.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__14.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
 		}
@@ -326,8 +323,7 @@ public abstract partial class Effects : Il2CppSystem.Object {
 				var exception = (IntPtr) 0;
 				var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__14.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr valuePointer = ret;
-				return valuePointer == IntPtr.Zero ? null : new Il2CppSystem.Object(valuePointer);
+				return ret == IntPtr.Zero ? null : new Il2CppSystem.Object(ret);
 			}
 		}
 

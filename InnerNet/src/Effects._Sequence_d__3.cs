@@ -69,8 +69,7 @@ public abstract partial class Effects : Il2CppSystem.Object
 				// wrapper.
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr3 = result;
-				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
+				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(result);
 			}
 		}
 
@@ -95,8 +94,7 @@ public abstract partial class Effects : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr3 = result;
-				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
+				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(result);
 			}
 		}
 

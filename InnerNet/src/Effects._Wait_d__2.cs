@@ -73,8 +73,7 @@ public abstract partial class Effects : Il2CppSystem.Object
 				// that yields nothing.
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr3 = result;
-				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
+				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(result);
 			}
 		}
 
@@ -99,8 +98,7 @@ public abstract partial class Effects : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr3 = result;
-				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
+				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(result);
 			}
 		}
 

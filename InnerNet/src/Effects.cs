@@ -152,14 +152,13 @@ public abstract partial class Effects : Il2CppSystem.Object
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0),
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                var intPtr2 = intPtr;
                 Il2CppSystem.Object result;
                 // A zero pointer from the native getter becomes null instead of a wrapper around
                 // address zero.
                 if (intPtr == IntPtr.Zero)
                     result = null;
                 else
-                    result = new Il2CppSystem.Object(intPtr2);
+                    result = new Il2CppSystem.Object(intPtr);
                 return result;
             }
         }
@@ -197,12 +196,11 @@ public abstract partial class Effects : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                var intPtr2 = intPtr;
                 Il2CppSystem.Object result;
                 if (intPtr == IntPtr.Zero)
                     result = null;
                 else
-                    result = new Il2CppSystem.Object(intPtr2);
+                    result = new Il2CppSystem.Object(intPtr);
                 return result;
             }
         }
@@ -525,12 +523,11 @@ public abstract partial class Effects : Il2CppSystem.Object
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0),
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                var intPtr2 = intPtr;
                 Il2CppSystem.Object result;
                 if (intPtr == IntPtr.Zero)
                     result = null;
                 else
-                    result = new Il2CppSystem.Object(intPtr2);
+                    result = new Il2CppSystem.Object(intPtr);
                 return result;
             }
         }
@@ -558,12 +555,11 @@ public abstract partial class Effects : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                var intPtr2 = intPtr;
                 Il2CppSystem.Object result;
                 if (intPtr == IntPtr.Zero)
                     result = null;
                 else
-                    result = new Il2CppSystem.Object(intPtr2);
+                    result = new Il2CppSystem.Object(intPtr);
                 return result;
             }
         }

@@ -33,7 +33,7 @@ public partial class SpinAnimator : MonoBehaviour
 		// destroyed or unbound instance fails here before anything is invoked.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(SpinAnimator.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SpinAnimator.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		// Any exception raised inside the native method comes back through this out pointer and is
 		// rethrown as a managed exception; without this check native failures would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -45,7 +45,7 @@ public partial class SpinAnimator : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(SpinAnimator.NativeMethodInfoPtr_Appear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SpinAnimator.NativeMethodInfoPtr_Appear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -55,7 +55,7 @@ public partial class SpinAnimator : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(SpinAnimator.NativeMethodInfoPtr_Disappear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SpinAnimator.NativeMethodInfoPtr_Disappear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -67,10 +67,9 @@ public partial class SpinAnimator : MonoBehaviour
 		IntPtr exception = default(IntPtr);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SpinAnimator.NativeMethodInfoPtr_CoDisappear_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr obj = result;
 		// The native coroutine object is wrapped as a plain IEnumerator; a zero pointer becomes
 		// null.
-		return (obj == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(obj);
+		return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(result);
 	}
 
 	[CallerCount(1)]
@@ -79,7 +78,7 @@ public partial class SpinAnimator : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(SpinAnimator.NativeMethodInfoPtr_StartPulse_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SpinAnimator.NativeMethodInfoPtr_StartPulse_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -89,7 +88,7 @@ public partial class SpinAnimator : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(SpinAnimator.NativeMethodInfoPtr_Play_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SpinAnimator.NativeMethodInfoPtr_Play_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -98,7 +97,7 @@ public partial class SpinAnimator : MonoBehaviour
 	public unsafe SpinAnimator() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpinAnimator>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(SpinAnimator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SpinAnimator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -227,7 +226,7 @@ public partial class SpinAnimator : MonoBehaviour
 			// Dispose and the other enumerator members are resolved through the object's virtual
 			// method table before invoking, so the native override for this runtime object is the
 			// one that runs, not the slot stored in the static field.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpinAnimator._CoDisappear_d__7.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpinAnimator._CoDisappear_d__7.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -255,8 +254,7 @@ public partial class SpinAnimator : MonoBehaviour
 				// becomes null.
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpinAnimator._CoDisappear_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr obj = result;
-				return (obj == IntPtr.Zero) ? null : new Il2CppSystem.Object(obj);
+				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(result);
 			}
 		}
 
@@ -268,7 +266,7 @@ public partial class SpinAnimator : MonoBehaviour
 			IntPtr exception = default(IntPtr);
 			// Forwards Reset to the native implementation; whatever that method does on reset is
 			// what the caller gets.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpinAnimator._CoDisappear_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpinAnimator._CoDisappear_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -283,8 +281,7 @@ public partial class SpinAnimator : MonoBehaviour
 				// one.
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpinAnimator._CoDisappear_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr obj = result;
-				return (obj == IntPtr.Zero) ? null : new Il2CppSystem.Object(obj);
+				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(result);
 			}
 		}
 
@@ -315,7 +312,7 @@ public partial class SpinAnimator : MonoBehaviour
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = (IntPtr)(&__1__state);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(SpinAnimator._CoDisappear_d__7.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(SpinAnimator._CoDisappear_d__7.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

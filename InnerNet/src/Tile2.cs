@@ -17,8 +17,8 @@ public class Tile2 : Il2CppSystem.Object
     {
         // A null argument array is passed because the native constructor takes no parameters; a
         // native exception is rethrown as a managed one.
-        IntPtr exc = default(IntPtr); IntPtr* excPtr = (IntPtr*)0;
-        var ret = IL2CPP.il2cpp_runtime_invoke(Tile2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)excPtr, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(Tile2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     /// <summary>

@@ -57,7 +57,7 @@ public class Tilemap2 : MonoBehaviour
 		void** args = stackalloc void*[2];
 		args[0] = &position;
 		args[1] = &tileId;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_SetTile_Internal_Void_Vector3Int_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_SetTile_Internal_Void_Vector3Int_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -69,7 +69,7 @@ public class Tilemap2 : MonoBehaviour
 		void** args = stackalloc void*[2];
 		args[0] = &position;
 		args[1] = &transform;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_SetTransformMatrix_Internal_Void_Vector3Int_Matrix4x4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_SetTransformMatrix_Internal_Void_Vector3Int_Matrix4x4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -111,11 +111,10 @@ public class Tilemap2 : MonoBehaviour
 	public unsafe Tilemap2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Tilemap2>.NativeClassPtr))
 	{
 		IntPtr exc = (IntPtr)0;
-		void** ptr = null;
 		// A null argument array is passed because the native constructor takes no parameters; any
 		// exception thrown natively is returned through exc rather than propagated, so the next
 		// line must run to surface it.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

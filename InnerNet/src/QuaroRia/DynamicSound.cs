@@ -22,10 +22,9 @@ namespace QuaroRia
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
-                IntPtr* intPtr = null;
                 // Calls through the virtual table like the interface, so an override on the native
                 // object is still honoured.
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -36,7 +35,7 @@ namespace QuaroRia
                 nint exc = default;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Name_Public_Virtual_Final_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Name_Public_Virtual_Final_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -48,8 +47,7 @@ namespace QuaroRia
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
-                IntPtr* intPtr = null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Player_Public_Virtual_Final_New_get_AudioSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Player_Public_Virtual_Final_New_get_AudioSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ptr == 0 ? null : new UnityEngine.AudioSource(ptr);
             }
@@ -60,7 +58,7 @@ namespace QuaroRia
                 nint exc = default;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Player_Public_Virtual_Final_New_set_Void_AudioSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Player_Public_Virtual_Final_New_set_Void_AudioSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -72,7 +70,7 @@ namespace QuaroRia
             nint exc = default;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = (IntPtr)(&dt);
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -92,7 +90,7 @@ namespace QuaroRia
             // A null callback or clip is passed as a zero pointer; what the native method does
             // with that is up to it.
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(volumeFunc);
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTarget_Public_Void_AudioClip_GetDynamicsFunction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTarget_Public_Void_AudioClip_GetDynamicsFunction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -123,8 +121,7 @@ namespace QuaroRia
         public unsafe DynamicSound() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DynamicSound>.NativeClassPtr))
         {
             nint exc = default;
-            IntPtr* intPtr = null;
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // A failed native constructor surfaces here as a managed exception, after the object
             // has already been allocated.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -187,7 +184,7 @@ namespace QuaroRia
                 IntPtr* args = stackalloc IntPtr[2];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(@object);
                 args[1] = (IntPtr)(&method);
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -199,7 +196,7 @@ namespace QuaroRia
                 IntPtr* args = stackalloc IntPtr[2];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
                 args[1] = (IntPtr)(&dt);
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_AudioSource_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_AudioSource_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -227,7 +224,7 @@ namespace QuaroRia
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
                 // Only finishes an asynchronous call; the result must come from a BeginInvoke on
                 // this same delegate.
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
