@@ -80,7 +80,7 @@ public abstract partial class Effects : Il2CppSystem.Object
         /// <summary>
         /// Wraps an existing native object at the given pointer; no native constructor runs here.
         /// </summary>
-        public _PulseColor_d__11(IntPtr a) : base(a)
+        public _PulseColor_d__11(IntPtr pointer) : base(pointer)
         {
         }
 
@@ -152,14 +152,13 @@ public abstract partial class Effects : Il2CppSystem.Object
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0),
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                var intPtr2 = intPtr;
                 Il2CppSystem.Object result;
                 // A zero pointer from the native getter becomes null instead of a wrapper around
                 // address zero.
                 if (intPtr == IntPtr.Zero)
                     result = null;
                 else
-                    result = new Il2CppSystem.Object(intPtr2);
+                    result = new Il2CppSystem.Object(intPtr);
                 return result;
             }
         }
@@ -197,12 +196,11 @@ public abstract partial class Effects : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                var intPtr2 = intPtr;
                 Il2CppSystem.Object result;
                 if (intPtr == IntPtr.Zero)
                     result = null;
                 else
-                    result = new Il2CppSystem.Object(intPtr2);
+                    result = new Il2CppSystem.Object(intPtr);
                 return result;
             }
         }
@@ -472,7 +470,7 @@ public abstract partial class Effects : Il2CppSystem.Object
         /// Wraps an existing native object at the given pointer without running any native
         /// constructor.
         /// </summary>
-        public _PulseColor_d__10(IntPtr a) : base(a)
+        public _PulseColor_d__10(IntPtr pointer) : base(pointer)
         {
         }
 
@@ -525,12 +523,11 @@ public abstract partial class Effects : Il2CppSystem.Object
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0),
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                var intPtr2 = intPtr;
                 Il2CppSystem.Object result;
                 if (intPtr == IntPtr.Zero)
                     result = null;
                 else
-                    result = new Il2CppSystem.Object(intPtr2);
+                    result = new Il2CppSystem.Object(intPtr);
                 return result;
             }
         }
@@ -558,12 +555,11 @@ public abstract partial class Effects : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                var intPtr2 = intPtr;
                 Il2CppSystem.Object result;
                 if (intPtr == IntPtr.Zero)
                     result = null;
                 else
-                    result = new Il2CppSystem.Object(intPtr2);
+                    result = new Il2CppSystem.Object(intPtr);
                 return result;
             }
         }
