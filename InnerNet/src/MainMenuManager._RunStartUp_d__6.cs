@@ -42,8 +42,8 @@ public partial class MainMenuManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)num;
+				IntPtr fieldPointer = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)fieldPointer;
 			}
 			set
 			{
@@ -58,8 +58,8 @@ public partial class MainMenuManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				IntPtr intPtr = *(IntPtr*)num;
+				IntPtr fieldPointer = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr intPtr = *(IntPtr*)fieldPointer;
 				Il2CppSystem.Object result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -85,8 +85,8 @@ public partial class MainMenuManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				IntPtr intPtr = *(IntPtr*)num;
+				IntPtr fieldPointer = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr intPtr = *(IntPtr*)fieldPointer;
 				MainMenuManager result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -153,9 +153,9 @@ public partial class MainMenuManager : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			// The native call returns a boxed boolean; it is unboxed and read directly. False
 			// means the coroutine has finished.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -166,11 +166,11 @@ public partial class MainMenuManager : MonoBehaviour
 				IntPtr exc = default(IntPtr);
 				// Both Current getters turn a zero pointer into null; a null here can be a
 				// legitimate yielded value, not only the end of iteration.
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr zero = num;
+				IntPtr zero = intPtr;
 				Il2CppSystem.Object result;
-				if (num == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -199,11 +199,11 @@ public partial class MainMenuManager : MonoBehaviour
 			get
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr zero = num;
+				IntPtr zero = intPtr;
 				Il2CppSystem.Object result;
-				if (num == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}

@@ -48,8 +48,8 @@ public partial class MainMenuManager : MonoBehaviour
 		{
 			// The offset is asked of the runtime on every access rather than cached, so it follows
 			// the native class layout instead of a fixed number.
-			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AdsPolicy));
-			IntPtr intPtr = *(IntPtr*)num;
+			IntPtr fieldPointer = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AdsPolicy));
+			IntPtr intPtr = *(IntPtr*)fieldPointer;
 			AdDataCollectScreen result;
 			// A zero native pointer means the field is unset; it maps to null instead of a wrapper
 			// around address zero.
@@ -75,8 +75,8 @@ public partial class MainMenuManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Announcement));
-			IntPtr intPtr = *(IntPtr*)num;
+			IntPtr fieldPointer = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Announcement));
+			IntPtr intPtr = *(IntPtr*)fieldPointer;
 			AnnouncementPopUp result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -98,8 +98,8 @@ public partial class MainMenuManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultButtonSelected));
-			IntPtr intPtr = *(IntPtr*)num;
+			IntPtr fieldPointer = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultButtonSelected));
+			IntPtr intPtr = *(IntPtr*)fieldPointer;
 			UiElement result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -125,8 +125,8 @@ public partial class MainMenuManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerSelectable));
-			IntPtr intPtr = *(IntPtr*)num;
+			IntPtr fieldPointer = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerSelectable));
+			IntPtr intPtr = *(IntPtr*)fieldPointer;
 			Il2CppSystem.Collections.Generic.List<UiElement> result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -148,8 +148,8 @@ public partial class MainMenuManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableOnStartup));
-			IntPtr intPtr = *(IntPtr*)num;
+			IntPtr fieldPointer = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableOnStartup));
+			IntPtr intPtr = *(IntPtr*)fieldPointer;
 			Il2CppSystem.Collections.Generic.List<PassiveButton> result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -216,12 +216,12 @@ public partial class MainMenuManager : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// A coroutine is returned but not started; pass it to a coroutine runner for it to
 		// advance.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunStartUp_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunStartUp_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr zero = num;
+		IntPtr zero = intPtr;
 		Il2CppSystem.Collections.IEnumerator result;
 		// A zero result maps to null so callers can tell that no enumerator was produced.
-		if (num == IntPtr.Zero)
+		if (intPtr == IntPtr.Zero)
 		{
 			result = null;
 		}

@@ -24,7 +24,7 @@ public abstract class NetHelpers : Il2CppSystem.Object
 		NetHelpers.NativeMethodInfoPtr_SidGreaterThan_Public_Static_Boolean_Byte_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetHelpers>.NativeClassPtr, 100664893);
 	}
 
-	public NetHelpers(IntPtr a) : base(a)
+	public NetHelpers(IntPtr pointer) : base(pointer)
 	{
 	}
 

@@ -130,8 +130,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr___1__state);
-					*(int*)value2 = value;
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr___1__state);
+					*(int*)intPtr = value;
 				}
 			}
 
@@ -158,8 +158,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr___2__current);
-					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr___2__current);
+					*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -182,8 +182,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr___4__this);
-					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr___4__this);
+					*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -196,8 +196,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr__ipAddr_5__2);
-					*(IntPtr*)value2 = IL2CPP.ManagedStringToIl2Cpp(value);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr__ipAddr_5__2);
+					*(IntPtr*)intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
 				}
 			}
 

@@ -59,8 +59,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___1__state);
-					*(int*)value2 = value;
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___1__state);
+					*(int*)intPtr = value;
 				}
 			}
 
@@ -88,8 +88,8 @@ namespace InnerNet
 				set
 				{
 					// Writing null stores a zero pointer, which the getter turns back into null.
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___2__current);
-					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___2__current);
+					*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -116,8 +116,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr_reader);
-					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr_reader);
+					*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -140,8 +140,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___4__this);
-					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___4__this);
+					*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -164,8 +164,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___8__1);
-					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___8__1);
+					*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -181,8 +181,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__ownerId_5__2);
-					*(int*)value2 = value;
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__ownerId_5__2);
+					*(int*)intPtr = value;
 				}
 			}
 
@@ -205,8 +205,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__ownerClient_5__3);
-					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__ownerClient_5__3);
+					*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -219,8 +219,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__frames_5__4);
-					*(int*)value2 = value;
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__frames_5__4);
+					*(int*)intPtr = value;
 				}
 			}
 

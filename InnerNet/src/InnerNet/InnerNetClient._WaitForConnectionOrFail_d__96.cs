@@ -87,13 +87,13 @@ namespace InnerNet
                     // Offset is queried on every access rather than cached; the object pointer is
                     // null-checked first, so a collected or null wrapper throws instead of reading
                     // address zero.
-                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    return *(int*)num;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    return *(int*)intPtr;
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    *(int*)value2 = value;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    *(int*)intPtr = value;
                 }
             }
             
@@ -121,8 +121,8 @@ namespace InnerNet
                 {
                     // Writing null stores a zero pointer, since the plain conversion, not the
                     // NotNull one, is used for the value.
-                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                    *(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
             
@@ -148,8 +148,8 @@ namespace InnerNet
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    *(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
             

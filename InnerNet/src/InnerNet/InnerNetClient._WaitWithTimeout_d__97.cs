@@ -56,13 +56,13 @@ namespace InnerNet
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    return *(int*)num;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    return *(int*)intPtr;
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    *(int*)value2 = value;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    *(int*)intPtr = value;
                 }
             }
             
@@ -87,8 +87,8 @@ namespace InnerNet
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                    *(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
             
@@ -117,8 +117,8 @@ namespace InnerNet
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_success));
-                    *(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_success));
+                    *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
             
@@ -143,8 +143,8 @@ namespace InnerNet
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    *(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
             
@@ -158,13 +158,13 @@ namespace InnerNet
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_durationSeconds));
-                    return *(int*)num;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_durationSeconds));
+                    return *(int*)intPtr;
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_durationSeconds));
-                    *(int*)value2 = value;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_durationSeconds));
+                    *(int*)intPtr = value;
                 }
             }
             
@@ -185,8 +185,8 @@ namespace InnerNet
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorMessage));
-                    *(IntPtr*)value2 = IL2CPP.ManagedStringToIl2Cpp(value);
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorMessage));
+                    *(IntPtr*)intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
             
@@ -196,13 +196,13 @@ namespace InnerNet
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__failed_5__2));
-                    return *(bool*)num;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__failed_5__2));
+                    return *(bool*)intPtr;
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__failed_5__2));
-                    *(bool*)value2 = value;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__failed_5__2));
+                    *(bool*)intPtr = value;
                 }
             }
 
@@ -213,13 +213,13 @@ namespace InnerNet
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__3));
-                    return *(float*)num;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__3));
+                    return *(float*)intPtr;
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__3));
-                    *(float*)value2 = value;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__3));
+                    *(float*)intPtr = value;
                 }
             }
 

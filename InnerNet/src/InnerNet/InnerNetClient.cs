@@ -133,9 +133,9 @@ namespace InnerNet
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The first call's result is discarded; it only throws when this wrapper holds no
 				// native object, before any native lookup happens.
-				IntPtr il2cpp_object_get_virtual_method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._CoSendSceneChange_d__33.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0);
+				IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._CoSendSceneChange_d__33.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0);
 				IntPtr intPtr = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -146,12 +146,12 @@ namespace InnerNet
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The method is resolved against the object's own class at call time, so an
 				// override in the native type is the one that runs.
-				IntPtr il2cpp_object_get_virtual_method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._CoSendSceneChange_d__33.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0);
+				IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._CoSendSceneChange_d__33.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0);
 				IntPtr intPtr = IntPtr.Zero;
 				// The error slot starts at zero and is filled by the runtime when the native
 				// method throws; it must be checked before the boxed result is touched, because
 				// that result is not meaningful after a throw.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native call returns a boxed bool; it is unboxed and its first byte is
 				// tested, so the result is true exactly when that byte is nonzero.
@@ -164,9 +164,9 @@ namespace InnerNet
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr il2cpp_object_get_virtual_method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._CoSendSceneChange_d__33.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0);
+					IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._CoSendSceneChange_d__33.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0);
 					IntPtr intPtr = IntPtr.Zero;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// A null current value from native code comes back as null rather than as an
 					// empty wrapper.
@@ -179,9 +179,9 @@ namespace InnerNet
 			public unsafe void System_Collections_IEnumerator_Reset()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr il2cpp_object_get_virtual_method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._CoSendSceneChange_d__33.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0);
+				IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._CoSendSceneChange_d__33.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0);
 				IntPtr intPtr = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -191,9 +191,9 @@ namespace InnerNet
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr il2cpp_object_get_virtual_method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._CoSendSceneChange_d__33.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0);
+					IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._CoSendSceneChange_d__33.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0);
 					IntPtr intPtr = IntPtr.Zero;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
 				}
@@ -367,9 +367,9 @@ namespace InnerNet
 			public unsafe void System_IDisposable_Dispose()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr il2cpp_object_get_virtual_method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0);
+				IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0);
 				IntPtr intPtr = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -378,9 +378,9 @@ namespace InnerNet
 			public unsafe bool MoveNext()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr il2cpp_object_get_virtual_method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0);
+				IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// As in the other iterator, the result is true only when the unboxed byte is
 				// nonzero.
@@ -393,9 +393,9 @@ namespace InnerNet
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr il2cpp_object_get_virtual_method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0);
+					IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0);
 					IntPtr intPtr = IntPtr.Zero;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
 				}
@@ -426,9 +426,9 @@ namespace InnerNet
 			public unsafe void System_Collections_IEnumerator_Reset()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr il2cpp_object_get_virtual_method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0);
+				IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0);
 				IntPtr intPtr = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -438,9 +438,9 @@ namespace InnerNet
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr il2cpp_object_get_virtual_method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0);
+					IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InnerNetClient._HandleGameDataInner_d__42.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0);
 					IntPtr intPtr = IntPtr.Zero;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
 				}
