@@ -87,12 +87,12 @@ namespace InnerNet
                     // Offset is queried on every access rather than cached; the object pointer is
                     // null-checked first, so a collected or null wrapper throws instead of reading
                     // address zero.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
                     return *(int*)intPtr;
                 }
                 set
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
                     *(int*)intPtr = value;
                 }
             }
@@ -104,7 +104,7 @@ namespace InnerNet
                     // A zero stored pointer comes back as null; otherwise a fresh wrapper is built
                     // each call, so two reads give different managed objects for one native
                     // object.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Il2CppSystem.Object result;
 					if (intPtr2 == (IntPtr)0)
@@ -121,7 +121,7 @@ namespace InnerNet
                 {
                     // Writing null stores a zero pointer, since the plain conversion, not the
                     // NotNull one, is used for the value.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
                     *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
@@ -133,7 +133,7 @@ namespace InnerNet
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
 					InnerNetClient result;
 					if (intPtr2 == (IntPtr)0)
@@ -148,7 +148,7 @@ namespace InnerNet
                 }
                 set
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                     *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
