@@ -168,7 +168,6 @@ public partial class MainMenuManager : MonoBehaviour
 				// legitimate yielded value, not only the end of iteration.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr zero = intPtr;
 				Il2CppSystem.Object result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -176,7 +175,7 @@ public partial class MainMenuManager : MonoBehaviour
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(zero);
+					result = new Il2CppSystem.Object(intPtr);
 				}
 				return result;
 			}
@@ -201,7 +200,6 @@ public partial class MainMenuManager : MonoBehaviour
 				IntPtr exc = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr zero = intPtr;
 				Il2CppSystem.Object result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -209,7 +207,7 @@ public partial class MainMenuManager : MonoBehaviour
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(zero);
+					result = new Il2CppSystem.Object(intPtr);
 				}
 				return result;
 			}

@@ -218,7 +218,6 @@ public partial class MainMenuManager : MonoBehaviour
 		// advance.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunStartUp_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr zero = intPtr;
 		Il2CppSystem.Collections.IEnumerator result;
 		// A zero result maps to null so callers can tell that no enumerator was produced.
 		if (intPtr == IntPtr.Zero)
@@ -227,7 +226,7 @@ public partial class MainMenuManager : MonoBehaviour
 		}
 		else
 		{
-			result = new Il2CppSystem.Collections.IEnumerator(zero);
+			result = new Il2CppSystem.Collections.IEnumerator(intPtr);
 		}
 		return result;
 	}

@@ -181,7 +181,6 @@ namespace InnerNet
 					IntPtr ptr = default(IntPtr);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Object result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -189,7 +188,7 @@ namespace InnerNet
 					}
 					else
 					{
-						result = new Il2CppSystem.Object(intPtr2);
+						result = new Il2CppSystem.Object(intPtr);
 					}
 					return result;
 				}
@@ -223,7 +222,6 @@ namespace InnerNet
 					IntPtr ptr = default(IntPtr);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Object result;
 					// A null native result maps to null; a non-null one is wrapped as a plain
 					// Il2CppSystem.Object, losing its more specific type.
@@ -233,7 +231,7 @@ namespace InnerNet
 					}
 					else
 					{
-						result = new Il2CppSystem.Object(intPtr2);
+						result = new Il2CppSystem.Object(intPtr);
 					}
 					return result;
 				}

@@ -283,7 +283,6 @@ namespace InnerNet
 					IntPtr ptr = default(IntPtr);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Object result;
 					// A null return maps to null; otherwise a new wrapper is made each call, so
 					// compare native pointers, not wrappers, for identity.
@@ -293,7 +292,7 @@ namespace InnerNet
 					}
 					else
 					{
-						result = new Il2CppSystem.Object(intPtr2);
+						result = new Il2CppSystem.Object(intPtr);
 					}
 					return result;
 				}
@@ -328,7 +327,6 @@ namespace InnerNet
 					IntPtr ptr = default(IntPtr);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Object result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -336,7 +334,7 @@ namespace InnerNet
 					}
 					else
 					{
-						result = new Il2CppSystem.Object(intPtr2);
+						result = new Il2CppSystem.Object(intPtr);
 					}
 					return result;
 				}
