@@ -59,8 +59,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___1__state);
-					*(int*)value2 = value;
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___1__state);
+					*(int*)intPtr = value;
 				}
 			}
 
@@ -88,8 +88,8 @@ namespace InnerNet
 				set
 				{
 					// Writing null stores a zero pointer, which the getter turns back into null.
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___2__current);
-					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___2__current);
+					*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -116,8 +116,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr_reader);
-					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr_reader);
+					*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -140,8 +140,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___4__this);
-					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___4__this);
+					*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -164,8 +164,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___8__1);
-					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___8__1);
+					*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -181,8 +181,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__ownerId_5__2);
-					*(int*)value2 = value;
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__ownerId_5__2);
+					*(int*)intPtr = value;
 				}
 			}
 
@@ -205,8 +205,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__ownerClient_5__3);
-					*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__ownerClient_5__3);
+					*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -219,8 +219,8 @@ namespace InnerNet
 				}
 				set
 				{
-					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__frames_5__4);
-					*(int*)value2 = value;
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__frames_5__4);
+					*(int*)intPtr = value;
 				}
 			}
 
@@ -297,7 +297,7 @@ namespace InnerNet
 			[CallerCount(6450)]
 			public unsafe void System_IDisposable_Dispose()
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _CoHandleSpawn_d__43.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -308,11 +308,10 @@ namespace InnerNet
 				[CallerCount(55)]
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _CoHandleSpawn_d__43.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr3 = intPtr2;
 					Object result;
 					if (intPtr2 == (IntPtr)0)
 					{
@@ -320,7 +319,7 @@ namespace InnerNet
 					}
 					else
 					{
-						result = new Object(intPtr3);
+						result = new Object(intPtr2);
 					}
 					return result;
 				}
@@ -329,7 +328,7 @@ namespace InnerNet
 			[CallerCount(0)]
 			public unsafe bool MoveNext()
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _CoHandleSpawn_d__43.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -341,11 +340,10 @@ namespace InnerNet
 				[CallerCount(55)]
 				get
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _CoHandleSpawn_d__43.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr3 = intPtr2;
 					Object result;
 					if (intPtr2 == (IntPtr)0)
 					{
@@ -353,7 +351,7 @@ namespace InnerNet
 					}
 					else
 					{
-						result = new Object(intPtr3);
+						result = new Object(intPtr2);
 					}
 					return result;
 				}
@@ -362,7 +360,7 @@ namespace InnerNet
 			[CallerCount(0)]
 			public unsafe void System_Collections_IEnumerator_Reset()
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _CoHandleSpawn_d__43.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -87,13 +87,13 @@ namespace InnerNet
                     // Offset is queried on every access rather than cached; the object pointer is
                     // null-checked first, so a collected or null wrapper throws instead of reading
                     // address zero.
-                    IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    return *(int*)num;
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    return *(int*)intPtr;
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    *(int*)value2 = value;
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    *(int*)intPtr = value;
                 }
             }
             
@@ -104,7 +104,7 @@ namespace InnerNet
                     // A zero stored pointer comes back as null; otherwise a fresh wrapper is built
                     // each call, so two reads give different managed objects for one native
                     // object.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Il2CppSystem.Object result;
 					if (intPtr2 == (IntPtr)0)
@@ -121,8 +121,8 @@ namespace InnerNet
                 {
                     // Writing null stores a zero pointer, since the plain conversion, not the
                     // NotNull one, is used for the value.
-                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                    *(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                    *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
             
@@ -133,7 +133,7 @@ namespace InnerNet
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
 					InnerNetClient result;
 					if (intPtr2 == (IntPtr)0)
@@ -148,8 +148,8 @@ namespace InnerNet
                 }
                 set
                 {
-                    IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    *(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                    *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
             
@@ -181,7 +181,6 @@ namespace InnerNet
 					IntPtr ptr = default(IntPtr);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Object result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -189,7 +188,7 @@ namespace InnerNet
 					}
 					else
 					{
-						result = new Il2CppSystem.Object(intPtr2);
+						result = new Il2CppSystem.Object(intPtr);
 					}
 					return result;
 				}
@@ -223,7 +222,6 @@ namespace InnerNet
 					IntPtr ptr = default(IntPtr);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Object result;
 					// A null native result maps to null; a non-null one is wrapped as a plain
 					// Il2CppSystem.Object, losing its more specific type.
@@ -233,7 +231,7 @@ namespace InnerNet
 					}
 					else
 					{
-						result = new Il2CppSystem.Object(intPtr2);
+						result = new Il2CppSystem.Object(intPtr);
 					}
 					return result;
 				}
