@@ -73,9 +73,9 @@ public partial class MedScanMinigame : Minigame
         nint intPtr = default;
         // Called directly by method info, not through the virtual table, so a subclass override of
         // WalkToOffset is never reached from here.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WalkToOffset_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WalkToOffset_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        nint intPtr2 = num;
+        nint intPtr2 = result;
         // A zero return means the native method gave no enumerator, which becomes null rather than
         // a wrapper around an empty pointer.
         return intPtr2 == 0 ? null : new Il2CppSystem.Collections.IEnumerator(intPtr2);
@@ -89,9 +89,9 @@ public partial class MedScanMinigame : Minigame
         nint intPtr = default;
         // Like WalkToOffset, this invokes the exact method with no virtual lookup and no
         // arguments.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WalkToPad_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WalkToPad_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        nint intPtr2 = num;
+        nint intPtr2 = result;
         // The returned enumerator only walks the player when something iterates it, for example
         // when it is started as a coroutine; calling this alone moves nothing.
         return intPtr2 == 0 ? null : new Il2CppSystem.Collections.IEnumerator(intPtr2);
@@ -224,16 +224,16 @@ public partial class MedScanMinigame : Minigame
             // The field's byte offset within the native object is added to the object's address;
             // the offset comes from runtime metadata, so it stays right if the native layout
             // shifts.
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text);
-            nint intPtr = *(nint*)num;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text);
+            nint intPtr = *(nint*)fieldPointer;
             // Each read wraps the stored pointer anew; a zero pointer, such as an unassigned scene
             // reference, becomes null.
             return intPtr == 0 ? null : new TextMeshPro(intPtr);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text);
-            *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text);
+            *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -241,14 +241,14 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_charStats);
-            nint intPtr = *(nint*)num;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_charStats);
+            nint intPtr = *(nint*)fieldPointer;
             return intPtr == 0 ? null : new TextMeshPro(intPtr);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_charStats);
-            *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_charStats);
+            *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -256,14 +256,14 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gauge);
-            nint intPtr = *(nint*)num;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gauge);
+            nint intPtr = *(nint*)fieldPointer;
             return intPtr == 0 ? null : new HorizontalGauge(intPtr);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gauge);
-            *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gauge);
+            *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -271,14 +271,14 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_medscan);
-            nint intPtr = *(nint*)num;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_medscan);
+            nint intPtr = *(nint*)fieldPointer;
             return intPtr == 0 ? null : new MedScanSystem(intPtr);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_medscan);
-            *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_medscan);
+            *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -286,15 +286,15 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanDuration);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanDuration);
             // Read straight from native memory, so the value is whatever the native code last
             // wrote, with no range checks.
-            return *(float*)num;
+            return *(float*)fieldPointer;
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanDuration);
-            *(float*)num = value;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanDuration);
+            *(float*)fieldPointer = value;
         }
     }
 
@@ -302,15 +302,15 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanTimer);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanTimer);
             // Stored as a raw float beside ScanDuration; writing it here changes what the native
             // FixedUpdate sees on its next step.
-            return *(float*)num;
+            return *(float*)fieldPointer;
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanTimer);
-            *(float*)num = value;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanTimer);
+            *(float*)fieldPointer = value;
         }
     }
 
@@ -318,15 +318,15 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_completeString);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_completeString);
             // Each read converts the native string to a new managed string, so repeated reads
             // allocate.
-            return IL2CPP.Il2CppStringToManaged(*(nint*)num);
+            return IL2CPP.Il2CppStringToManaged(*(nint*)fieldPointer);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_completeString);
-            *(nint*)num = IL2CPP.ManagedStringToIl2Cpp(value);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_completeString);
+            *(nint*)fieldPointer = IL2CPP.ManagedStringToIl2Cpp(value);
         }
     }
 
@@ -334,14 +334,14 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanSound);
-            nint intPtr = *(nint*)num;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanSound);
+            nint intPtr = *(nint*)fieldPointer;
             return intPtr == 0 ? null : new AudioClip(intPtr);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanSound);
-            *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanSound);
+            *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -349,14 +349,14 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextSound);
-            nint intPtr = *(nint*)num;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextSound);
+            nint intPtr = *(nint*)fieldPointer;
             return intPtr == 0 ? null : new AudioClip(intPtr);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextSound);
-            *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextSound);
+            *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -364,16 +364,16 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_walking);
-            nint intPtr = *(nint*)num;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_walking);
+            nint intPtr = *(nint*)fieldPointer;
             // Unity's Coroutine handle is wrapped by pointer, so a null here means no walk is
             // tracked on the native side.
             return intPtr == 0 ? null : new Coroutine(intPtr);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_walking);
-            *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_walking);
+            *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -381,15 +381,15 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state);
             // The enum is read in place as its raw underlying value, so a value the native code
             // writes that has no named member still comes through unchanged.
-            return *(MedScanMinigame.PositionState*)num;
+            return *(MedScanMinigame.PositionState*)fieldPointer;
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state);
-            *(MedScanMinigame.PositionState*)num = value;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state);
+            *(MedScanMinigame.PositionState*)fieldPointer = value;
         }
     }
 
@@ -450,9 +450,9 @@ public partial class MedScanMinigame : Minigame
                 nint intPtr = default;
                 // Both Current properties return whatever the iterator last yielded; a yield of
                 // null, as used to wait one frame, comes back as null here.
-                nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                nint num = value;
+                nint num = result;
                 return num == 0 ? null : new Il2CppSystem.Object(num);
             }
         }
@@ -476,9 +476,9 @@ public partial class MedScanMinigame : Minigame
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default;
-                nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                nint num = value;
+                nint num = result;
                 return num == 0 ? null : new Il2CppSystem.Object(num);
             }
         }
@@ -535,13 +535,13 @@ public partial class MedScanMinigame : Minigame
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                return *(int*)num;
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                return *(int*)fieldPointer;
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                *(int*)num = value;
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                *(int*)fieldPointer = value;
             }
         }
 
@@ -549,14 +549,14 @@ public partial class MedScanMinigame : Minigame
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                nint intPtr = *(nint*)num;
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                nint intPtr = *(nint*)fieldPointer;
                 return intPtr == 0 ? null : new Il2CppSystem.Object(intPtr);
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -564,16 +564,16 @@ public partial class MedScanMinigame : Minigame
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                nint intPtr = *(nint*)num;
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                nint intPtr = *(nint*)fieldPointer;
                 // Points back at the minigame that started the walk; each read returns a fresh
                 // wrapper around it.
                 return intPtr == 0 ? null : new MedScanMinigame(intPtr);
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
     }
@@ -631,9 +631,9 @@ public partial class MedScanMinigame : Minigame
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default;
-                nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                nint num = value;
+                nint num = result;
                 return num == 0 ? null : new Il2CppSystem.Object(num);
             }
         }
@@ -655,9 +655,9 @@ public partial class MedScanMinigame : Minigame
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default;
-                nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                nint num = value;
+                nint num = result;
                 return num == 0 ? null : new Il2CppSystem.Object(num);
             }
         }
@@ -709,13 +709,13 @@ public partial class MedScanMinigame : Minigame
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                return *(int*)num;
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                return *(int*)fieldPointer;
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                *(int*)num = value;
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                *(int*)fieldPointer = value;
             }
         }
 
@@ -723,14 +723,14 @@ public partial class MedScanMinigame : Minigame
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                nint intPtr = *(nint*)num;
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                nint intPtr = *(nint*)fieldPointer;
                 return intPtr == 0 ? null : new Il2CppSystem.Object(intPtr);
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -738,14 +738,14 @@ public partial class MedScanMinigame : Minigame
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                nint intPtr = *(nint*)num;
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                nint intPtr = *(nint*)fieldPointer;
                 return intPtr == 0 ? null : new MedScanMinigame(intPtr);
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
     }

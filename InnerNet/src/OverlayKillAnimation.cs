@@ -348,11 +348,11 @@ public class OverlayKillAnimation : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayKillAnimation.WaitForFinishIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayKillAnimation.WaitForFinishIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // MoveNext always unboxes the returned pointer, so it relies on the native MoveNext
             // returning a boxed bool; a zero pointer would not be caught here.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
         
         public unsafe Il2CppSystem.Object GenericCurrent

@@ -66,15 +66,15 @@ public class PlainDoor : SomeKindaDoor
             {
                 // The iterator's fields are located from this.Pointer plus the runtime offset.
                 // Unlike the door's accessors, this path does not check for a null pointer first.
-                var __ptr = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)));
-                return *(Int32*)__ptr;
+                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)));
+                return *(Int32*)fieldPointer;
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var __ptr = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)));
-                *(Int32*)__ptr = value;
+                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)));
+                *(Int32*)fieldPointer = value;
             }
         }
         
@@ -82,18 +82,18 @@ public class PlainDoor : SomeKindaDoor
         {
             get
             {
-                var __ptr2 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
-                var __result2 = *(IntPtr*)__ptr2;
+                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
+                var value = *(IntPtr*)fieldPointer;
                 // A zero value maps to null. Any other value is wrapped as a plain object,
                 // whatever its real runtime type.
-                return __result2 == IntPtr.Zero ? null : new Il2CppSystem.Object(__result2);
+                return value == IntPtr.Zero ? null : new Il2CppSystem.Object(value);
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var __ptr2 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
-                *(IntPtr*)__ptr2 = ((value == null) ? IntPtr.Zero : value.Pointer);
+                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
+                *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
             }
         }
         
@@ -101,18 +101,18 @@ public class PlainDoor : SomeKindaDoor
         {
             get
             {
-                var __ptr3 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
-                var __result3 = *(IntPtr*)__ptr3;
+                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
+                var value = *(IntPtr*)fieldPointer;
                 // The enclosing door is stored as a native reference and is rewrapped as a new
                 // PlainDoor on every read.
-                return __result3 == IntPtr.Zero ? null : new PlainDoor(__result3);
+                return value == IntPtr.Zero ? null : new PlainDoor(value);
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var __ptr3 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
-                *(IntPtr*)__ptr3 = ((value == null) ? IntPtr.Zero : value.Pointer);
+                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
+                *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
             }
         }
         
@@ -120,15 +120,15 @@ public class PlainDoor : SomeKindaDoor
         {
             get
             {
-                var __ptr4 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHort)));
-                return *(Boolean*)__ptr4;
+                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHort)));
+                return *(Boolean*)fieldPointer;
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var __ptr4 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHort)));
-                *(Boolean*)__ptr4 = value;
+                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHort)));
+                *(Boolean*)fieldPointer = value;
             }
         }
         
@@ -136,17 +136,17 @@ public class PlainDoor : SomeKindaDoor
         {
             get
             {
-                var __ptr5 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__s_5__2)));
+                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__s_5__2)));
                 // Value-type fields are copied straight out of native memory by size. This relies
                 // on Vector2 having the same layout in both worlds.
-                return *(Vector2*)__ptr5;
+                return *(Vector2*)fieldPointer;
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var __ptr5 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__s_5__2)));
-                *(Vector2*)__ptr5 = value;
+                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__s_5__2)));
+                *(Vector2*)fieldPointer = value;
             }
         }
         
@@ -154,15 +154,15 @@ public class PlainDoor : SomeKindaDoor
         {
             get
             {
-                var __ptr6 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3)));
-                return *(Single*)__ptr6;
+                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3)));
+                return *(Single*)fieldPointer;
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var __ptr6 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3)));
-                *(Single*)__ptr6 = value;
+                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3)));
+                *(Single*)fieldPointer = value;
             }
         }
         
@@ -492,15 +492,15 @@ public class PlainDoor : SomeKindaDoor
             // Offsets are fetched from the runtime on every access and are not cached. This keeps
             // each accessor correct against the loaded class layout, at the cost of a runtime call
             // per get or set.
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)));
-            return *(Int32*)__ptr;
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)));
+            return *(Int32*)fieldPointer;
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)));
-            *(Int32*)__ptr = value;
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)));
+            *(Int32*)fieldPointer = value;
         }
     }
     
@@ -510,15 +510,15 @@ public class PlainDoor : SomeKindaDoor
         {
             // The door's open or closed flag lives in native memory. Writing it here changes only
             // the stored value; it plays no animation or sound and moves no collider.
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Open)));
-            return *(Boolean*)__ptr;
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Open)));
+            return *(Boolean*)fieldPointer;
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Open)));
-            *(Boolean*)__ptr = value;
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Open)));
+            *(Boolean*)fieldPointer = value;
         }
     }
     
@@ -526,19 +526,19 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myCollider)));
-            var __result2 = *(IntPtr*)__ptr;
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myCollider)));
+            var value = *(IntPtr*)fieldPointer;
             // Object fields hold raw native references. A zero reference reads back as null, and
             // any other value is wrapped in a new managed object on each read, so two reads do not
             // return the same wrapper instance.
-            return __result2 == IntPtr.Zero ? null : new BoxCollider2D(__result2);
+            return value == IntPtr.Zero ? null : new BoxCollider2D(value);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myCollider)));
-            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myCollider)));
+            *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -546,16 +546,16 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator)));
-            var __result2 = *(IntPtr*)__ptr;
-            return __result2 == IntPtr.Zero ? null : new SpriteAnim(__result2);
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator)));
+            var value = *(IntPtr*)fieldPointer;
+            return value == IntPtr.Zero ? null : new SpriteAnim(value);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator)));
-            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator)));
+            *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -563,16 +563,16 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenDoorAnim)));
-            var __result2 = *(IntPtr*)__ptr;
-            return __result2 == IntPtr.Zero ? null : new AnimationClip(__result2);
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenDoorAnim)));
+            var value = *(IntPtr*)fieldPointer;
+            return value == IntPtr.Zero ? null : new AnimationClip(value);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenDoorAnim)));
-            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenDoorAnim)));
+            *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -580,16 +580,16 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseDoorAnim)));
-            var __result2 = *(IntPtr*)__ptr;
-            return __result2 == IntPtr.Zero ? null : new AnimationClip(__result2);
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseDoorAnim)));
+            var value = *(IntPtr*)fieldPointer;
+            return value == IntPtr.Zero ? null : new AnimationClip(value);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseDoorAnim)));
-            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseDoorAnim)));
+            *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -597,16 +597,16 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenSound)));
-            var __result2 = *(IntPtr*)__ptr;
-            return __result2 == IntPtr.Zero ? null : new AudioClip(__result2);
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenSound)));
+            var value = *(IntPtr*)fieldPointer;
+            return value == IntPtr.Zero ? null : new AudioClip(value);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenSound)));
-            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenSound)));
+            *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -614,16 +614,16 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseSound)));
-            var __result2 = *(IntPtr*)__ptr;
-            return __result2 == IntPtr.Zero ? null : new AudioClip(__result2);
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseSound)));
+            var value = *(IntPtr*)fieldPointer;
+            return value == IntPtr.Zero ? null : new AudioClip(value);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseSound)));
-            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseSound)));
+            *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -631,16 +631,16 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_size)));
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_size)));
             // Read as a raw 32-bit float, with no range check applied.
-            return *(Single*)__ptr;
+            return *(Single*)fieldPointer;
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_size)));
-            *(Single*)__ptr = value;
+            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_size)));
+            *(Single*)fieldPointer = value;
         }
     }
 }
