@@ -66,14 +66,14 @@ public class PlainDoor : SomeKindaDoor
             {
                 // The iterator's fields are located from this.Pointer plus the runtime offset.
                 // Unlike the door's accessors, this path does not check for a null pointer first.
-                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)));
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
                 return *(Int32*)fieldPointer;
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)));
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
                 *(Int32*)fieldPointer = value;
             }
         }
@@ -82,7 +82,7 @@ public class PlainDoor : SomeKindaDoor
         {
             get
             {
-                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
                 var value = *(IntPtr*)fieldPointer;
                 // A zero value maps to null. Any other value is wrapped as a plain object,
                 // whatever its real runtime type.
@@ -92,7 +92,7 @@ public class PlainDoor : SomeKindaDoor
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
                 *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
             }
         }
@@ -101,7 +101,7 @@ public class PlainDoor : SomeKindaDoor
         {
             get
             {
-                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                 var value = *(IntPtr*)fieldPointer;
                 // The enclosing door is stored as a native reference and is rewrapped as a new
                 // PlainDoor on every read.
@@ -111,7 +111,7 @@ public class PlainDoor : SomeKindaDoor
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                 *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
             }
         }
@@ -120,14 +120,14 @@ public class PlainDoor : SomeKindaDoor
         {
             get
             {
-                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHort)));
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHort);
                 return *(Boolean*)fieldPointer;
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHort)));
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHort);
                 *(Boolean*)fieldPointer = value;
             }
         }
@@ -136,7 +136,7 @@ public class PlainDoor : SomeKindaDoor
         {
             get
             {
-                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__s_5__2)));
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__s_5__2);
                 // Value-type fields are copied straight out of native memory by size. This relies
                 // on Vector2 having the same layout in both worlds.
                 return *(Vector2*)fieldPointer;
@@ -145,7 +145,7 @@ public class PlainDoor : SomeKindaDoor
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__s_5__2)));
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__s_5__2);
                 *(Vector2*)fieldPointer = value;
             }
         }
@@ -154,14 +154,14 @@ public class PlainDoor : SomeKindaDoor
         {
             get
             {
-                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3)));
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3);
                 return *(Single*)fieldPointer;
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var fieldPointer = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3)));
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3);
                 *(Single*)fieldPointer = value;
             }
         }
@@ -492,14 +492,14 @@ public class PlainDoor : SomeKindaDoor
             // Offsets are fetched from the runtime on every access and are not cached. This keeps
             // each accessor correct against the loaded class layout, at the cost of a runtime call
             // per get or set.
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id);
             return *(Int32*)fieldPointer;
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id);
             *(Int32*)fieldPointer = value;
         }
     }
@@ -510,14 +510,14 @@ public class PlainDoor : SomeKindaDoor
         {
             // The door's open or closed flag lives in native memory. Writing it here changes only
             // the stored value; it plays no animation or sound and moves no collider.
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Open)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Open);
             return *(Boolean*)fieldPointer;
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Open)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Open);
             *(Boolean*)fieldPointer = value;
         }
     }
@@ -526,7 +526,7 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myCollider)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myCollider);
             var value = *(IntPtr*)fieldPointer;
             // Object fields hold raw native references. A zero reference reads back as null, and
             // any other value is wrapped in a new managed object on each read, so two reads do not
@@ -537,7 +537,7 @@ public class PlainDoor : SomeKindaDoor
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myCollider)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myCollider);
             *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
@@ -546,7 +546,7 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator);
             var value = *(IntPtr*)fieldPointer;
             return value == IntPtr.Zero ? null : new SpriteAnim(value);
         }
@@ -554,7 +554,7 @@ public class PlainDoor : SomeKindaDoor
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator);
             *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
@@ -563,7 +563,7 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenDoorAnim)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenDoorAnim);
             var value = *(IntPtr*)fieldPointer;
             return value == IntPtr.Zero ? null : new AnimationClip(value);
         }
@@ -571,7 +571,7 @@ public class PlainDoor : SomeKindaDoor
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenDoorAnim)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenDoorAnim);
             *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
@@ -580,7 +580,7 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseDoorAnim)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseDoorAnim);
             var value = *(IntPtr*)fieldPointer;
             return value == IntPtr.Zero ? null : new AnimationClip(value);
         }
@@ -588,7 +588,7 @@ public class PlainDoor : SomeKindaDoor
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseDoorAnim)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseDoorAnim);
             *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
@@ -597,7 +597,7 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenSound)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenSound);
             var value = *(IntPtr*)fieldPointer;
             return value == IntPtr.Zero ? null : new AudioClip(value);
         }
@@ -605,7 +605,7 @@ public class PlainDoor : SomeKindaDoor
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenSound)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenSound);
             *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
@@ -614,7 +614,7 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseSound)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseSound);
             var value = *(IntPtr*)fieldPointer;
             return value == IntPtr.Zero ? null : new AudioClip(value);
         }
@@ -622,7 +622,7 @@ public class PlainDoor : SomeKindaDoor
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseSound)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseSound);
             *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
@@ -631,7 +631,7 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_size)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_size);
             // Read as a raw 32-bit float, with no range check applied.
             return *(Single*)fieldPointer;
         }
@@ -639,7 +639,7 @@ public class PlainDoor : SomeKindaDoor
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var fieldPointer = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_size)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_size);
             *(Single*)fieldPointer = value;
         }
     }
