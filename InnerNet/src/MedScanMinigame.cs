@@ -75,10 +75,9 @@ public partial class MedScanMinigame : Minigame
         // WalkToOffset is never reached from here.
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WalkToOffset_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        nint intPtr2 = result;
         // A zero return means the native method gave no enumerator, which becomes null rather than
         // a wrapper around an empty pointer.
-        return intPtr2 == 0 ? null : new Il2CppSystem.Collections.IEnumerator(intPtr2);
+        return result == 0 ? null : new Il2CppSystem.Collections.IEnumerator(result);
     }
 
     [CallerCount(0)]
@@ -91,10 +90,9 @@ public partial class MedScanMinigame : Minigame
         // arguments.
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WalkToPad_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        nint intPtr2 = result;
         // The returned enumerator only walks the player when something iterates it, for example
         // when it is started as a coroutine; calling this alone moves nothing.
-        return intPtr2 == 0 ? null : new Il2CppSystem.Collections.IEnumerator(intPtr2);
+        return result == 0 ? null : new Il2CppSystem.Collections.IEnumerator(result);
     }
 
     [CallerCount(0)]
@@ -188,10 +186,9 @@ public partial class MedScanMinigame : Minigame
             // Static fields are read through the runtime into a local slot rather than by offset
             // from an instance, since they do not live in any object.
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ColorNames, &value);
-            nint intPtr = value;
             // An unset array reads as null; otherwise each get builds a new wrapper over the same
             // native array, so two reads are not reference-equal.
-            return intPtr == 0 ? null : new Il2CppStructArray<StringNames>(intPtr);
+            return value == 0 ? null : new Il2CppStructArray<StringNames>(value);
         }
         set
         {
@@ -206,10 +203,9 @@ public partial class MedScanMinigame : Minigame
         {
             nint value;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BloodTypes, &value);
-            nint intPtr = value;
             // Elements are converted to managed strings as they are read, so changes made to a
             // returned managed string do not reach the native array.
-            return intPtr == 0 ? null : new Il2CppStringArray(intPtr);
+            return value == 0 ? null : new Il2CppStringArray(value);
         }
         set
         {
@@ -452,8 +448,7 @@ public partial class MedScanMinigame : Minigame
                 // null, as used to wait one frame, comes back as null here.
                 nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                nint num = result;
-                return num == 0 ? null : new Il2CppSystem.Object(num);
+                return result == 0 ? null : new Il2CppSystem.Object(result);
             }
         }
 
@@ -478,8 +473,7 @@ public partial class MedScanMinigame : Minigame
                 nint intPtr = default;
                 nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                nint num = result;
-                return num == 0 ? null : new Il2CppSystem.Object(num);
+                return result == 0 ? null : new Il2CppSystem.Object(result);
             }
         }
 
@@ -633,8 +627,7 @@ public partial class MedScanMinigame : Minigame
                 nint intPtr = default;
                 nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                nint num = result;
-                return num == 0 ? null : new Il2CppSystem.Object(num);
+                return result == 0 ? null : new Il2CppSystem.Object(result);
             }
         }
 
@@ -657,8 +650,7 @@ public partial class MedScanMinigame : Minigame
                 nint intPtr = default;
                 nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                nint num = result;
-                return num == 0 ? null : new Il2CppSystem.Object(num);
+                return result == 0 ? null : new Il2CppSystem.Object(result);
             }
         }
 

@@ -20,7 +20,7 @@ public class OverlayKillAnimation : MonoBehaviour
         // PlayerInfo reaches the native method as a zero pointer rather than failing here.
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(kInfo);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(vInfo);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(OverlayKillAnimation.NativeMethodInfoPtr_Begin_Public_Void_PlayerInfo_PlayerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(OverlayKillAnimation.NativeMethodInfoPtr_Begin_Public_Void_PlayerInfo_PlayerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         // A native exception comes back through exc and is rethrown here as a managed exception,
         // so a failure in the native Begin surfaces to the caller instead of being lost.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -32,8 +32,7 @@ public class OverlayKillAnimation : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         // A null argument pointer is passed because the native method takes no parameters.
-        IntPtr* ptr = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(OverlayKillAnimation.NativeMethodInfoPtr_SetHatFloor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(OverlayKillAnimation.NativeMethodInfoPtr_SetHatFloor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -42,8 +41,7 @@ public class OverlayKillAnimation : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* ptr = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(OverlayKillAnimation.NativeMethodInfoPtr_PlayKillSound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(OverlayKillAnimation.NativeMethodInfoPtr_PlayKillSound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -52,8 +50,7 @@ public class OverlayKillAnimation : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OverlayKillAnimation.NativeMethodInfoPtr_WaitForFinish_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OverlayKillAnimation.NativeMethodInfoPtr_WaitForFinish_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero native result maps to null; otherwise the pointer is wrapped in a new
         // Il2CppSystem.Collections.IEnumerator, so each call yields a new managed wrapper around
@@ -69,8 +66,7 @@ public class OverlayKillAnimation : MonoBehaviour
     public unsafe OverlayKillAnimation() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OverlayKillAnimation>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IntPtr* ptr = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(OverlayKillAnimation.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(OverlayKillAnimation.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -259,8 +255,7 @@ public class OverlayKillAnimation : MonoBehaviour
         public unsafe BeginClosure() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OverlayKillAnimation.BeginClosure>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            IntPtr* ptr = null;
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(OverlayKillAnimation.BeginClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(OverlayKillAnimation.BeginClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -273,7 +268,7 @@ public class OverlayKillAnimation : MonoBehaviour
             // as zero.
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(b);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(OverlayKillAnimation.BeginClosure.NativeMethodInfoPtr__Begin_b__0_Internal_Void_SpriteRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(OverlayKillAnimation.BeginClosure.NativeMethodInfoPtr__Begin_b__0_Internal_Void_SpriteRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -334,11 +329,10 @@ public class OverlayKillAnimation : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* ptr = null;
             // Dispose, MoveNext, Reset and both Current getters resolve the virtual method on the
             // live object through il2cpp_object_get_virtual_method before invoking, because these
             // are explicit interface implementations on the native iterator.
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayKillAnimation.WaitForFinishIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayKillAnimation.WaitForFinishIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -347,8 +341,7 @@ public class OverlayKillAnimation : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* ptr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayKillAnimation.WaitForFinishIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayKillAnimation.WaitForFinishIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // MoveNext always unboxes the returned pointer, so it relies on the native MoveNext
             // returning a boxed bool; a zero pointer would not be caught here.
@@ -362,8 +355,7 @@ public class OverlayKillAnimation : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayKillAnimation.WaitForFinishIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayKillAnimation.WaitForFinishIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
             }
@@ -374,8 +366,7 @@ public class OverlayKillAnimation : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* ptr = null;
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayKillAnimation.WaitForFinishIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayKillAnimation.WaitForFinishIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -386,8 +377,7 @@ public class OverlayKillAnimation : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayKillAnimation.WaitForFinishIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayKillAnimation.WaitForFinishIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
             }
@@ -423,7 +413,7 @@ public class OverlayKillAnimation : MonoBehaviour
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = (IntPtr)(&State);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(OverlayKillAnimation.WaitForFinishIterator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(OverlayKillAnimation.WaitForFinishIterator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -47,7 +47,7 @@ public class PlainDoor : SomeKindaDoor
             System.IntPtr exc = default(System.IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1 * IntPtr.Size];
             *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = (IntPtr)(&__1__state);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -187,11 +187,10 @@ public class PlainDoor : SomeKindaDoor
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default(System.IntPtr);
-            IntPtr* intPtr = null;
             // Dispose is looked up on the object's actual runtime class and then invoked. A
             // managed exception raised inside the call comes back in exc and is rethrown on the
             // next line.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -203,9 +202,8 @@ public class PlainDoor : SomeKindaDoor
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default(System.IntPtr);
-            IntPtr* intPtr = null;
             // MoveNext takes no arguments, so the argument array is null.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns value types boxed, so the bool has to be unboxed before it is
             // read. This assumes a non-null box is always returned.
@@ -221,8 +219,7 @@ public class PlainDoor : SomeKindaDoor
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default(System.IntPtr);
-                IntPtr* intPtr = null;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A null native reference maps to a C# null, so callers never receive a wrapper
                 // around a zero pointer.
@@ -230,8 +227,7 @@ public class PlainDoor : SomeKindaDoor
                 {
                     return null;
                 }
-                IntPtr pointer = returnValue;
-                return new Il2CppSystem.Object(pointer);
+                return new Il2CppSystem.Object(returnValue);
             }
         }
         
@@ -243,10 +239,9 @@ public class PlainDoor : SomeKindaDoor
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default(System.IntPtr);
-            IntPtr* intPtr = null;
             // Reset is forwarded unchanged. Whatever the native enumerator does on Reset,
             // including throwing, surfaces through exc.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -257,15 +252,13 @@ public class PlainDoor : SomeKindaDoor
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default(System.IntPtr);
-                IntPtr* intPtr = null;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 if (!(returnValue != IntPtr.Zero))
                 {
                     return null;
                 }
-                IntPtr pointer = returnValue;
-                return new Il2CppSystem.Object(pointer);
+                return new Il2CppSystem.Object(returnValue);
             }
         }
         
@@ -306,11 +299,10 @@ public class PlainDoor : SomeKindaDoor
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default(System.IntPtr);
-        IntPtr* intPtr = null;
         // Start is invoked directly through its method pointer with no virtual lookup. This
         // differs from Serialize, Deserialize and Dispose, which resolve the override on the
         // runtime class first.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -321,7 +313,7 @@ public class PlainDoor : SomeKindaDoor
         System.IntPtr exc = default(System.IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1 * IntPtr.Size];
         *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = (IntPtr)(&open);
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetDoorway_Public_Virtual_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetDoorway_Public_Virtual_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -338,8 +330,7 @@ public class PlainDoor : SomeKindaDoor
         {
             return null;
         }
-        IntPtr pointer = returnValue;
-        return new Il2CppSystem.Collections.IEnumerator(pointer);
+        return new Il2CppSystem.Collections.IEnumerator(returnValue);
     }
     
     [CallerCount(0)]
@@ -350,7 +341,7 @@ public class PlainDoor : SomeKindaDoor
         IntPtr* intPtr = stackalloc IntPtr[2 * IntPtr.Size];
         *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = IL2CPP.Il2CppObjectBaseToPtr(source);
         *(IntPtr*)((ulong)intPtr + (ulong)(1 * IntPtr.Size)) = (IntPtr)(&dt);
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoorDynamics_Private_Void_AudioSource_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoorDynamics_Private_Void_AudioSource_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -369,7 +360,7 @@ public class PlainDoor : SomeKindaDoor
         // Serialize is virtual, so the override is resolved on this object's runtime class before
         // it is invoked. A subclass's override therefore runs, not necessarily the one on this
         // type.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_New_Void_MessageWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_New_Void_MessageWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -386,7 +377,7 @@ public class PlainDoor : SomeKindaDoor
         *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = IL2CPP.Il2CppObjectBaseToPtr(reader);
         // Deserialize is resolved virtually in the same way, so the read path and the write path
         // both go to the most-derived implementation.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Virtual_New_Void_MessageReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Virtual_New_Void_MessageReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -410,10 +401,9 @@ public class PlainDoor : SomeKindaDoor
     public unsafe PlainDoor() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlainDoor>.NativeClassPtr))
     {
         System.IntPtr exc = default(System.IntPtr);
-        IntPtr* intPtr = null;
         // Without this call the native fields would stay at their zero defaults, because
         // allocation alone runs no constructor.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
