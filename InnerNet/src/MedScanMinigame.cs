@@ -73,12 +73,11 @@ public partial class MedScanMinigame : Minigame
         nint intPtr = default;
         // Called directly by method info, not through the virtual table, so a subclass override of
         // WalkToOffset is never reached from here.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WalkToOffset_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WalkToOffset_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        nint intPtr2 = num;
         // A zero return means the native method gave no enumerator, which becomes null rather than
         // a wrapper around an empty pointer.
-        return intPtr2 == 0 ? null : new Il2CppSystem.Collections.IEnumerator(intPtr2);
+        return result == 0 ? null : new Il2CppSystem.Collections.IEnumerator(result);
     }
 
     [CallerCount(0)]
@@ -89,12 +88,11 @@ public partial class MedScanMinigame : Minigame
         nint intPtr = default;
         // Like WalkToOffset, this invokes the exact method with no virtual lookup and no
         // arguments.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WalkToPad_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WalkToPad_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        nint intPtr2 = num;
         // The returned enumerator only walks the player when something iterates it, for example
         // when it is started as a coroutine; calling this alone moves nothing.
-        return intPtr2 == 0 ? null : new Il2CppSystem.Collections.IEnumerator(intPtr2);
+        return result == 0 ? null : new Il2CppSystem.Collections.IEnumerator(result);
     }
 
     [CallerCount(0)]
@@ -188,10 +186,9 @@ public partial class MedScanMinigame : Minigame
             // Static fields are read through the runtime into a local slot rather than by offset
             // from an instance, since they do not live in any object.
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ColorNames, &value);
-            nint intPtr = value;
             // An unset array reads as null; otherwise each get builds a new wrapper over the same
             // native array, so two reads are not reference-equal.
-            return intPtr == 0 ? null : new Il2CppStructArray<StringNames>(intPtr);
+            return value == 0 ? null : new Il2CppStructArray<StringNames>(value);
         }
         set
         {
@@ -206,10 +203,9 @@ public partial class MedScanMinigame : Minigame
         {
             nint value;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BloodTypes, &value);
-            nint intPtr = value;
             // Elements are converted to managed strings as they are read, so changes made to a
             // returned managed string do not reach the native array.
-            return intPtr == 0 ? null : new Il2CppStringArray(intPtr);
+            return value == 0 ? null : new Il2CppStringArray(value);
         }
         set
         {
@@ -224,16 +220,16 @@ public partial class MedScanMinigame : Minigame
             // The field's byte offset within the native object is added to the object's address;
             // the offset comes from runtime metadata, so it stays right if the native layout
             // shifts.
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text);
-            nint intPtr = *(nint*)num;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text);
+            nint intPtr = *(nint*)fieldPointer;
             // Each read wraps the stored pointer anew; a zero pointer, such as an unassigned scene
             // reference, becomes null.
             return intPtr == 0 ? null : new TextMeshPro(intPtr);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text);
-            *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text);
+            *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -241,14 +237,14 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_charStats);
-            nint intPtr = *(nint*)num;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_charStats);
+            nint intPtr = *(nint*)fieldPointer;
             return intPtr == 0 ? null : new TextMeshPro(intPtr);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_charStats);
-            *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_charStats);
+            *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -256,14 +252,14 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gauge);
-            nint intPtr = *(nint*)num;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gauge);
+            nint intPtr = *(nint*)fieldPointer;
             return intPtr == 0 ? null : new HorizontalGauge(intPtr);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gauge);
-            *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gauge);
+            *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -271,14 +267,14 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_medscan);
-            nint intPtr = *(nint*)num;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_medscan);
+            nint intPtr = *(nint*)fieldPointer;
             return intPtr == 0 ? null : new MedScanSystem(intPtr);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_medscan);
-            *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_medscan);
+            *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -286,15 +282,15 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanDuration);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanDuration);
             // Read straight from native memory, so the value is whatever the native code last
             // wrote, with no range checks.
-            return *(float*)num;
+            return *(float*)fieldPointer;
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanDuration);
-            *(float*)num = value;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanDuration);
+            *(float*)fieldPointer = value;
         }
     }
 
@@ -302,15 +298,15 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanTimer);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanTimer);
             // Stored as a raw float beside ScanDuration; writing it here changes what the native
             // FixedUpdate sees on its next step.
-            return *(float*)num;
+            return *(float*)fieldPointer;
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanTimer);
-            *(float*)num = value;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanTimer);
+            *(float*)fieldPointer = value;
         }
     }
 
@@ -318,15 +314,15 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_completeString);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_completeString);
             // Each read converts the native string to a new managed string, so repeated reads
             // allocate.
-            return IL2CPP.Il2CppStringToManaged(*(nint*)num);
+            return IL2CPP.Il2CppStringToManaged(*(nint*)fieldPointer);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_completeString);
-            *(nint*)num = IL2CPP.ManagedStringToIl2Cpp(value);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_completeString);
+            *(nint*)fieldPointer = IL2CPP.ManagedStringToIl2Cpp(value);
         }
     }
 
@@ -334,14 +330,14 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanSound);
-            nint intPtr = *(nint*)num;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanSound);
+            nint intPtr = *(nint*)fieldPointer;
             return intPtr == 0 ? null : new AudioClip(intPtr);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanSound);
-            *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScanSound);
+            *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -349,14 +345,14 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextSound);
-            nint intPtr = *(nint*)num;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextSound);
+            nint intPtr = *(nint*)fieldPointer;
             return intPtr == 0 ? null : new AudioClip(intPtr);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextSound);
-            *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextSound);
+            *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -364,16 +360,16 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_walking);
-            nint intPtr = *(nint*)num;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_walking);
+            nint intPtr = *(nint*)fieldPointer;
             // Unity's Coroutine handle is wrapped by pointer, so a null here means no walk is
             // tracked on the native side.
             return intPtr == 0 ? null : new Coroutine(intPtr);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_walking);
-            *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_walking);
+            *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -381,15 +377,15 @@ public partial class MedScanMinigame : Minigame
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state);
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state);
             // The enum is read in place as its raw underlying value, so a value the native code
             // writes that has no named member still comes through unchanged.
-            return *(MedScanMinigame.PositionState*)num;
+            return *(MedScanMinigame.PositionState*)fieldPointer;
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state);
-            *(MedScanMinigame.PositionState*)num = value;
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state);
+            *(MedScanMinigame.PositionState*)fieldPointer = value;
         }
     }
 
@@ -450,10 +446,9 @@ public partial class MedScanMinigame : Minigame
                 nint intPtr = default;
                 // Both Current properties return whatever the iterator last yielded; a yield of
                 // null, as used to wait one frame, comes back as null here.
-                nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                nint num = value;
-                return num == 0 ? null : new Il2CppSystem.Object(num);
+                return result == 0 ? null : new Il2CppSystem.Object(result);
             }
         }
 
@@ -476,10 +471,9 @@ public partial class MedScanMinigame : Minigame
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default;
-                nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                nint num = value;
-                return num == 0 ? null : new Il2CppSystem.Object(num);
+                return result == 0 ? null : new Il2CppSystem.Object(result);
             }
         }
 
@@ -535,13 +529,13 @@ public partial class MedScanMinigame : Minigame
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                return *(int*)num;
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                return *(int*)fieldPointer;
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                *(int*)num = value;
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                *(int*)fieldPointer = value;
             }
         }
 
@@ -549,14 +543,14 @@ public partial class MedScanMinigame : Minigame
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                nint intPtr = *(nint*)num;
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                nint intPtr = *(nint*)fieldPointer;
                 return intPtr == 0 ? null : new Il2CppSystem.Object(intPtr);
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -564,16 +558,16 @@ public partial class MedScanMinigame : Minigame
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                nint intPtr = *(nint*)num;
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                nint intPtr = *(nint*)fieldPointer;
                 // Points back at the minigame that started the walk; each read returns a fresh
                 // wrapper around it.
                 return intPtr == 0 ? null : new MedScanMinigame(intPtr);
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
     }
@@ -631,10 +625,9 @@ public partial class MedScanMinigame : Minigame
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default;
-                nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                nint num = value;
-                return num == 0 ? null : new Il2CppSystem.Object(num);
+                return result == 0 ? null : new Il2CppSystem.Object(result);
             }
         }
 
@@ -655,10 +648,9 @@ public partial class MedScanMinigame : Minigame
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default;
-                nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                nint num = value;
-                return num == 0 ? null : new Il2CppSystem.Object(num);
+                return result == 0 ? null : new Il2CppSystem.Object(result);
             }
         }
 
@@ -709,13 +701,13 @@ public partial class MedScanMinigame : Minigame
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                return *(int*)num;
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                return *(int*)fieldPointer;
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                *(int*)num = value;
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                *(int*)fieldPointer = value;
             }
         }
 
@@ -723,14 +715,14 @@ public partial class MedScanMinigame : Minigame
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                nint intPtr = *(nint*)num;
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                nint intPtr = *(nint*)fieldPointer;
                 return intPtr == 0 ? null : new Il2CppSystem.Object(intPtr);
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -738,14 +730,14 @@ public partial class MedScanMinigame : Minigame
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                nint intPtr = *(nint*)num;
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                nint intPtr = *(nint*)fieldPointer;
                 return intPtr == 0 ? null : new MedScanMinigame(intPtr);
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                *(nint*)num = IL2CPP.Il2CppObjectBaseToPtr(value);
+                nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                *(nint*)fieldPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
     }

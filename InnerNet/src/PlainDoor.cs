@@ -47,7 +47,7 @@ public class PlainDoor : SomeKindaDoor
             System.IntPtr exc = default(System.IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1 * IntPtr.Size];
             *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = (IntPtr)(&__1__state);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -66,15 +66,15 @@ public class PlainDoor : SomeKindaDoor
             {
                 // The iterator's fields are located from this.Pointer plus the runtime offset.
                 // Unlike the door's accessors, this path does not check for a null pointer first.
-                var __ptr = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)));
-                return *(Int32*)__ptr;
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                return *(Int32*)fieldPointer;
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var __ptr = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)));
-                *(Int32*)__ptr = value;
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                *(Int32*)fieldPointer = value;
             }
         }
         
@@ -82,18 +82,18 @@ public class PlainDoor : SomeKindaDoor
         {
             get
             {
-                var __ptr2 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
-                var __result2 = *(IntPtr*)__ptr2;
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                var value = *(IntPtr*)fieldPointer;
                 // A zero value maps to null. Any other value is wrapped as a plain object,
                 // whatever its real runtime type.
-                return __result2 == IntPtr.Zero ? null : new Il2CppSystem.Object(__result2);
+                return value == IntPtr.Zero ? null : new Il2CppSystem.Object(value);
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var __ptr2 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
-                *(IntPtr*)__ptr2 = ((value == null) ? IntPtr.Zero : value.Pointer);
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
             }
         }
         
@@ -101,18 +101,18 @@ public class PlainDoor : SomeKindaDoor
         {
             get
             {
-                var __ptr3 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
-                var __result3 = *(IntPtr*)__ptr3;
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                var value = *(IntPtr*)fieldPointer;
                 // The enclosing door is stored as a native reference and is rewrapped as a new
                 // PlainDoor on every read.
-                return __result3 == IntPtr.Zero ? null : new PlainDoor(__result3);
+                return value == IntPtr.Zero ? null : new PlainDoor(value);
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var __ptr3 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
-                *(IntPtr*)__ptr3 = ((value == null) ? IntPtr.Zero : value.Pointer);
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
             }
         }
         
@@ -120,15 +120,15 @@ public class PlainDoor : SomeKindaDoor
         {
             get
             {
-                var __ptr4 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHort)));
-                return *(Boolean*)__ptr4;
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHort);
+                return *(Boolean*)fieldPointer;
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var __ptr4 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHort)));
-                *(Boolean*)__ptr4 = value;
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHort);
+                *(Boolean*)fieldPointer = value;
             }
         }
         
@@ -136,17 +136,17 @@ public class PlainDoor : SomeKindaDoor
         {
             get
             {
-                var __ptr5 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__s_5__2)));
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__s_5__2);
                 // Value-type fields are copied straight out of native memory by size. This relies
                 // on Vector2 having the same layout in both worlds.
-                return *(Vector2*)__ptr5;
+                return *(Vector2*)fieldPointer;
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var __ptr5 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__s_5__2)));
-                *(Vector2*)__ptr5 = value;
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__s_5__2);
+                *(Vector2*)fieldPointer = value;
             }
         }
         
@@ -154,15 +154,15 @@ public class PlainDoor : SomeKindaDoor
         {
             get
             {
-                var __ptr6 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3)));
-                return *(Single*)__ptr6;
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3);
+                return *(Single*)fieldPointer;
             }
             
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set
             {
-                var __ptr6 = ((IntPtr)(this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3)));
-                *(Single*)__ptr6 = value;
+                var fieldPointer = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__3);
+                *(Single*)fieldPointer = value;
             }
         }
         
@@ -187,11 +187,10 @@ public class PlainDoor : SomeKindaDoor
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default(System.IntPtr);
-            IntPtr* intPtr = null;
             // Dispose is looked up on the object's actual runtime class and then invoked. A
             // managed exception raised inside the call comes back in exc and is rethrown on the
             // next line.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -203,9 +202,8 @@ public class PlainDoor : SomeKindaDoor
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default(System.IntPtr);
-            IntPtr* intPtr = null;
             // MoveNext takes no arguments, so the argument array is null.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns value types boxed, so the bool has to be unboxed before it is
             // read. This assumes a non-null box is always returned.
@@ -221,8 +219,7 @@ public class PlainDoor : SomeKindaDoor
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default(System.IntPtr);
-                IntPtr* intPtr = null;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A null native reference maps to a C# null, so callers never receive a wrapper
                 // around a zero pointer.
@@ -230,8 +227,7 @@ public class PlainDoor : SomeKindaDoor
                 {
                     return null;
                 }
-                IntPtr pointer = returnValue;
-                return new Il2CppSystem.Object(pointer);
+                return new Il2CppSystem.Object(returnValue);
             }
         }
         
@@ -243,10 +239,9 @@ public class PlainDoor : SomeKindaDoor
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default(System.IntPtr);
-            IntPtr* intPtr = null;
             // Reset is forwarded unchanged. Whatever the native enumerator does on Reset,
             // including throwing, surfaces through exc.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -257,15 +252,13 @@ public class PlainDoor : SomeKindaDoor
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default(System.IntPtr);
-                IntPtr* intPtr = null;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 if (!(returnValue != IntPtr.Zero))
                 {
                     return null;
                 }
-                IntPtr pointer = returnValue;
-                return new Il2CppSystem.Object(pointer);
+                return new Il2CppSystem.Object(returnValue);
             }
         }
         
@@ -306,11 +299,10 @@ public class PlainDoor : SomeKindaDoor
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default(System.IntPtr);
-        IntPtr* intPtr = null;
         // Start is invoked directly through its method pointer with no virtual lookup. This
         // differs from Serialize, Deserialize and Dispose, which resolve the override on the
         // runtime class first.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -321,7 +313,7 @@ public class PlainDoor : SomeKindaDoor
         System.IntPtr exc = default(System.IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1 * IntPtr.Size];
         *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = (IntPtr)(&open);
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetDoorway_Public_Virtual_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetDoorway_Public_Virtual_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -338,8 +330,7 @@ public class PlainDoor : SomeKindaDoor
         {
             return null;
         }
-        IntPtr pointer = returnValue;
-        return new Il2CppSystem.Collections.IEnumerator(pointer);
+        return new Il2CppSystem.Collections.IEnumerator(returnValue);
     }
     
     [CallerCount(0)]
@@ -350,7 +341,7 @@ public class PlainDoor : SomeKindaDoor
         IntPtr* intPtr = stackalloc IntPtr[2 * IntPtr.Size];
         *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = IL2CPP.Il2CppObjectBaseToPtr(source);
         *(IntPtr*)((ulong)intPtr + (ulong)(1 * IntPtr.Size)) = (IntPtr)(&dt);
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoorDynamics_Private_Void_AudioSource_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoorDynamics_Private_Void_AudioSource_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -369,7 +360,7 @@ public class PlainDoor : SomeKindaDoor
         // Serialize is virtual, so the override is resolved on this object's runtime class before
         // it is invoked. A subclass's override therefore runs, not necessarily the one on this
         // type.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_New_Void_MessageWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_New_Void_MessageWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -386,7 +377,7 @@ public class PlainDoor : SomeKindaDoor
         *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = IL2CPP.Il2CppObjectBaseToPtr(reader);
         // Deserialize is resolved virtually in the same way, so the read path and the write path
         // both go to the most-derived implementation.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Virtual_New_Void_MessageReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Virtual_New_Void_MessageReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -410,10 +401,9 @@ public class PlainDoor : SomeKindaDoor
     public unsafe PlainDoor() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlainDoor>.NativeClassPtr))
     {
         System.IntPtr exc = default(System.IntPtr);
-        IntPtr* intPtr = null;
         // Without this call the native fields would stay at their zero defaults, because
         // allocation alone runs no constructor.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -492,15 +482,15 @@ public class PlainDoor : SomeKindaDoor
             // Offsets are fetched from the runtime on every access and are not cached. This keeps
             // each accessor correct against the loaded class layout, at the cost of a runtime call
             // per get or set.
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)));
-            return *(Int32*)__ptr;
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id);
+            return *(Int32*)fieldPointer;
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)));
-            *(Int32*)__ptr = value;
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id);
+            *(Int32*)fieldPointer = value;
         }
     }
     
@@ -510,15 +500,15 @@ public class PlainDoor : SomeKindaDoor
         {
             // The door's open or closed flag lives in native memory. Writing it here changes only
             // the stored value; it plays no animation or sound and moves no collider.
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Open)));
-            return *(Boolean*)__ptr;
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Open);
+            return *(Boolean*)fieldPointer;
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Open)));
-            *(Boolean*)__ptr = value;
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Open);
+            *(Boolean*)fieldPointer = value;
         }
     }
     
@@ -526,19 +516,19 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myCollider)));
-            var __result2 = *(IntPtr*)__ptr;
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myCollider);
+            var value = *(IntPtr*)fieldPointer;
             // Object fields hold raw native references. A zero reference reads back as null, and
             // any other value is wrapped in a new managed object on each read, so two reads do not
             // return the same wrapper instance.
-            return __result2 == IntPtr.Zero ? null : new BoxCollider2D(__result2);
+            return value == IntPtr.Zero ? null : new BoxCollider2D(value);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myCollider)));
-            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myCollider);
+            *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -546,16 +536,16 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator)));
-            var __result2 = *(IntPtr*)__ptr;
-            return __result2 == IntPtr.Zero ? null : new SpriteAnim(__result2);
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator);
+            var value = *(IntPtr*)fieldPointer;
+            return value == IntPtr.Zero ? null : new SpriteAnim(value);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator)));
-            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator);
+            *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -563,16 +553,16 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenDoorAnim)));
-            var __result2 = *(IntPtr*)__ptr;
-            return __result2 == IntPtr.Zero ? null : new AnimationClip(__result2);
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenDoorAnim);
+            var value = *(IntPtr*)fieldPointer;
+            return value == IntPtr.Zero ? null : new AnimationClip(value);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenDoorAnim)));
-            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenDoorAnim);
+            *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -580,16 +570,16 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseDoorAnim)));
-            var __result2 = *(IntPtr*)__ptr;
-            return __result2 == IntPtr.Zero ? null : new AnimationClip(__result2);
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseDoorAnim);
+            var value = *(IntPtr*)fieldPointer;
+            return value == IntPtr.Zero ? null : new AnimationClip(value);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseDoorAnim)));
-            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseDoorAnim);
+            *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -597,16 +587,16 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenSound)));
-            var __result2 = *(IntPtr*)__ptr;
-            return __result2 == IntPtr.Zero ? null : new AudioClip(__result2);
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenSound);
+            var value = *(IntPtr*)fieldPointer;
+            return value == IntPtr.Zero ? null : new AudioClip(value);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenSound)));
-            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OpenSound);
+            *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -614,16 +604,16 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseSound)));
-            var __result2 = *(IntPtr*)__ptr;
-            return __result2 == IntPtr.Zero ? null : new AudioClip(__result2);
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseSound);
+            var value = *(IntPtr*)fieldPointer;
+            return value == IntPtr.Zero ? null : new AudioClip(value);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseSound)));
-            *(IntPtr*)__ptr = ((value == null) ? IntPtr.Zero : value.Pointer);
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseSound);
+            *(IntPtr*)fieldPointer = ((value == null) ? IntPtr.Zero : value.Pointer);
         }
     }
     
@@ -631,16 +621,16 @@ public class PlainDoor : SomeKindaDoor
     {
         get
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_size)));
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_size);
             // Read as a raw 32-bit float, with no range check applied.
-            return *(Single*)__ptr;
+            return *(Single*)fieldPointer;
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            var __ptr = ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_size)));
-            *(Single*)__ptr = value;
+            var fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_size);
+            *(Single*)fieldPointer = value;
         }
     }
 }
