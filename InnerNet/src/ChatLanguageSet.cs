@@ -69,7 +69,7 @@ public class ChatLanguageSet : Il2CppSystem.Object
 		ChatLanguageSet.NativeMethodInfoPtr_GetString_Public_String_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChatLanguageSet>.NativeClassPtr, 100664890);
 	}
 
-	public ChatLanguageSet(IntPtr a) : base(a)
+	public ChatLanguageSet(IntPtr pointer) : base(pointer)
 	{
 	}
 
@@ -86,11 +86,11 @@ public class ChatLanguageSet : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr zero;
-			IL2CPP.il2cpp_field_static_get_value(ChatLanguageSet.NativeFieldInfoPtr_Instance, (void*)(&zero));
+			IntPtr intPtr;
+			IL2CPP.il2cpp_field_static_get_value(ChatLanguageSet.NativeFieldInfoPtr_Instance, (void*)(&intPtr));
 			// A zero native field reads as null. Each read builds a new wrapper, so compare the
 			// underlying pointers, not the wrapper references.
-			return (!(zero == IntPtr.Zero)) ? new ChatLanguageSet(zero) : null;
+			return (!(intPtr == IntPtr.Zero)) ? new ChatLanguageSet(intPtr) : null;
 		}
 		set
 		{

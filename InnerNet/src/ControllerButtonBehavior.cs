@@ -12,7 +12,7 @@ public class ControllerButtonBehavior : MonoBehaviour
     /// <summary>
     /// Wraps a native object that already exists. No native constructor runs here.
     /// </summary>
-    public ControllerButtonBehavior(nint a) : base(a)
+    public ControllerButtonBehavior(nint pointer) : base(pointer)
     {
     }
 
@@ -22,19 +22,19 @@ public class ControllerButtonBehavior : MonoBehaviour
     /// </summary>
     public unsafe ControllerButtonBehavior() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerButtonBehavior>.NativeClassPtr))
     {
-        // Any native exception is returned through a and rethrown on the managed side.
-        nint a = default(nint); IL2CPP.il2cpp_runtime_invoke(ControllerButtonBehavior.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref a); Il2CppException.RaiseExceptionIfNecessary(a);
+        // Any native exception is returned through exc and rethrown on the managed side.
+        nint exc = default(nint); IL2CPP.il2cpp_runtime_invoke(ControllerButtonBehavior.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe void Start()
     {
         // Calling this runs the native logic directly, on top of the engine's own call.
-        nint a = default(nint); IL2CPP.il2cpp_runtime_invoke(ControllerButtonBehavior.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref a); Il2CppException.RaiseExceptionIfNecessary(a);
+        nint exc = default(nint); IL2CPP.il2cpp_runtime_invoke(ControllerButtonBehavior.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe void Update()
     {
-        nint a = default(nint); IL2CPP.il2cpp_runtime_invoke(ControllerButtonBehavior.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref a); Il2CppException.RaiseExceptionIfNecessary(a);
+        nint exc = default(nint); IL2CPP.il2cpp_runtime_invoke(ControllerButtonBehavior.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe RewiredConstsEnum.Action Action

@@ -149,7 +149,7 @@ public class ControllerNavMenu : MonoBehaviour
     /// Wraps an existing native object by pointer. No native constructor runs here, so the object's
     /// state is whatever the runtime already holds.
     /// </summary>
-    public ControllerNavMenu(IntPtr a) : base(a)
+    public ControllerNavMenu(IntPtr pointer) : base(pointer)
     {
     }
 
@@ -402,7 +402,7 @@ public class ControllerNavMenu : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        public _OpenCoroutine_d__9(IntPtr a) : base(a)
+        public _OpenCoroutine_d__9(IntPtr pointer) : base(pointer)
         {
         }
 

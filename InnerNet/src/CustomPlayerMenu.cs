@@ -45,68 +45,68 @@ public class CustomPlayerMenu : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 84095, XrefRangeEnd = 84099, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OnDisable()
     {
-        nint num = default(nint);
+        nint exc = default(nint);
         nint* intPtr = null;
         // Null argument array because the native method takes no parameters. The return pointer is
         // unused since the method is void.
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         // Rethrows any native exception as a managed one, so callers see failures here rather than
         // silently continuing.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 84099, XrefRangeEnd = 84131, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Start()
     {
-        nint num = default(nint);
+        nint exc = default(nint);
         nint* intPtr = null;
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 84176, RefRangeEnd = 84178, XrefRangeStart = 84131, XrefRangeEnd = 84176, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OpenTab(GameObject tab)
     {
-        nint num = default(nint);
+        nint exc = default(nint);
         // One slot holds the single argument. The runtime reads the arguments in parameter order
         // from this array.
-        nint* intPtr = stackalloc nint[1];
-        intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(tab);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenTab_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        nint* args = stackalloc nint[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(tab);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenTab_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public unsafe void Close(bool canMove)
     {
-        nint num = default(nint);
-        nint* intPtr = stackalloc nint[1];
-        intPtr[0] = (nint)(&canMove);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        nint exc = default(nint);
+        nint* args = stackalloc nint[1];
+        args[0] = (nint)(&canMove);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 84182, XrefRangeEnd = 84190, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Update()
     {
-        nint num = default(nint);
+        nint exc = default(nint);
         nint* intPtr = null;
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(109)]
     public unsafe CustomPlayerMenu()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomPlayerMenu>.NativeClassPtr))
     {
-        // num receives a native exception pointer, which stays zero on success.
-        nint num = default(nint);
+        // exc receives a native exception pointer, which stays zero on success.
+        nint exc = default(nint);
         nint* intPtr = null;
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static CustomPlayerMenu()
@@ -137,7 +137,7 @@ public class CustomPlayerMenu : MonoBehaviour
     /// Wraps an existing native pointer without running the native constructor. The property
     /// getters use this to hand back objects that already exist.
     /// </summary>
-    public CustomPlayerMenu(nint a) : base(a)
+    public CustomPlayerMenu(nint pointer) : base(pointer)
     {
     }
 
@@ -181,17 +181,17 @@ public class CustomPlayerMenu : MonoBehaviour
             // The field address is the object pointer plus a runtime-supplied offset, not a
             // compile-time constant. With an offset of 0x18, for example, the field sits 24 bytes
             // past the object start.
-            nint num = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tabs)));
+            nint fieldPointer = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tabs)));
             // Reads the raw reference stored in the field. Zero means the native field is unset.
-            nint num2 = *(nint*)num;
+            nint value = *(nint*)fieldPointer;
             object result;
-            if (num2 == 0)
+            if (value == 0)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppReferenceArray<TabButton>(num2);
+                result = new Il2CppReferenceArray<TabButton>(value);
             }
             return (Il2CppReferenceArray<TabButton>)result;
         }
@@ -209,8 +209,8 @@ public class CustomPlayerMenu : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedTab)));
-            return *(int*)num;
+            nint fieldPointer = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedTab)));
+            return *(int*)fieldPointer;
         }
         set
         {
@@ -222,16 +222,16 @@ public class CustomPlayerMenu : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NormalColor)));
-            nint num2 = *(nint*)num;
+            nint fieldPointer = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NormalColor)));
+            nint value = *(nint*)fieldPointer;
             object result;
-            if (num2 == 0)
+            if (value == 0)
             {
                 result = null;
             }
             else
             {
-                result = new Sprite(num2);
+                result = new Sprite(value);
             }
             return (Sprite)result;
         }
@@ -245,16 +245,16 @@ public class CustomPlayerMenu : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedColor)));
-            nint num2 = *(nint*)num;
+            nint fieldPointer = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedColor)));
+            nint value = *(nint*)fieldPointer;
             object result;
-            if (num2 == 0)
+            if (value == 0)
             {
                 result = null;
             }
             else
             {
-                result = new Sprite(num2);
+                result = new Sprite(value);
             }
             return (Sprite)result;
         }
@@ -268,16 +268,16 @@ public class CustomPlayerMenu : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackButton)));
-            nint num2 = *(nint*)num;
+            nint fieldPointer = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackButton)));
+            nint value = *(nint*)fieldPointer;
             object result;
-            if (num2 == 0)
+            if (value == 0)
             {
                 result = null;
             }
             else
             {
-                result = new UiElement(num2);
+                result = new UiElement(value);
             }
             return (UiElement)result;
         }
@@ -291,16 +291,16 @@ public class CustomPlayerMenu : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultButtonSelected)));
-            nint num2 = *(nint*)num;
+            nint fieldPointer = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultButtonSelected)));
+            nint value = *(nint*)fieldPointer;
             object result;
-            if (num2 == 0)
+            if (value == 0)
             {
                 result = null;
             }
             else
             {
-                result = new UiElement(num2);
+                result = new UiElement(value);
             }
             return (UiElement)result;
         }
@@ -318,16 +318,16 @@ public class CustomPlayerMenu : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerSelectable)));
-            nint num2 = *(nint*)num;
+            nint fieldPointer = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerSelectable)));
+            nint value = *(nint*)fieldPointer;
             object result;
-            if (num2 == 0)
+            if (value == 0)
             {
                 result = null;
             }
             else
             {
-                result = new Il2CppSystem.Collections.Generic.List<UiElement>(num2);
+                result = new Il2CppSystem.Collections.Generic.List<UiElement>(value);
             }
             return (Il2CppSystem.Collections.Generic.List<UiElement>)result;
         }

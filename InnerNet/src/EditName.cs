@@ -256,12 +256,12 @@ public class EditName : MonoBehaviour
 		public unsafe void System_IDisposable_Dispose()
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			void* ptr = null;
 			// The method is resolved through the object's own virtual table before the call, so
 			// the runtime type's override runs rather than the base slot.
-			IntPtr value = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr value = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref exc);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 63206, XrefRangeEnd = 63211, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -269,14 +269,14 @@ public class EditName : MonoBehaviour
 		public unsafe bool MoveNext()
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			void* ptr = null;
-			IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref exc);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the bool boxed as an object; unboxing gives a pointer to its
 			// payload, which is then read as a bool. The exception check must come first, because
 			// the returned pointer cannot be relied on once the native call has thrown.
-			return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object ag
@@ -285,14 +285,14 @@ public class EditName : MonoBehaviour
 			get
 			{
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exc = default(IntPtr);
 				void* ptr = null;
 				// The getter is resolved through the virtual table like the others, and a zero
 				// result comes back as null.
-				IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				if (intPtr2 == IntPtr.Zero)
+				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref exc);
+				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
+				IntPtr intPtr3 = result;
+				if (result == IntPtr.Zero)
 				{
 					return null;
 				}
@@ -305,12 +305,12 @@ public class EditName : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			void* ptr = null;
 			// Calls the native Reset slot through the virtual table. Any exception it raises is
 			// rethrown here.
-			IntPtr value = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr value = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref exc);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		public unsafe Il2CppSystem.Object ah
@@ -319,14 +319,14 @@ public class EditName : MonoBehaviour
 			get
 			{
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exc = default(IntPtr);
 				void* ptr = null;
 				// Same null mapping as the getter above, but reached through a different native
 				// method slot.
-				IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				if (intPtr2 == IntPtr.Zero)
+				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref exc);
+				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
+				IntPtr intPtr3 = result;
+				if (result == IntPtr.Zero)
 				{
 					return null;
 				}
@@ -364,11 +364,11 @@ public class EditName : MonoBehaviour
 		[CallerCount(0)]
 		public unsafe _Show_d__6(int __1__state) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EditName._Show_d__6>.NativeClassPtr))
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = (IntPtr)(&__1__state);
-			IntPtr value = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr value = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref exc);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>

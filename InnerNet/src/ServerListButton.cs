@@ -68,7 +68,7 @@ public class ServerListButton : PoolableBehavior
     /// <summary>
     /// Wraps an existing native object without running its constructor.
     /// </summary>
-    public ServerListButton(IntPtr obj0) : base(obj0)
+    public ServerListButton(IntPtr pointer) : base(pointer)
     {
     }
 

@@ -14,20 +14,20 @@ public class ShowPUID : MonoBehaviour
 		// The result is discarded. The call only throws if this wrapper no longer points at a
 		// native object, so the throw happens before any native code runs.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr asyncOut = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ShowPUID.NativeMethodInfoPtr_Awake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref asyncOut);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(ShowPUID.NativeMethodInfoPtr_Awake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		// Turns an exception thrown inside the native method into a managed one. Without it, a
-		// failure left in asyncOut would be ignored.
-		Il2CppException.RaiseExceptionIfNecessary(asyncOut);
+		// failure left in exc would be ignored.
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	public unsafe void OnDisable()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr asyncOut = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ShowPUID.NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref asyncOut);
-		Il2CppException.RaiseExceptionIfNecessary(asyncOut);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(ShowPUID.NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(2)]
@@ -35,9 +35,9 @@ public class ShowPUID : MonoBehaviour
 	public unsafe void ShowPUIDCountdown()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr asyncOut = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ShowPUID.NativeMethodInfoPtr_ShowPUIDCountdown_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref asyncOut);
-		Il2CppException.RaiseExceptionIfNecessary(asyncOut);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(ShowPUID.NativeMethodInfoPtr_ShowPUIDCountdown_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -48,9 +48,9 @@ public class ShowPUID : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 63548, XrefRangeEnd = 63574, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ShowPUID() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShowPUID>.NativeClassPtr))
 	{
-		IntPtr asyncOut = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ShowPUID.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref asyncOut);
-		Il2CppException.RaiseExceptionIfNecessary(asyncOut);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(ShowPUID.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public ShowPUID(IntPtr ptr) : base(ptr)

@@ -11,11 +11,11 @@ public class SignIn : MonoBehaviour
 	public unsafe void Close()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr asyncOut = IntPtr.Zero;
+		IntPtr exc = IntPtr.Zero;
 		// The null argument array means Close takes no parameters. A native exception comes back
-		// through asyncOut and is rethrown on the next line.
-		IL2CPP.il2cpp_runtime_invoke(SignIn.NativeMethodInfoPtr_Close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref asyncOut);
-		Il2CppException.RaiseExceptionIfNecessary(asyncOut);
+		// through exc and is rethrown on the next line.
+		IL2CPP.il2cpp_runtime_invoke(SignIn.NativeMethodInfoPtr_Close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -24,9 +24,9 @@ public class SignIn : MonoBehaviour
 	{
 		// Throws before the invoke when this wrapper has lost its native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr asyncOut = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(SignIn.NativeMethodInfoPtr_Open_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref asyncOut);
-		Il2CppException.RaiseExceptionIfNecessary(asyncOut);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(SignIn.NativeMethodInfoPtr_Open_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -36,9 +36,9 @@ public class SignIn : MonoBehaviour
 	[CallerCount(109)]
 	public unsafe SignIn() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SignIn>.NativeClassPtr))
 	{
-		IntPtr asyncOut = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(SignIn.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref asyncOut);
-		Il2CppException.RaiseExceptionIfNecessary(asyncOut);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(SignIn.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public SignIn(IntPtr ptr) : base(ptr)

@@ -22,18 +22,18 @@ public class SinglePopHelp : MonoBehaviour
         {
             // The field is read at its native offset from this object's address, not from managed
             // memory.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_BackButton);
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_BackButton);
+            IntPtr value = *(IntPtr*)fieldPointer;
             UiElement result;
             // A zero pointer maps to null. Otherwise each read builds a new wrapper, so two reads
             // never return the same managed instance.
-            if (intPtr2 == IntPtr.Zero)
+            if (value == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new UiElement(intPtr2);
+                result = new UiElement(value);
             }
             return result;
         }
@@ -47,16 +47,16 @@ public class SinglePopHelp : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_DefaultButtonSelected);
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_DefaultButtonSelected);
+            IntPtr value = *(IntPtr*)fieldPointer;
             UiElement result;
-            if (intPtr2 == IntPtr.Zero)
+            if (value == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new UiElement(intPtr2);
+                result = new UiElement(value);
             }
             return result;
         }
@@ -70,17 +70,17 @@ public class SinglePopHelp : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_ControllerSelectable);
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_ControllerSelectable);
+            IntPtr value = *(IntPtr*)fieldPointer;
             Il2CppSystem.Collections.Generic.List<UiElement> result;
-            if (intPtr2 == IntPtr.Zero)
+            if (value == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
                 // Edits through this list act on the native list the popup holds.
-                result = new Il2CppSystem.Collections.Generic.List<UiElement>(intPtr2);
+                result = new Il2CppSystem.Collections.Generic.List<UiElement>(value);
             }
             return result;
         }

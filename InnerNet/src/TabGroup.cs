@@ -94,11 +94,11 @@ public class TabGroup : MonoBehaviour
         {
             // The field sits at the object's address plus its offset, which is looked up again on
             // every access.
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Button));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr fieldPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Button));
+            IntPtr value = *(IntPtr*)fieldPointer;
             // A zero slot reads as null; otherwise each read builds a new wrapper, so two reads
             // never return the same managed instance.
-            SpriteRenderer result = (intPtr2 == (IntPtr)0) ? null : new SpriteRenderer(intPtr2);
+            SpriteRenderer result = (value == (IntPtr)0) ? null : new SpriteRenderer(value);
             return result;
         }
         set
@@ -111,9 +111,9 @@ public class TabGroup : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Rollover));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
-            ButtonRolloverHandler result = (intPtr2 == (IntPtr)0) ? null : new ButtonRolloverHandler(intPtr2);
+            IntPtr fieldPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Rollover));
+            IntPtr value = *(IntPtr*)fieldPointer;
+            ButtonRolloverHandler result = (value == (IntPtr)0) ? null : new ButtonRolloverHandler(value);
             return result;
         }
         set
@@ -126,9 +126,9 @@ public class TabGroup : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Content));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
-            GameObject result = (intPtr2 == (IntPtr)0) ? null : new GameObject(intPtr2);
+            IntPtr fieldPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Content));
+            IntPtr value = *(IntPtr*)fieldPointer;
+            GameObject result = (value == (IntPtr)0) ? null : new GameObject(value);
             return result;
         }
         set
