@@ -43,12 +43,12 @@ public class ControllerButtonBehavior : MonoBehaviour
         {
             // The field offset is looked up again on every access. A wrapper with no native object
             // throws here instead of reading through a zero pointer.
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_Action);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_Action);
             return *(RewiredConstsEnum.Action*)field;
         }
         set
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_Action);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_Action);
             *(RewiredConstsEnum.Action*)field = value;
         }
     }
@@ -57,14 +57,14 @@ public class ControllerButtonBehavior : MonoBehaviour
     {
         get
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_requiredMenuObject);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_requiredMenuObject);
             nint pointer = *(nint*)field;
             // A zero pointer reads as null. Otherwise each read builds a new wrapper.
             return pointer == 0 ? null : new GameObject(pointer);
         }
         set
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_requiredMenuObject);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_requiredMenuObject);
             *(nint*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
@@ -73,12 +73,12 @@ public class ControllerButtonBehavior : MonoBehaviour
     {
         get
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_requiredMenuName);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_requiredMenuName);
             return IL2CPP.Il2CppStringToManaged(*(nint*)field);
         }
         set
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_requiredMenuName);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_requiredMenuName);
             *(nint*)field = IL2CPP.ManagedStringToIl2Cpp(value);
         }
     }
@@ -87,13 +87,13 @@ public class ControllerButtonBehavior : MonoBehaviour
     {
         get
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_player);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_player);
             nint pointer = *(nint*)field;
             return pointer == 0 ? null : new Rewired.Player(pointer);
         }
         set
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_player);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_player);
             *(nint*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }

@@ -181,7 +181,7 @@ public class CustomPlayerMenu : MonoBehaviour
             // The field address is the object pointer plus a runtime-supplied offset, not a
             // compile-time constant. With an offset of 0x18, for example, the field sits 24 bytes
             // past the object start.
-            nint fieldPointer = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tabs)));
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tabs);
             // Reads the raw reference stored in the field. Zero means the native field is unset.
             nint value = *(nint*)fieldPointer;
             object result;
@@ -197,7 +197,7 @@ public class CustomPlayerMenu : MonoBehaviour
         }
         set
         {
-            *(nint*)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tabs))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tabs)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -209,12 +209,12 @@ public class CustomPlayerMenu : MonoBehaviour
     {
         get
         {
-            nint fieldPointer = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedTab)));
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedTab);
             return *(int*)fieldPointer;
         }
         set
         {
-            *(int*)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedTab))) = value;
+            *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedTab)) = value;
         }
     }
 
@@ -222,7 +222,7 @@ public class CustomPlayerMenu : MonoBehaviour
     {
         get
         {
-            nint fieldPointer = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NormalColor)));
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NormalColor);
             nint value = *(nint*)fieldPointer;
             object result;
             if (value == 0)
@@ -237,7 +237,7 @@ public class CustomPlayerMenu : MonoBehaviour
         }
         set
         {
-            *(nint*)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NormalColor))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NormalColor)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -245,7 +245,7 @@ public class CustomPlayerMenu : MonoBehaviour
     {
         get
         {
-            nint fieldPointer = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedColor)));
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedColor);
             nint value = *(nint*)fieldPointer;
             object result;
             if (value == 0)
@@ -260,7 +260,7 @@ public class CustomPlayerMenu : MonoBehaviour
         }
         set
         {
-            *(nint*)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedColor))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedColor)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -268,7 +268,7 @@ public class CustomPlayerMenu : MonoBehaviour
     {
         get
         {
-            nint fieldPointer = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackButton)));
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackButton);
             nint value = *(nint*)fieldPointer;
             object result;
             if (value == 0)
@@ -283,7 +283,7 @@ public class CustomPlayerMenu : MonoBehaviour
         }
         set
         {
-            *(nint*)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackButton))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackButton)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -291,7 +291,7 @@ public class CustomPlayerMenu : MonoBehaviour
     {
         get
         {
-            nint fieldPointer = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultButtonSelected)));
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultButtonSelected);
             nint value = *(nint*)fieldPointer;
             object result;
             if (value == 0)
@@ -306,7 +306,7 @@ public class CustomPlayerMenu : MonoBehaviour
         }
         set
         {
-            *(nint*)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultButtonSelected))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultButtonSelected)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -318,7 +318,7 @@ public class CustomPlayerMenu : MonoBehaviour
     {
         get
         {
-            nint fieldPointer = (nint)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerSelectable)));
+            nint fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerSelectable);
             nint value = *(nint*)fieldPointer;
             object result;
             if (value == 0)
@@ -333,7 +333,7 @@ public class CustomPlayerMenu : MonoBehaviour
         }
         set
         {
-            *(nint*)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerSelectable))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerSelectable)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 }
