@@ -46,10 +46,9 @@ public class CustomPlayerMenu : MonoBehaviour
     public unsafe void OnDisable()
     {
         nint exc = default(nint);
-        nint* intPtr = null;
         // Null argument array because the native method takes no parameters. The return pointer is
         // unused since the method is void.
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         // Rethrows any native exception as a managed one, so callers see failures here rather than
         // silently continuing.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -60,8 +59,7 @@ public class CustomPlayerMenu : MonoBehaviour
     public unsafe void Start()
     {
         nint exc = default(nint);
-        nint* intPtr = null;
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -74,7 +72,7 @@ public class CustomPlayerMenu : MonoBehaviour
         // from this array.
         nint* args = stackalloc nint[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(tab);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenTab_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenTab_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -84,7 +82,7 @@ public class CustomPlayerMenu : MonoBehaviour
         nint exc = default(nint);
         nint* args = stackalloc nint[1];
         args[0] = (nint)(&canMove);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -93,8 +91,7 @@ public class CustomPlayerMenu : MonoBehaviour
     public unsafe void Update()
     {
         nint exc = default(nint);
-        nint* intPtr = null;
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -104,8 +101,7 @@ public class CustomPlayerMenu : MonoBehaviour
     {
         // exc receives a native exception pointer, which stays zero on success.
         nint exc = default(nint);
-        nint* intPtr = null;
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

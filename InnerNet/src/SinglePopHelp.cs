@@ -98,7 +98,7 @@ public class SinglePopHelp : MonoBehaviour
         IntPtr exc = default(IntPtr);
         // A native exception comes back through exc instead of being thrown, and the next line
         // rethrows it in managed code.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr_OnEnable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr_OnEnable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -108,7 +108,7 @@ public class SinglePopHelp : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -119,7 +119,7 @@ public class SinglePopHelp : MonoBehaviour
     public unsafe SinglePopHelp() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SinglePopHelp>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

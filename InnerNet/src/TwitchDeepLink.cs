@@ -42,7 +42,7 @@ public class TwitchDeepLink : MonoBehaviour
 		// The empty argument array matches the parameterless native method. A native exception
 		// comes back through exc instead of being thrown, and is rethrown as a managed one on the
 		// next line.
-		IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return;
 	}
@@ -54,7 +54,7 @@ public class TwitchDeepLink : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
 		IntPtr** __args = stackalloc IntPtr*[0];
-		IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return;
 	}
@@ -67,7 +67,7 @@ public class TwitchDeepLink : MonoBehaviour
 	{
 		IntPtr exc = default;
 		IntPtr** __args = stackalloc IntPtr*[0];
-		IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return;
 	}
