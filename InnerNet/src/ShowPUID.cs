@@ -79,7 +79,7 @@ public class ShowPUID : MonoBehaviour
 			TextMeshPro result;
 			// A zero pointer means the field is unset, so the getter returns null instead of
 			// wrapping address zero. Each non-null read builds a new wrapper.
-			if (intPtr == (IntPtr)0)
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}

@@ -53,7 +53,7 @@ public class SignIn : MonoBehaviour
 			GameObject result;
 			// Unset screen fields read as null, not as a wrapper around address zero. Every
 			// non-null read returns a new GameObject wrapper for the same native object.
-			if (intPtr == (IntPtr)0)
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -76,7 +76,7 @@ public class SignIn : MonoBehaviour
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SignIn.NativeFieldInfoPtr_signInScreen));
 			GameObject result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -98,7 +98,7 @@ public class SignIn : MonoBehaviour
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SignIn.NativeFieldInfoPtr_createAccountScreen));
 			GameObject result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}

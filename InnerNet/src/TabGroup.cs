@@ -98,7 +98,7 @@ public class TabGroup : MonoBehaviour
             IntPtr value = *(IntPtr*)fieldPointer;
             // A zero slot reads as null; otherwise each read builds a new wrapper, so two reads
             // never return the same managed instance.
-            SpriteRenderer result = (value == (IntPtr)0) ? null : new SpriteRenderer(value);
+            SpriteRenderer result = (value == IntPtr.Zero) ? null : new SpriteRenderer(value);
             return result;
         }
         set
@@ -113,7 +113,7 @@ public class TabGroup : MonoBehaviour
         {
             IntPtr fieldPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Rollover));
             IntPtr value = *(IntPtr*)fieldPointer;
-            ButtonRolloverHandler result = (value == (IntPtr)0) ? null : new ButtonRolloverHandler(value);
+            ButtonRolloverHandler result = (value == IntPtr.Zero) ? null : new ButtonRolloverHandler(value);
             return result;
         }
         set
@@ -128,7 +128,7 @@ public class TabGroup : MonoBehaviour
         {
             IntPtr fieldPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TabGroup.NativeFieldInfoPtr_Content));
             IntPtr value = *(IntPtr*)fieldPointer;
-            GameObject result = (value == (IntPtr)0) ? null : new GameObject(value);
+            GameObject result = (value == IntPtr.Zero) ? null : new GameObject(value);
             return result;
         }
         set
