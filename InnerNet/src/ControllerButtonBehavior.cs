@@ -12,7 +12,7 @@ public class ControllerButtonBehavior : MonoBehaviour
     /// <summary>
     /// Wraps a native object that already exists. No native constructor runs here.
     /// </summary>
-    public ControllerButtonBehavior(nint a) : base(a)
+    public ControllerButtonBehavior(nint pointer) : base(pointer)
     {
     }
 
@@ -22,19 +22,19 @@ public class ControllerButtonBehavior : MonoBehaviour
     /// </summary>
     public unsafe ControllerButtonBehavior() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerButtonBehavior>.NativeClassPtr))
     {
-        // Any native exception is returned through a and rethrown on the managed side.
-        nint a = default(nint); IL2CPP.il2cpp_runtime_invoke(ControllerButtonBehavior.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref a); Il2CppException.RaiseExceptionIfNecessary(a);
+        // Any native exception is returned through exc and rethrown on the managed side.
+        nint exc = default(nint); IL2CPP.il2cpp_runtime_invoke(ControllerButtonBehavior.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe void Start()
     {
         // Calling this runs the native logic directly, on top of the engine's own call.
-        nint a = default(nint); IL2CPP.il2cpp_runtime_invoke(ControllerButtonBehavior.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref a); Il2CppException.RaiseExceptionIfNecessary(a);
+        nint exc = default(nint); IL2CPP.il2cpp_runtime_invoke(ControllerButtonBehavior.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe void Update()
     {
-        nint a = default(nint); IL2CPP.il2cpp_runtime_invoke(ControllerButtonBehavior.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref a); Il2CppException.RaiseExceptionIfNecessary(a);
+        nint exc = default(nint); IL2CPP.il2cpp_runtime_invoke(ControllerButtonBehavior.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe RewiredConstsEnum.Action Action
@@ -43,12 +43,12 @@ public class ControllerButtonBehavior : MonoBehaviour
         {
             // The field offset is looked up again on every access. A wrapper with no native object
             // throws here instead of reading through a zero pointer.
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_Action);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_Action);
             return *(RewiredConstsEnum.Action*)field;
         }
         set
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_Action);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_Action);
             *(RewiredConstsEnum.Action*)field = value;
         }
     }
@@ -57,14 +57,14 @@ public class ControllerButtonBehavior : MonoBehaviour
     {
         get
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_requiredMenuObject);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_requiredMenuObject);
             nint pointer = *(nint*)field;
             // A zero pointer reads as null. Otherwise each read builds a new wrapper.
             return pointer == 0 ? null : new GameObject(pointer);
         }
         set
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_requiredMenuObject);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_requiredMenuObject);
             *(nint*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
@@ -73,12 +73,12 @@ public class ControllerButtonBehavior : MonoBehaviour
     {
         get
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_requiredMenuName);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_requiredMenuName);
             return IL2CPP.Il2CppStringToManaged(*(nint*)field);
         }
         set
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_requiredMenuName);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_requiredMenuName);
             *(nint*)field = IL2CPP.ManagedStringToIl2Cpp(value);
         }
     }
@@ -87,13 +87,13 @@ public class ControllerButtonBehavior : MonoBehaviour
     {
         get
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_player);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_player);
             nint pointer = *(nint*)field;
             return pointer == 0 ? null : new Rewired.Player(pointer);
         }
         set
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_player);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerButtonBehavior.NativeFieldInfoPtr_player);
             *(nint*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }

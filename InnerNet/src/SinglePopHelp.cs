@@ -22,18 +22,18 @@ public class SinglePopHelp : MonoBehaviour
         {
             // The field is read at its native offset from this object's address, not from managed
             // memory.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_BackButton);
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_BackButton);
+            IntPtr value = *(IntPtr*)fieldPointer;
             UiElement result;
             // A zero pointer maps to null. Otherwise each read builds a new wrapper, so two reads
             // never return the same managed instance.
-            if (intPtr2 == IntPtr.Zero)
+            if (value == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new UiElement(intPtr2);
+                result = new UiElement(value);
             }
             return result;
         }
@@ -47,16 +47,16 @@ public class SinglePopHelp : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_DefaultButtonSelected);
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_DefaultButtonSelected);
+            IntPtr value = *(IntPtr*)fieldPointer;
             UiElement result;
-            if (intPtr2 == IntPtr.Zero)
+            if (value == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new UiElement(intPtr2);
+                result = new UiElement(value);
             }
             return result;
         }
@@ -70,17 +70,17 @@ public class SinglePopHelp : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_ControllerSelectable);
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_ControllerSelectable);
+            IntPtr value = *(IntPtr*)fieldPointer;
             Il2CppSystem.Collections.Generic.List<UiElement> result;
-            if (intPtr2 == IntPtr.Zero)
+            if (value == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
                 // Edits through this list act on the native list the popup holds.
-                result = new Il2CppSystem.Collections.Generic.List<UiElement>(intPtr2);
+                result = new Il2CppSystem.Collections.Generic.List<UiElement>(value);
             }
             return result;
         }
@@ -98,7 +98,7 @@ public class SinglePopHelp : MonoBehaviour
         IntPtr exc = default(IntPtr);
         // A native exception comes back through exc instead of being thrown, and the next line
         // rethrows it in managed code.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr_OnEnable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr_OnEnable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -108,7 +108,7 @@ public class SinglePopHelp : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -119,7 +119,7 @@ public class SinglePopHelp : MonoBehaviour
     public unsafe SinglePopHelp() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SinglePopHelp>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
