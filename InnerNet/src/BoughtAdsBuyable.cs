@@ -33,7 +33,7 @@ public class BoughtAdsBuyable : UnityEngine.Object
     /// <summary>
     /// Wraps an existing native object without running its constructor.
     /// </summary>
-    public BoughtAdsBuyable(IntPtr obj0) : base(obj0)
+    public BoughtAdsBuyable(IntPtr pointer) : base(pointer)
     {
     }
 

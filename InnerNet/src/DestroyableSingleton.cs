@@ -23,9 +23,9 @@ public class DestroyableSingleton<T> : MonoBehaviour where T : MonoBehaviour
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0, IntPtr.Zero, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0, IntPtr.Zero, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return (num == IntPtr.Zero) ? null : (T)Activator.CreateInstance(typeof(T), num);
+			return (result == IntPtr.Zero) ? null : (T)Activator.CreateInstance(typeof(T), result);
 		}
 	}
 }

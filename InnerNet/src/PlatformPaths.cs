@@ -31,7 +31,7 @@ public abstract class PlatformPaths : Il2CppSystem.Object
 		PlatformPaths.NativeMethodInfoPtr_get_persistentDataPath_Public_Static_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformPaths>.NativeClassPtr, 100665581);
 	}
 
-	public PlatformPaths(IntPtr a) : base(a)
+	public PlatformPaths(IntPtr pointer) : base(pointer)
 	{
 	}
 

@@ -28,11 +28,11 @@ namespace Il2CppMicrosoft.Xbox {
                 IntPtr exception = default;
                 IntPtr** param = null;
                 // Native method is not a void method
-                IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorCode_Public_get_String_0, this.Pointer, ((void**)param), ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorCode_Public_get_String_0, this.Pointer, ((void**)param), ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is converted to a new managed string on every read, so
                 // repeated reads give separate copies.
-                return IL2CPP.Il2CppStringToManaged(ret1);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
             [UnhollowerBaseLib.Attributes.CallerCountAttribute(6)]
             set {
@@ -56,9 +56,9 @@ namespace Il2CppMicrosoft.Xbox {
                 IntPtr exception = default;
                 IntPtr** param = null;
                 // Native method is not a void method
-                IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorMessage_Public_get_String_0, this.Pointer, ((void**)param), ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorMessage_Public_get_String_0, this.Pointer, ((void**)param), ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return IL2CPP.Il2CppStringToManaged(ret1);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
             [UnhollowerBaseLib.Attributes.CallerCountAttribute(1)]
             set {

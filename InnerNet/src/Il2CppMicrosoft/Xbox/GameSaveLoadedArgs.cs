@@ -21,9 +21,9 @@ namespace Il2CppMicrosoft.Xbox {
                 IntPtr exception = default;
                 IntPtr** param = null;
                 // Native method is not a void method
-                IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_ArrayOf_Byte_0, this.Pointer, ((void**)param), ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_ArrayOf_Byte_0, this.Pointer, ((void**)param), ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr obj1 = ret1;
+                IntPtr obj1 = result;
                 // A zero pointer from the runtime becomes null rather than an empty array, so
                 // callers must check for null.
                 return (obj1 == IntPtr.Zero) ? null : new UnhollowerBaseLib.Il2CppStructArray<byte>(obj1);
