@@ -13,9 +13,8 @@ public abstract class PlatformPaths : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = null;
 			// Static getter with no parameters, so no instance pointer and a null argument array.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlatformPaths.NativeMethodInfoPtr_get_persistentDataPath_Public_Static_get_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlatformPaths.NativeMethodInfoPtr_get_persistentDataPath_Public_Static_get_String_0, IntPtr.Zero, null, ref exc);
 			// Checked before conversion so a native exception surfaces as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(result);

@@ -88,7 +88,7 @@ public class ReportConfirmScreen : MonoBehaviour
 		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(playerName);
 		ptr[1] = (IntPtr)(&colorId);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReportConfirmScreen.NativeMethodInfoPtr_Show_Public_Void_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ReportConfirmScreen.NativeMethodInfoPtr_Show_Public_Void_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -99,7 +99,7 @@ public class ReportConfirmScreen : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// The native Hide runs with no arguments. Any exception it throws comes back through exc
 		// instead of unwinding into managed code.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReportConfirmScreen.NativeMethodInfoPtr_Hide_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ReportConfirmScreen.NativeMethodInfoPtr_Hide_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		// Turns a native exception into a managed one, so a failure inside Hide surfaces to the
 		// caller.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -125,7 +125,7 @@ public class ReportConfirmScreen : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// The native object is allocated by the chained constructor. This call then runs the
 		// game's own constructor on it.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReportConfirmScreen.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ReportConfirmScreen.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -196,7 +196,7 @@ public class ReportReasonScreen : MonoBehaviour
 		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(playerName);
 		ptr[1] = (IntPtr)(&colorId);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr_Show_Public_Void_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr_Show_Public_Void_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -207,7 +207,7 @@ public class ReportReasonScreen : MonoBehaviour
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = (IntPtr)(&reason);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr_SelectReason_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr_SelectReason_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -219,7 +219,7 @@ public class ReportReasonScreen : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// The native Submit takes no arguments. It works from the state already on the object,
 		// such as currentReason, playerName and colorId, so set these before calling it.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr_Submit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr_Submit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		// Rethrows a native exception from Submit as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -230,7 +230,7 @@ public class ReportReasonScreen : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// Calls the native Hide with no arguments. Failures come back through exc.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr_Hide_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr_Hide_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -262,7 +262,7 @@ public class ReportReasonScreen : MonoBehaviour
 	{
 		IntPtr exc = default(IntPtr);
 		// Runs the game's native constructor on the object allocated by the chained constructor.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -462,8 +462,7 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// Parameterless calls pass a null argument array, which the runtime accepts when the
 			// method takes no arguments.
-			IntPtr* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), this.Pointer, (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), this.Pointer, null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -490,13 +489,11 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 			{
 				IntPtr pointer = this.Pointer;
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* ptr = null;
 				// The generic and non-generic Current getters are separate native methods but
 				// return the same field.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), this.Pointer, (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), this.Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A zero result maps to null so callers can test for no yielded value.
-				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
 				if (intPtr2 == (IntPtr)0)
 				{
@@ -504,7 +501,7 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(intPtr3);
+					result = new Il2CppSystem.Object(intPtr2);
 				}
 				return result;
 			}
@@ -516,10 +513,9 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 		{
 			IntPtr pointer = this.Pointer;
 			IntPtr intPtr = default(IntPtr);
-			IntPtr* ptr = null;
 			// The native Reset may throw, and the exception is rethrown on the next line like any
 			// other native failure.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), this.Pointer, (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), this.Pointer, null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -530,10 +526,8 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 			{
 				IntPtr pointer = this.Pointer;
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), this.Pointer, (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), this.Pointer, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
 				if (intPtr2 == (IntPtr)0)
 				{
@@ -541,7 +535,7 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(intPtr3);
+					result = new Il2CppSystem.Object(intPtr2);
 				}
 				return result;
 			}

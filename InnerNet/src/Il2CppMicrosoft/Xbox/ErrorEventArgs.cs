@@ -26,9 +26,8 @@ namespace Il2CppMicrosoft.Xbox {
                 // made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                IntPtr** param = null;
                 // Native method is not a void method
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorCode_Public_get_String_0, this.Pointer, ((void**)param), ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorCode_Public_get_String_0, this.Pointer, null, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is converted to a new managed string on every read, so
                 // repeated reads give separate copies.
@@ -44,7 +43,7 @@ namespace Il2CppMicrosoft.Xbox {
                 paramArray[0] = IL2CPP.ManagedStringToIl2Cpp(value);
                 // This setter is private on the native side, but it is still reachable here
                 // through its method pointer.
-                IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ErrorCode_Private_set_Void_String_0, this.Pointer, ((void**)paramArray), ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ErrorCode_Private_set_Void_String_0, this.Pointer, ((void**)paramArray), ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -54,9 +53,8 @@ namespace Il2CppMicrosoft.Xbox {
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                IntPtr** param = null;
                 // Native method is not a void method
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorMessage_Public_get_String_0, this.Pointer, ((void**)param), ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorMessage_Public_get_String_0, this.Pointer, null, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -66,7 +64,7 @@ namespace Il2CppMicrosoft.Xbox {
                 IntPtr exception = default;
                 IntPtr* paramArray = stackalloc IntPtr[1];
                 paramArray[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ErrorMessage_Private_set_Void_String_0, this.Pointer, ((void**)paramArray), ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ErrorMessage_Private_set_Void_String_0, this.Pointer, ((void**)paramArray), ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

@@ -19,14 +19,12 @@ namespace Il2CppMicrosoft.Xbox {
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                IntPtr** param = null;
                 // Native method is not a void method
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_ArrayOf_Byte_0, this.Pointer, ((void**)param), ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_ArrayOf_Byte_0, this.Pointer, null, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr obj1 = result;
                 // A zero pointer from the runtime becomes null rather than an empty array, so
                 // callers must check for null.
-                return (obj1 == IntPtr.Zero) ? null : new UnhollowerBaseLib.Il2CppStructArray<byte>(obj1);
+                return (result == IntPtr.Zero) ? null : new UnhollowerBaseLib.Il2CppStructArray<byte>(result);
             }
             [UnhollowerBaseLib.Attributes.CallerCountAttribute(6)]
             set {
@@ -36,7 +34,7 @@ namespace Il2CppMicrosoft.Xbox {
                 // Unlike the not-null check on this, a null value passes through as a zero
                 // pointer, storing no array.
                 paramArray[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Data_Private_set_Void_ArrayOf_Byte_0, this.Pointer, ((void**)paramArray), ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Data_Private_set_Void_ArrayOf_Byte_0, this.Pointer, ((void**)paramArray), ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

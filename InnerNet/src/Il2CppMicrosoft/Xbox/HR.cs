@@ -35,9 +35,8 @@ namespace Il2CppMicrosoft.Xbox {
         [CallerCount(3148)]
         public unsafe HR() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HR>.NativeClassPtr)) {
             IntPtr exception = default;
-            void** args = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             // A native constructor failure is thrown here, so the half-built wrapper is never
             // returned.
             Il2CppException.RaiseExceptionIfNecessary(exception);

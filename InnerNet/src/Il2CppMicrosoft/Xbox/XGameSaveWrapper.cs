@@ -16,8 +16,7 @@ namespace Il2CppMicrosoft.Xbox {
             // The runtime reports a native exception through this out slot instead of throwing, so
             // it must be checked after the call.
             IntPtr exception = default;
-            IntPtr** param = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, ((void**)param), ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

@@ -17,13 +17,12 @@ namespace GooglePlayGames.BasicApi.Events {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 // The getters take no arguments, so no argument array is built.
-                void** args = null;
                 // The method is abstract, so it is resolved against the object's runtime class on
                 // every call rather than invoked directly.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
                     IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_get_Id_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    args, ref exception);
+                    null, ref exception);
                 // A native exception becomes a managed throw here, before the returned pointer is
                 // read, since that pointer is not meaningful when one is set.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -37,11 +36,10 @@ namespace GooglePlayGames.BasicApi.Events {
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                void** args = null;
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
                     IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    args, ref exception);
+                    null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -52,11 +50,10 @@ namespace GooglePlayGames.BasicApi.Events {
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                void** args = null;
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
                     IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_get_Description_Public_Abstract_Virtual_New_get_String_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -67,11 +64,10 @@ namespace GooglePlayGames.BasicApi.Events {
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                void** args = null;
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
                     IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_get_ImageUrl_Public_Abstract_Virtual_New_get_String_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -85,11 +81,10 @@ namespace GooglePlayGames.BasicApi.Events {
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                void** args = null;
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
                     IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_get_CurrentCount_Public_Abstract_Virtual_New_get_UInt64_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The invoke call returns value types boxed; unboxing and dereferencing copies the
                 // eight bytes out of the native box.
@@ -102,11 +97,10 @@ namespace GooglePlayGames.BasicApi.Events {
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                void** args = null;
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
                     IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_get_Visibility_Public_Abstract_Virtual_New_get_EventVisibility_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Read the same way as CurrentCount: the enum comes back boxed and is copied out
                 // by its own size.

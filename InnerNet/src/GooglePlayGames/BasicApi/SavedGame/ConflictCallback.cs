@@ -165,7 +165,6 @@ namespace GooglePlayGames.BasicApi.SavedGame
             param[6] = (void*)intPtr8;
             IntPtr intPtr9 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConflictCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_IConflictResolver_ISavedGameMetadata_ArrayOf_Byte_ISavedGameMetadata_ArrayOf_Byte_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr10 = intPtr9;
             Il2CppSystem.IAsyncResult result;
             // A zero return means no async result was produced. It maps to null instead of a
             // wrapper around a zero pointer.
@@ -175,7 +174,7 @@ namespace GooglePlayGames.BasicApi.SavedGame
             }
             else
             {
-                result = new Il2CppSystem.IAsyncResult(intPtr10);
+                result = new Il2CppSystem.IAsyncResult(intPtr9);
             }
             return result;
         }
