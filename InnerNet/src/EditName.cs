@@ -270,7 +270,7 @@ public class EditName : MonoBehaviour
 			return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 		}
 
-		public unsafe Il2CppSystem.Object ag
+		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
 		{
 			[CallerCount(55)]
 			get
@@ -301,7 +301,7 @@ public class EditName : MonoBehaviour
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
-		public unsafe Il2CppSystem.Object ah
+		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
 			[CallerCount(55)]
 			get

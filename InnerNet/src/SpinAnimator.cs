@@ -243,7 +243,7 @@ public partial class SpinAnimator : MonoBehaviour
 			return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 		}
 
-		public unsafe Il2CppSystem.Object sl
+		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
 		{
 			[CallerCount(55)]
 			get
@@ -270,7 +270,7 @@ public partial class SpinAnimator : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		public unsafe Il2CppSystem.Object sm
+		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
 			[CallerCount(55)]
 			get
