@@ -90,7 +90,7 @@ public class ChatLanguageSet : Il2CppSystem.Object
 			IL2CPP.il2cpp_field_static_get_value(ChatLanguageSet.NativeFieldInfoPtr_Instance, (void*)(&intPtr));
 			// A zero native field reads as null. Each read builds a new wrapper, so compare the
 			// underlying pointers, not the wrapper references.
-			return (!(intPtr == IntPtr.Zero)) ? new ChatLanguageSet(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? new ChatLanguageSet(intPtr) : null;
 		}
 		set
 		{
@@ -109,7 +109,7 @@ public class ChatLanguageSet : Il2CppSystem.Object
 			IntPtr intPtr = *(IntPtr*)ptr;
 			// A zero pointer returns null. Otherwise the result wraps the same native dictionary,
 			// so edits through it reach the game's map.
-			return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.Dictionary<string, uint>(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Dictionary<string, uint>(intPtr) : null;
 		}
 		set
 		{

@@ -45,8 +45,8 @@ public class PlainDoor : SomeKindaDoor
         public unsafe _CoCloseDoorway_d__12(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_CoCloseDoorway_d__12>.NativeClassPtr))
         {
             System.IntPtr exc = default(System.IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[1 * IntPtr.Size];
-            *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = (IntPtr)(&__1__state);
+            IntPtr* intPtr = stackalloc IntPtr[1];
+            intPtr[0] = (IntPtr)(&__1__state);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -223,7 +223,7 @@ public class PlainDoor : SomeKindaDoor
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A null native reference maps to a C# null, so callers never receive a wrapper
                 // around a zero pointer.
-                if (!(returnValue != IntPtr.Zero))
+                if (returnValue == IntPtr.Zero)
                 {
                     return null;
                 }
@@ -254,7 +254,7 @@ public class PlainDoor : SomeKindaDoor
                 System.IntPtr exc = default(System.IntPtr);
                 IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                if (!(returnValue != IntPtr.Zero))
+                if (returnValue == IntPtr.Zero)
                 {
                     return null;
                 }
@@ -311,8 +311,8 @@ public class PlainDoor : SomeKindaDoor
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default(System.IntPtr);
-        IntPtr* intPtr = stackalloc IntPtr[1 * IntPtr.Size];
-        *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = (IntPtr)(&open);
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        intPtr[0] = (IntPtr)(&open);
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetDoorway_Public_Virtual_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -322,11 +322,11 @@ public class PlainDoor : SomeKindaDoor
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default(System.IntPtr);
-        IntPtr* intPtr = stackalloc IntPtr[1 * IntPtr.Size];
-        *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = (IntPtr)(&isHort);
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        intPtr[0] = (IntPtr)(&isHort);
         IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoCloseDoorway_Private_IEnumerator_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        if (!(returnValue != IntPtr.Zero))
+        if (returnValue == IntPtr.Zero)
         {
             return null;
         }
@@ -338,9 +338,9 @@ public class PlainDoor : SomeKindaDoor
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default(System.IntPtr);
-        IntPtr* intPtr = stackalloc IntPtr[2 * IntPtr.Size];
-        *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = IL2CPP.Il2CppObjectBaseToPtr(source);
-        *(IntPtr*)((ulong)intPtr + (ulong)(1 * IntPtr.Size)) = (IntPtr)(&dt);
+        IntPtr* intPtr = stackalloc IntPtr[2];
+        intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+        intPtr[1] = (IntPtr)(&dt);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoorDynamics_Private_Void_AudioSource_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -355,8 +355,8 @@ public class PlainDoor : SomeKindaDoor
         System.IntPtr exc = default(System.IntPtr);
         // This builds a one-slot native argument array on the stack and fills it with the writer's
         // native pointer. A null writer is passed as a zero pointer and is not rejected here.
-        IntPtr* intPtr = stackalloc IntPtr[1 * IntPtr.Size];
-        *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = IL2CPP.Il2CppObjectBaseToPtr(writer);
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(writer);
         // Serialize is virtual, so the override is resolved on this object's runtime class before
         // it is invoked. A subclass's override therefore runs, not necessarily the one on this
         // type.
@@ -373,8 +373,8 @@ public class PlainDoor : SomeKindaDoor
         System.IntPtr exc = default(System.IntPtr);
         // Same one-slot argument layout as Serialize, this time carrying the reader's native
         // pointer.
-        IntPtr* intPtr = stackalloc IntPtr[1 * IntPtr.Size];
-        *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = IL2CPP.Il2CppObjectBaseToPtr(reader);
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(reader);
         // Deserialize is resolved virtually in the same way, so the read path and the write path
         // both go to the most-derived implementation.
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Virtual_New_Void_MessageReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
@@ -388,8 +388,8 @@ public class PlainDoor : SomeKindaDoor
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default(System.IntPtr);
-        IntPtr* intPtr = stackalloc IntPtr[1 * IntPtr.Size];
-        *(IntPtr*)((ulong)intPtr + (ulong)(0 * IntPtr.Size)) = (IntPtr)(&dt);
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        intPtr[0] = (IntPtr)(&dt);
         IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DoUpdate_Public_Virtual_New_Boolean_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
