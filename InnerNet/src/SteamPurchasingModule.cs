@@ -68,7 +68,7 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 		{
 			// The field offset is read from the runtime on every access instead of being cached,
 			// so this stays correct as long as the field handle itself is valid.
-			IntPtr intPtr = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule.NativeFieldInfoPtr_IdTranslator));
+			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule.NativeFieldInfoPtr_IdTranslator));
 			IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
 			Dictionary<string, ISteamBuyable> result;
 			// A zero pointer in the native field maps to null here, so callers must treat a
@@ -87,7 +87,7 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule.NativeFieldInfoPtr_IdTranslator)) = ((value != null) ? value.Pointer : IntPtr.Zero);
+			*(IntPtr*)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule.NativeFieldInfoPtr_IdTranslator)) = ((value != null) ? value.Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -95,7 +95,7 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule.NativeFieldInfoPtr_storeCallback));
+			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule.NativeFieldInfoPtr_storeCallback));
 			IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
 			IStoreCallback result;
 			if (intPtr2 == (IntPtr)0)
@@ -112,7 +112,7 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule.NativeFieldInfoPtr_storeCallback)) = ((value != null) ? value.Pointer : IntPtr.Zero);
+			*(IntPtr*)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule.NativeFieldInfoPtr_storeCallback)) = ((value != null) ? value.Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -120,14 +120,14 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule.NativeFieldInfoPtr_steamOverlayOpen));
+			IntPtr value = (IntPtr)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule.NativeFieldInfoPtr_steamOverlayOpen));
 			// The flag is read straight from native memory with no locking, so a value changed by
 			// the overlay handler shows up on the next read.
 			return *(bool*)value.ToPointer();
 		}
 		set
 		{
-			*(bool*)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule.NativeFieldInfoPtr_steamOverlayOpen)) = value;
+			*(bool*)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule.NativeFieldInfoPtr_steamOverlayOpen)) = value;
 		}
 	}
 
@@ -135,7 +135,7 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule.NativeFieldInfoPtr_parent));
+			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule.NativeFieldInfoPtr_parent));
 			IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
 			StoreMenu result;
 			if (intPtr2 == (IntPtr)0)
@@ -150,7 +150,7 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule.NativeFieldInfoPtr_parent)) = ((value != null) ? value.Pointer : IntPtr.Zero);
+			*(IntPtr*)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule.NativeFieldInfoPtr_parent)) = ((value != null) ? value.Pointer : IntPtr.Zero);
 		}
 	}
 
@@ -349,12 +349,12 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr___1__state));
+				IntPtr value = (IntPtr)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr___1__state));
 				return *(int*)value.ToPointer();
 			}
 			set
 			{
-				*(int*)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -366,7 +366,7 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr___2__current));
+				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr___2__current));
 				IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
 				Il2CppSystem.Object result;
 				if (intPtr2 == (IntPtr)0)
@@ -381,7 +381,7 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 			}
 			set
 			{
-				*(IntPtr*)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr___2__current)) = ((value != null) ? value.Pointer : IntPtr.Zero);
+				*(IntPtr*)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr___2__current)) = ((value != null) ? value.Pointer : IntPtr.Zero);
 			}
 		}
 
@@ -393,7 +393,7 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr___4__this));
+				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr___4__this));
 				IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
 				SteamPurchasingModule result;
 				if (intPtr2 == (IntPtr)0)
@@ -408,7 +408,7 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 			}
 			set
 			{
-				*(IntPtr*)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr___4__this)) = ((value != null) ? value.Pointer : IntPtr.Zero);
+				*(IntPtr*)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr___4__this)) = ((value != null) ? value.Pointer : IntPtr.Zero);
 			}
 		}
 
@@ -420,12 +420,12 @@ public class SteamPurchasingModule : Il2CppSystem.Object
         {
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr_appId));
+				IntPtr value = (IntPtr)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr_appId));
 				return *(AppId_t*)value.ToPointer();
 			}
 			set
 			{
-				*(AppId_t*)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr_appId)) = value;
+				*(AppId_t*)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr_appId)) = value;
 			}
 		}
 
@@ -436,7 +436,7 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr_product));
+				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr_product));
 				IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
 				ProductDefinition result;
 				if (intPtr2 == (IntPtr)0)
@@ -451,7 +451,7 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 			}
 			set
 			{
-				*(IntPtr*)((byte*)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr_product)) = ((value != null) ? value.Pointer : IntPtr.Zero);
+				*(IntPtr*)((byte*)(IntPtr)this.Pointer.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeFieldInfoPtr_product)) = ((value != null) ? value.Pointer : IntPtr.Zero);
 			}
 		}
 	
@@ -462,7 +462,8 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// Parameterless calls pass a null argument array, which the runtime accepts when the
 			// method takes no arguments.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), this.Pointer, null, ref intPtr);
+			IntPtr* ptr = null;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), this.Pointer, (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -489,11 +490,13 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 			{
 				IntPtr pointer = this.Pointer;
 				IntPtr intPtr = default(IntPtr);
+				IntPtr* ptr = null;
 				// The generic and non-generic Current getters are separate native methods but
 				// return the same field.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), this.Pointer, null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), this.Pointer, (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A zero result maps to null so callers can test for no yielded value.
+				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
 				if (intPtr2 == (IntPtr)0)
 				{
@@ -501,7 +504,7 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(intPtr3);
 				}
 				return result;
 			}
@@ -513,9 +516,10 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 		{
 			IntPtr pointer = this.Pointer;
 			IntPtr intPtr = default(IntPtr);
+			IntPtr* ptr = null;
 			// The native Reset may throw, and the exception is rethrown on the next line like any
 			// other native failure.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), this.Pointer, null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), this.Pointer, (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -526,8 +530,10 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 			{
 				IntPtr pointer = this.Pointer;
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), this.Pointer, null, ref intPtr);
+				IntPtr* ptr = null;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamPurchasingModule._WaitForDlcPurchase_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), this.Pointer, (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
 				if (intPtr2 == (IntPtr)0)
 				{
@@ -535,7 +541,7 @@ public class SteamPurchasingModule : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(intPtr3);
 				}
 				return result;
 			}
