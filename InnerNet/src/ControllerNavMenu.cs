@@ -17,7 +17,7 @@ public class ControllerNavMenu : MonoBehaviour
         // native exception object.
         var exception = IntPtr.Zero;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         // Must run straight after the invoke so a native exception surfaces as a managed throw,
         // rather than being silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -32,7 +32,7 @@ public class ControllerNavMenu : MonoBehaviour
     {
         var exception = IntPtr.Zero;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -45,7 +45,7 @@ public class ControllerNavMenu : MonoBehaviour
         // stepping it calls back into the runtime on each MoveNext.
         var exception = IntPtr.Zero;
         var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenCoroutine_Private_IEnumerator_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero pointer becomes null, so callers never get a wrapper around a missing object.
         return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(intPtr);
@@ -58,7 +58,7 @@ public class ControllerNavMenu : MonoBehaviour
     {
         var exception = IntPtr.Zero;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -72,7 +72,7 @@ public class ControllerNavMenu : MonoBehaviour
     {
         var exception = IntPtr.Zero;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenMenu_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -84,7 +84,7 @@ public class ControllerNavMenu : MonoBehaviour
     {
         var exception = IntPtr.Zero;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseMenu_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -99,7 +99,7 @@ public class ControllerNavMenu : MonoBehaviour
     {
         var exception = IntPtr.Zero;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -291,7 +291,7 @@ public class ControllerNavMenu : MonoBehaviour
             IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -304,7 +304,7 @@ public class ControllerNavMenu : MonoBehaviour
             var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The invoke returns the bool boxed as a native object. Unboxing reads the value from
             // inside it, and the boxed pointer itself must not be treated as the result.
@@ -322,7 +322,7 @@ public class ControllerNavMenu : MonoBehaviour
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
                         IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer maps to null here as well.
                 return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Object(intPtr);
@@ -340,7 +340,7 @@ public class ControllerNavMenu : MonoBehaviour
             IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -353,7 +353,7 @@ public class ControllerNavMenu : MonoBehaviour
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
                         IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Object(intPtr);
             }

@@ -109,7 +109,7 @@ public abstract partial class Effects : Il2CppSystem.Object
             IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             // A native exception is only recorded in the out pointer; this rethrows it as a
             // managed exception so a failed call never returns silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -129,7 +129,7 @@ public abstract partial class Effects : Il2CppSystem.Object
             var intPtr = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native runtime returns the bool boxed, so the result is unboxed and read as a
             // single bool from the box's data.
@@ -150,7 +150,7 @@ public abstract partial class Effects : Il2CppSystem.Object
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
                         IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 Il2CppSystem.Object result;
                 // A zero pointer from the native getter becomes null instead of a wrapper around
@@ -177,7 +177,7 @@ public abstract partial class Effects : Il2CppSystem.Object
             IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -194,7 +194,7 @@ public abstract partial class Effects : Il2CppSystem.Object
                 var exception = default(IntPtr);
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
                     IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 Il2CppSystem.Object result;
                 if (intPtr == IntPtr.Zero)
@@ -494,7 +494,7 @@ public abstract partial class Effects : Il2CppSystem.Object
             IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -506,7 +506,7 @@ public abstract partial class Effects : Il2CppSystem.Object
             var intPtr = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -521,7 +521,7 @@ public abstract partial class Effects : Il2CppSystem.Object
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
                         IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 Il2CppSystem.Object result;
                 if (intPtr == IntPtr.Zero)
@@ -540,7 +540,7 @@ public abstract partial class Effects : Il2CppSystem.Object
             IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -553,7 +553,7 @@ public abstract partial class Effects : Il2CppSystem.Object
                 var exception = default(IntPtr);
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
                     IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 Il2CppSystem.Object result;
                 if (intPtr == IntPtr.Zero)

@@ -19,7 +19,7 @@ public class IConnectButton : Il2CppObjectBase
         IntPtr exc = default(IntPtr);
         // The implementation is looked up on the object's own class on each call, so the concrete
         // type's StartIcon runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IConnectButton.NativeMethodInfoPtr_StartIcon_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IConnectButton.NativeMethodInfoPtr_StartIcon_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -30,7 +30,7 @@ public class IConnectButton : Il2CppObjectBase
         IntPtr exc = default(IntPtr);
         // Same per-call virtual lookup as StartIcon; there are no arguments, and native exceptions
         // come back through exc.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IConnectButton.NativeMethodInfoPtr_StopIcon_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IConnectButton.NativeMethodInfoPtr_StopIcon_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

@@ -107,7 +107,7 @@ public class MovingPlatformBehaviour : MonoBehaviour
 		// chained constructor; a managed exception raised here leaves that native object allocated
 		// but uninitialised.
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -239,7 +239,7 @@ public class MovingPlatformBehaviour : MonoBehaviour
 		{
 			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InUse_Public_get_Boolean_0, self, (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InUse_Public_get_Boolean_0, self, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime hands back a boxed bool; unboxing and reading one byte turns it into a
 			// managed bool. A failed call has already thrown above, so result is not read on that
@@ -258,7 +258,7 @@ public class MovingPlatformBehaviour : MonoBehaviour
 			// IsDirty is dispatched through the object's virtual table rather than invoked
 			// directly, so an override in a native subclass is the one that runs.
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsDirty_Public_Virtual_Final_New_get_Boolean_0);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -280,7 +280,7 @@ public class MovingPlatformBehaviour : MonoBehaviour
 	{
 		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Use_Public_Void_0, self, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Use_Public_Void_0, self, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -304,7 +304,7 @@ public class MovingPlatformBehaviour : MonoBehaviour
 	{
 		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, self, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, self, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -364,7 +364,7 @@ public class MovingPlatformBehaviour : MonoBehaviour
 	{
 		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MeetingCalled_Public_Void_0, self, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MeetingCalled_Public_Void_0, self, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -514,7 +514,7 @@ public class MovingPlatformBehaviour : MonoBehaviour
 			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfo);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result;
 		}

@@ -39,7 +39,7 @@ public class ReportConfirmScreen : MonoBehaviour
 			TextMeshPro result;
 			// A zero pointer means the native field is unset, and it is reported as null rather
 			// than as a wrapper around address zero.
-			if (*(IntPtr*)intPtr == (IntPtr)0)
+			if (*(IntPtr*)intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -64,7 +64,7 @@ public class ReportConfirmScreen : MonoBehaviour
 		{
 			IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ReportConfirmScreen.NativeFieldInfoPtr_PlayerIcon));
 			SpriteRenderer result;
-			if (*(IntPtr*)intPtr == (IntPtr)0)
+			if (*(IntPtr*)intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -99,7 +99,7 @@ public class ReportConfirmScreen : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// The native Hide runs with no arguments. Any exception it throws comes back through exc
 		// instead of unwinding into managed code.
-		IL2CPP.il2cpp_runtime_invoke(ReportConfirmScreen.NativeMethodInfoPtr_Hide_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ReportConfirmScreen.NativeMethodInfoPtr_Hide_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		// Turns a native exception into a managed one, so a failure inside Hide surfaces to the
 		// caller.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -125,7 +125,7 @@ public class ReportConfirmScreen : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// The native object is allocated by the chained constructor. This call then runs the
 		// game's own constructor on it.
-		IL2CPP.il2cpp_runtime_invoke(ReportConfirmScreen.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ReportConfirmScreen.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

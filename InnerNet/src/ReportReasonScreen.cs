@@ -38,7 +38,7 @@ public class ReportReasonScreen : MonoBehaviour
 			IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ReportReasonScreen.NativeFieldInfoPtr_Parent));
 			BanMenu result;
 			// A zero pointer in the native field is returned as null.
-			if (*(IntPtr*)intPtr == (IntPtr)0)
+			if (*(IntPtr*)intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -60,7 +60,7 @@ public class ReportReasonScreen : MonoBehaviour
 		{
 			IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ReportReasonScreen.NativeFieldInfoPtr_Buttons));
 			Il2CppReferenceArray<ButtonRolloverHandler> result;
-			if (*(IntPtr*)intPtr == (IntPtr)0)
+			if (*(IntPtr*)intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -85,7 +85,7 @@ public class ReportReasonScreen : MonoBehaviour
 		{
 			IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ReportReasonScreen.NativeFieldInfoPtr_NameText));
 			TextMeshPro result;
-			if (*(IntPtr*)intPtr == (IntPtr)0)
+			if (*(IntPtr*)intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -107,7 +107,7 @@ public class ReportReasonScreen : MonoBehaviour
 		{
 			IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ReportReasonScreen.NativeFieldInfoPtr_PlayerIcon));
 			SpriteRenderer result;
-			if (*(IntPtr*)intPtr == (IntPtr)0)
+			if (*(IntPtr*)intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -144,7 +144,7 @@ public class ReportReasonScreen : MonoBehaviour
 		{
 			IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ReportReasonScreen.NativeFieldInfoPtr_ConfirmScreen));
 			ReportConfirmScreen result;
-			if (*(IntPtr*)intPtr == (IntPtr)0)
+			if (*(IntPtr*)intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -219,7 +219,7 @@ public class ReportReasonScreen : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// The native Submit takes no arguments. It works from the state already on the object,
 		// such as currentReason, playerName and colorId, so set these before calling it.
-		IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr_Submit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr_Submit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		// Rethrows a native exception from Submit as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -230,7 +230,7 @@ public class ReportReasonScreen : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// Calls the native Hide with no arguments. Failures come back through exc.
-		IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr_Hide_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr_Hide_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -262,7 +262,7 @@ public class ReportReasonScreen : MonoBehaviour
 	{
 		IntPtr exc = default(IntPtr);
 		// Runs the game's native constructor on the object allocated by the chained constructor.
-		IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ReportReasonScreen.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -17,7 +17,7 @@ public class SimpleSoundPlayer : MonoBehaviour
 		// Throws before the invoke if no native object is behind this wrapper.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(SimpleSoundPlayer.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(SimpleSoundPlayer.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		// A non-zero exc means the native method threw; this rethrows it on the managed side.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -28,7 +28,7 @@ public class SimpleSoundPlayer : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(SimpleSoundPlayer.NativeMethodInfoPtr_PlaySound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(SimpleSoundPlayer.NativeMethodInfoPtr_PlaySound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -51,7 +51,7 @@ public class SimpleSoundPlayer : MonoBehaviour
 	public unsafe SimpleSoundPlayer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SimpleSoundPlayer>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(SimpleSoundPlayer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(SimpleSoundPlayer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -68,7 +68,7 @@ public class SimpleSoundPlayer : MonoBehaviour
 			IntPtr fieldPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SimpleSoundPlayer.NativeFieldInfoPtr_clips));
 			IntPtr intPtr = *(IntPtr*)fieldPointer;
 			// A zero slot becomes null, not an empty array wrapper.
-			return (intPtr == (IntPtr)0) ? null : new Il2CppReferenceArray<AudioClip>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<AudioClip>(intPtr);
 		}
 		set
 		{
@@ -83,7 +83,7 @@ public class SimpleSoundPlayer : MonoBehaviour
 			IntPtr fieldPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SimpleSoundPlayer.NativeFieldInfoPtr_soundSource));
 			IntPtr intPtr = *(IntPtr*)fieldPointer;
 			// A zero slot becomes null, not a wrapper around a null pointer.
-			return (intPtr == (IntPtr)0) ? null : new AudioSource(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new AudioSource(intPtr);
 		}
 		set
 		{

@@ -171,7 +171,7 @@ public class StringOption : OptionBehaviour {
     // call instead of invoking the base method pointer directly.
     IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_GetInt_Public_Virtual_Int32_0);
     IntPtr exception = IntPtr.Zero;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
     // A native exception is rethrown here before the result is read, so a failed call never
     // unboxes a null result.
     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -191,7 +191,7 @@ public class StringOption : OptionBehaviour {
   private unsafe void InvokeVoid(IntPtr methodInfo)
   {
     IntPtr exception = IntPtr.Zero;
-    IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 }

@@ -25,7 +25,7 @@ public class TabGroup : MonoBehaviour
         IntPtr exc = default(IntPtr);
         // Close takes no arguments, so the argument array is null; a native exception comes back
         // through exc instead of unwinding.
-        IL2CPP.il2cpp_runtime_invoke(TabGroup.NativeMethodInfoPtr_Close_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(TabGroup.NativeMethodInfoPtr_Close_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         // Turns a native exception from the call above into a managed throw; with none, nothing
         // happens.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -37,7 +37,7 @@ public class TabGroup : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(TabGroup.NativeMethodInfoPtr_Open_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(TabGroup.NativeMethodInfoPtr_Open_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -49,7 +49,7 @@ public class TabGroup : MonoBehaviour
     public unsafe TabGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TabGroup>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(TabGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(TabGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

@@ -53,7 +53,7 @@ public class Tilemap2 : MonoBehaviour
 	public unsafe void SetTile(Vector3Int position, int tileId)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = (IntPtr)0;
+		IntPtr exc = IntPtr.Zero;
 		void** args = stackalloc void*[2];
 		args[0] = &position;
 		args[1] = &tileId;
@@ -65,7 +65,7 @@ public class Tilemap2 : MonoBehaviour
 	public unsafe void SetTransformMatrix(Vector3Int position, Matrix4x4 transform)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = (IntPtr)0;
+		IntPtr exc = IntPtr.Zero;
 		void** args = stackalloc void*[2];
 		args[0] = &position;
 		args[1] = &transform;
@@ -77,13 +77,13 @@ public class Tilemap2 : MonoBehaviour
 	public unsafe MonoBehaviour GetTile(Vector3Int position)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = (IntPtr)0;
+		IntPtr exc = IntPtr.Zero;
 		void** args = stackalloc void*[1];
 		args[0] = &position;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_GetTile_Internal_MonoBehaviour_Vector3Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		MonoBehaviour result;
-		if (intPtr2 == (IntPtr)0)
+		if (intPtr2 == IntPtr.Zero)
 		{
 			result = null;
 		}
@@ -98,7 +98,7 @@ public class Tilemap2 : MonoBehaviour
 	public unsafe Vector3Int WorldToCell(Vector2 worldPos)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = (IntPtr)0;
+		IntPtr exc = IntPtr.Zero;
 		void** args = stackalloc void*[1];
 		args[0] = &worldPos;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Tilemap2.NativeMethodInfoPtr_WorldToCell_Internal_Vector3Int_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
@@ -110,7 +110,7 @@ public class Tilemap2 : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 88209, XrefRangeEnd = 88216, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Tilemap2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Tilemap2>.NativeClassPtr))
 	{
-		IntPtr exc = (IntPtr)0;
+		IntPtr exc = IntPtr.Zero;
 		// A null argument array is passed because the native constructor takes no parameters; any
 		// exception thrown natively is returned through exc rather than propagated, so the next
 		// line must run to surface it.
@@ -138,7 +138,7 @@ public class Tilemap2 : MonoBehaviour
 			Il2CppReferenceArray<Sprite> result;
 			// A zero native pointer means the array field is unset; it maps to null instead of a
 			// wrapper around address zero.
-			if (intPtr == (IntPtr)0)
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -161,7 +161,7 @@ public class Tilemap2 : MonoBehaviour
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Tilemap2.NativeFieldInfoPtr_tileData);
 			IntPtr intPtr = *(IntPtr*)ptr;
 			Il2CppReferenceArray<Tile2> result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}

@@ -42,7 +42,7 @@ namespace InnerNet
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _CoConnect_d__91.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					Object result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -89,7 +89,7 @@ namespace InnerNet
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _CoConnect_d__91.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					Object result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -144,7 +144,7 @@ namespace InnerNet
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr___2__current);
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Object result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -168,7 +168,7 @@ namespace InnerNet
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoConnect_d__91.NativeFieldInfoPtr___4__this);
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					InnerNetClient result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}

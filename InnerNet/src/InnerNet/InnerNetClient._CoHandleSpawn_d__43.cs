@@ -73,7 +73,7 @@ namespace InnerNet
 					Object result;
 					// A zero pointer in the native field maps to a managed null, so callers must
 					// handle null rather than an empty wrapper.
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -104,7 +104,7 @@ namespace InnerNet
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr_reader);
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					MessageReader result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -128,7 +128,7 @@ namespace InnerNet
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___4__this);
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					InnerNetClient result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -152,7 +152,7 @@ namespace InnerNet
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr___8__1);
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					InnerNetClient.__c__DisplayClass43_0 result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -193,7 +193,7 @@ namespace InnerNet
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_CoHandleSpawn_d__43.NativeFieldInfoPtr__ownerClient_5__3);
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					ClientData result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -313,7 +313,7 @@ namespace InnerNet
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _CoHandleSpawn_d__43.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					Object result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -345,7 +345,7 @@ namespace InnerNet
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _CoHandleSpawn_d__43.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					Object result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}

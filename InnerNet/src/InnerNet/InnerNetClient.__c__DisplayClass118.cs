@@ -89,7 +89,7 @@ namespace InnerNet
                     ClientData result;
                     // A zero native pointer maps to null rather than to a wrapper around address
                     // zero, which would fault on first use.
-                    if (value == (IntPtr)0)
+                    if (value == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -120,7 +120,7 @@ namespace InnerNet
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_2.NativeFieldInfoPtr___4__this);
                     IntPtr value = *(IntPtr*)intPtr;
                     InnerNetClient result;
-                    if (value == (IntPtr)0)
+                    if (value == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -211,7 +211,7 @@ namespace InnerNet
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_3.NativeFieldInfoPtr_client);
                     IntPtr value = *(IntPtr*)intPtr;
                     ClientData result;
-                    if (value == (IntPtr)0)
+                    if (value == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -234,7 +234,7 @@ namespace InnerNet
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_3.NativeFieldInfoPtr___4__this);
                     IntPtr value = *(IntPtr*)intPtr;
                     InnerNetClient result;
-                    if (value == (IntPtr)0)
+                    if (value == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -326,7 +326,7 @@ namespace InnerNet
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_4.NativeFieldInfoPtr_subReader);
                     IntPtr value = *(IntPtr*)intPtr;
                     MessageReader result;
-                    if (value == (IntPtr)0)
+                    if (value == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -349,7 +349,7 @@ namespace InnerNet
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_4.NativeFieldInfoPtr___4__this);
                     IntPtr value = *(IntPtr*)intPtr;
                     InnerNetClient result;
-                    if (value == (IntPtr)0)
+                    if (value == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -436,7 +436,7 @@ namespace InnerNet
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_5.NativeFieldInfoPtr_subReader);
                     IntPtr value = *(IntPtr*)intPtr;
                     MessageReader result;
-                    if (value == (IntPtr)0)
+                    if (value == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -459,7 +459,7 @@ namespace InnerNet
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_5.NativeFieldInfoPtr___4__this);
                     IntPtr value = *(IntPtr*)intPtr;
                     InnerNetClient result;
-                    if (value == (IntPtr)0)
+                    if (value == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -540,7 +540,7 @@ namespace InnerNet
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr_totals);
                     IntPtr value = *(IntPtr*)intPtr;
                     InnerNetClient.TotalGameData result;
-                    if (value == (IntPtr)0)
+                    if (value == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -563,7 +563,7 @@ namespace InnerNet
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr_output);
                     IntPtr value = *(IntPtr*)intPtr;
                     Il2CppSystem.Collections.Generic.List<GameListing> result;
-                    if (value == (IntPtr)0)
+                    if (value == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -586,7 +586,7 @@ namespace InnerNet
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass118_6.NativeFieldInfoPtr___4__this);
                     IntPtr value = *(IntPtr*)intPtr;
                     InnerNetClient result;
-                    if (value == (IntPtr)0)
+                    if (value == IntPtr.Zero)
                     {
                         result = null;
                     }
