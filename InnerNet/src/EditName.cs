@@ -40,10 +40,10 @@ public class EditName : MonoBehaviour
     {
 		// Throws at once if this wrapper has no live native object. The result is discarded; the
 		// check alone stops the invoke from running on a null instance.
-		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// Null argument array: the native method takes no parameters.
-		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), null, ref exc);
+		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		// Turns any exception the native method reported through exc into a managed throw. The
 		// call's return value is ignored.
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -53,9 +53,9 @@ public class EditName : MonoBehaviour
 	[CallerCount(0)]
 	public unsafe void OnDisable()
     {
-		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), null, ref exc);
+		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -63,9 +63,9 @@ public class EditName : MonoBehaviour
 	[CallerCount(0)]
 	public unsafe Il2CppSystem.Collections.IEnumerator Show()
     {
-		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_IEnumerator_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), null, ref exc);
+		IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_IEnumerator_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result means the native method returned no enumerator. The caller gets null and
 		// must check for it before starting the coroutine.
@@ -82,9 +82,9 @@ public class EditName : MonoBehaviour
 	[CallerCount(0)]
 	public unsafe void Close()
     {
-		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), null, ref exc);
+		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -92,9 +92,9 @@ public class EditName : MonoBehaviour
 	[CallerCount(0)]
 	public unsafe void UpdateName()
     {
-		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateName_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), null, ref exc);
+		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateName_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -102,9 +102,9 @@ public class EditName : MonoBehaviour
 	[CallerCount(0)]
 	public unsafe void RandomizeName()
     {
-		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RandomizeName_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), null, ref exc);
+		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RandomizeName_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -112,7 +112,7 @@ public class EditName : MonoBehaviour
 	public unsafe EditName() : base(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EditName>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), null, ref exc);
+		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -156,7 +156,7 @@ public class EditName : MonoBehaviour
 			// Reads the raw object pointer stored at the field's native offset. A zero pointer
 			// becomes null, and any other value is wrapped in a new managed object on each read,
 			// so two reads of the same field are not reference-equal.
-			IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_nameText));
+			IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_nameText));
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
@@ -165,7 +165,7 @@ public class EditName : MonoBehaviour
 		}
 		set
 		{
-			*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_nameText)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+			*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_nameText)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -173,7 +173,7 @@ public class EditName : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_BackButton));
+			IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_BackButton));
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
@@ -182,7 +182,7 @@ public class EditName : MonoBehaviour
 		}
 		set
 		{
-			*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_BackButton)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+			*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_BackButton)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -190,7 +190,7 @@ public class EditName : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_DefaultSelection));
+			IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_DefaultSelection));
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
@@ -199,7 +199,7 @@ public class EditName : MonoBehaviour
 		}
 		set
 		{
-			*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_DefaultSelection)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+			*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_DefaultSelection)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -211,7 +211,7 @@ public class EditName : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_selectableObjects));
+			IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_selectableObjects));
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
@@ -220,7 +220,7 @@ public class EditName : MonoBehaviour
 		}
 		set
 		{
-			*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_selectableObjects)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+			*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName.NativeFieldInfoPtr_selectableObjects)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -248,11 +248,11 @@ public class EditName : MonoBehaviour
 		[CallerCount(6450)]
 		public unsafe void System_IDisposable_Dispose()
 		{
-			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			// The method is resolved through the object's own virtual table before the call, so
 			// the runtime type's override runs rather than the base slot.
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), null, ref exc);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -260,9 +260,9 @@ public class EditName : MonoBehaviour
 		[CallerCount(0)]
 		public unsafe bool MoveNext()
 		{
-			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), null, ref exc);
+			IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the bool boxed as an object; unboxing gives a pointer to its
 			// payload, which is then read as a bool. The exception check must come first, because
@@ -275,11 +275,11 @@ public class EditName : MonoBehaviour
 			[CallerCount(55)]
 			get
 			{
-				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				// The getter is resolved through the virtual table like the others, and a zero
 				// result comes back as null.
-				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), null, ref exc);
+				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 				if (result == IntPtr.Zero)
 				{
@@ -293,11 +293,11 @@ public class EditName : MonoBehaviour
 		[CallerCount(0)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			// Calls the native Reset slot through the virtual table. Any exception it raises is
 			// rethrown here.
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), null, ref exc);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -306,11 +306,11 @@ public class EditName : MonoBehaviour
 			[CallerCount(55)]
 			get
 			{
-				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				// Same null mapping as the getter above, but reached through a different native
 				// method slot.
-				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), null, ref exc);
+				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 				if (result == IntPtr.Zero)
 				{
@@ -353,7 +353,7 @@ public class EditName : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = (IntPtr)(&__1__state);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref exc);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -372,11 +372,11 @@ public class EditName : MonoBehaviour
 		{
 			get
 			{
-				return *(int*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___1__state));
+				return *(int*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -388,7 +388,7 @@ public class EditName : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___2__current));
+				IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___2__current));
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
@@ -397,7 +397,7 @@ public class EditName : MonoBehaviour
 			}
 			set
 			{
-				*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___2__current)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+				*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___2__current)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -408,7 +408,7 @@ public class EditName : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___4__this));
+				IntPtr intPtr = *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___4__this));
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
@@ -417,7 +417,7 @@ public class EditName : MonoBehaviour
 			}
 			set
 			{
-				*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___4__this)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+				*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(EditName._Show_d__6.NativeFieldInfoPtr___4__this)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}

@@ -22,7 +22,7 @@ public class SinglePopHelp : MonoBehaviour
         {
             // The field is read at its native offset from this object's address, not from managed
             // memory.
-            IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_BackButton);
+            IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_BackButton);
             IntPtr value = *(IntPtr*)fieldPointer;
             UiElement result;
             // A zero pointer maps to null. Otherwise each read builds a new wrapper, so two reads
@@ -39,7 +39,7 @@ public class SinglePopHelp : MonoBehaviour
         }
         set
         {
-            *(IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_BackButton)) ) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *(IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_BackButton)) ) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -47,7 +47,7 @@ public class SinglePopHelp : MonoBehaviour
     {
         get
         {
-            IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_DefaultButtonSelected);
+            IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_DefaultButtonSelected);
             IntPtr value = *(IntPtr*)fieldPointer;
             UiElement result;
             if (value == IntPtr.Zero)
@@ -62,7 +62,7 @@ public class SinglePopHelp : MonoBehaviour
         }
         set
         {
-            *(IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_DefaultButtonSelected)) ) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *(IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_DefaultButtonSelected)) ) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -70,7 +70,7 @@ public class SinglePopHelp : MonoBehaviour
     {
         get
         {
-            IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_ControllerSelectable);
+            IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_ControllerSelectable);
             IntPtr value = *(IntPtr*)fieldPointer;
             Il2CppSystem.Collections.Generic.List<UiElement> result;
             if (value == IntPtr.Zero)
@@ -86,7 +86,7 @@ public class SinglePopHelp : MonoBehaviour
         }
         set
         {
-            *(IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_ControllerSelectable)) ) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *(IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePopHelp.NativeFieldInfoPtr_ControllerSelectable)) ) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -94,11 +94,11 @@ public class SinglePopHelp : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 102429, XrefRangeEnd = 102433, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnEnable()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         // A native exception comes back through exc instead of being thrown, and the next line
         // rethrows it in managed code.
-        IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr_OnEnable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr_OnEnable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -106,9 +106,9 @@ public class SinglePopHelp : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 102433, XrefRangeEnd = 102437, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnDisable()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -119,7 +119,7 @@ public class SinglePopHelp : MonoBehaviour
     public unsafe SinglePopHelp() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SinglePopHelp>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(SinglePopHelp.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
