@@ -130,11 +130,11 @@ public class ReportReasonScreen : MonoBehaviour
 	{
 		get
 		{
-			IntPtr conFieldAddr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ReportReasonScreen.NativeFieldInfoPtr_currentReason));
+			IntPtr fieldPointer = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ReportReasonScreen.NativeFieldInfoPtr_currentReason));
 			// Boxes a copy of the nullable value stored at the field address. Changing the
 			// returned object does not change the screen's field, and a missing reason shows up as
 			// a nullable with no value.
-			return new Il2CppSystem.Nullable<ReportReasons>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<ReportReasons>>.NativeClassPtr, conFieldAddr));
+			return new Il2CppSystem.Nullable<ReportReasons>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<ReportReasons>>.NativeClassPtr, fieldPointer));
 		}
 	}
 
