@@ -55,7 +55,7 @@ public abstract partial class Effects : Il2CppSystem.Object {
 
 		[CallerCount(0)]
 		public unsafe _ColorFade_d__13(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_ColorFade_d__13>.NativeClassPtr)) {
-			var exception = (IntPtr) 0;
+			var exception = IntPtr.Zero;
 			var args = stackalloc IntPtr[1];
 			args[0] = (IntPtr) (&__1__state);
 			IL2CPP.il2cpp_runtime_invoke(_ColorFade_d__13.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
@@ -65,16 +65,15 @@ public abstract partial class Effects : Il2CppSystem.Object {
 		[CallerCount(6450)]
 		public unsafe void System_IDisposable_Dispose() {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var exception = (IntPtr) 0;
+			var exception = IntPtr.Zero;
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__13.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return;
 		}
 
 		[CallerCount(0)]
 		public unsafe bool MoveNext() {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var exception = (IntPtr) 0;
+			var exception = IntPtr.Zero;
 			var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__13.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -84,7 +83,7 @@ public abstract partial class Effects : Il2CppSystem.Object {
 			[CallerCount(55)]
 			get {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				var exception = (IntPtr) 0;
+				var exception = IntPtr.Zero;
 				var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__13.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return ret == IntPtr.Zero ? null : new Il2CppSystem.Object(ret);
@@ -94,17 +93,16 @@ public abstract partial class Effects : Il2CppSystem.Object {
 		[CallerCount(0)]
 		public unsafe void System_Collections_IEnumerator_Reset() {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var exception = (IntPtr) 0;
+			var exception = IntPtr.Zero;
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return;
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current {
 			[CallerCount(55)]
 			get {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				var exception = (IntPtr) 0;
+				var exception = IntPtr.Zero;
 				var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return ret == IntPtr.Zero ? null : new Il2CppSystem.Object(ret);
@@ -256,7 +254,7 @@ public abstract partial class Effects : Il2CppSystem.Object {
 
 		[CallerCount(0)]
 		public unsafe _ColorFade_d__14(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_ColorFade_d__14>.NativeClassPtr)) {
-			var exception = (IntPtr) 0;
+			var exception = IntPtr.Zero;
 			var args = stackalloc IntPtr[1];
 			args[0] = (IntPtr) (&__1__state);
 			IL2CPP.il2cpp_runtime_invoke(_ColorFade_d__14.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
@@ -271,19 +269,18 @@ public abstract partial class Effects : Il2CppSystem.Object {
 		[CallerCount(6450)]
 		public unsafe void System_IDisposable_Dispose() {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var exception = (IntPtr) 0;
+			var exception = IntPtr.Zero;
 			// Dispose takes no arguments, so the argument array is null and the returned pointer
 			// is ignored.
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__14.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return;
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 69483, XrefRangeEnd = 69491, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe bool MoveNext() {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var exception = (IntPtr) 0;
+			var exception = IntPtr.Zero;
 			var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__14.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed bool is unboxed by reading it straight from the object's data pointer, so
@@ -299,7 +296,7 @@ public abstract partial class Effects : Il2CppSystem.Object {
 			[CallerCount(55)]
 			get {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				var exception = (IntPtr) 0;
+				var exception = IntPtr.Zero;
 				var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__14.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return ret == IntPtr.Zero ? null : new Il2CppSystem.Object(ret);
@@ -310,17 +307,16 @@ public abstract partial class Effects : Il2CppSystem.Object {
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 69491, XrefRangeEnd = 69505, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe void System_Collections_IEnumerator_Reset() {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var exception = (IntPtr) 0;
+			var exception = IntPtr.Zero;
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__14.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return;
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current {
 			[CallerCount(55)]
 			get {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				var exception = (IntPtr) 0;
+				var exception = IntPtr.Zero;
 				var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _ColorFade_d__14.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return ret == IntPtr.Zero ? null : new Il2CppSystem.Object(ret);

@@ -44,7 +44,6 @@ public class TwitchDeepLink : MonoBehaviour
 		// next line.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return;
 	}
 	
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106591, XrefRangeEnd = 106593, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -56,7 +55,6 @@ public class TwitchDeepLink : MonoBehaviour
 		IntPtr** __args = stackalloc IntPtr*[0];
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return;
 	}
 	
 	/// <summary>
@@ -69,7 +67,6 @@ public class TwitchDeepLink : MonoBehaviour
 		IntPtr** __args = stackalloc IntPtr*[0];
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return;
 	}
 
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
